@@ -1,0 +1,4 @@
+namespace ϕτχϋλϐγιγελυόωγ;
+
+partial interface IΧχώώχώχ {
+}
