@@ -62,6 +62,8 @@ namespace Java.Lang
 		public override string? ToString ()
 			=> Vm.Get (handle)?.Value as string ?? $"{Vm.ClassOf (handle).Replace ('/', '.')}@{handle:x}";
 
+		public virtual bool Equals (Object? obj) => Equals ((object?) obj);
+
 		public override bool Equals (object? obj) => obj is IJavaObject o && o.Handle == handle && handle != IntPtr.Zero || ReferenceEquals (this, obj);
 		public override int GetHashCode () => handle.GetHashCode ();
 

@@ -73,7 +73,7 @@ namespace StandIn
 			case IJavaObject o: return o.Handle;
 			case string s: return Vm.New ("java/lang/String", s);
 			case Array a when type.StartsWith ("["): return NewArray (a, type.Substring (1));
-			case Array a: return NewArray (a, a.GetType ().GetElementType () == typeof (byte) ? "B" : "Ljava/lang/Object;");
+			case Array a when !type.StartsWith ("Ljava/util/"): return NewArray (a, a.GetType ().GetElementType () == typeof (byte) ? "B" : "Ljava/lang/Object;");
 			case IDictionary d: {
 				var map = new List<KeyValuePair<IntPtr, IntPtr>> ();
 				foreach (DictionaryEntry e in d)
