@@ -150,7 +150,7 @@ namespace Com.Zallanex.Params {
 		{
 			// A handle already exists when the runtime builds this object for an instance created
 			// on the Java side, so no second Java object is made.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Interop.IJavaPeerable) this).PeerReference.Handle != IntPtr.Zero)
 				return;
 
 			IntPtr native_p0 = JNIEnv.NewString (p0);

@@ -1,0 +1,36 @@
+// The start: plays the host (the Java side) on the stand-in runtime and uses each library once, as an app does.
+using System;
+
+// 003_ComZendenixMobileSdkApi: the host's part hands in the app's context and answers the factory with a Java manager object.
+var appContext = Java.Lang.Object.GetObject<Android.Content.Context> (StandIn.JavaVM.NewObject ("android/content/Context"), Android.Runtime.JniHandleOwnership.DoNotTransfer);
+StandIn.JavaVM.Answer ("com/zendenix/mobile/sdk/api/ZendenixMobileSdkManagerFactory", "getInstance.(Landroid/content/Context;)Lcom/zendenix/mobile/sdk/api/ZendenixMobileSdkManager;",
+	c => StandIn.JavaVM.NewObject ("com/zendenix/mobile/sdk/api/ZendenixMobileSdkManager"));
+StandIn.JavaVM.Answer ("com/zendenix/mobile/sdk/api/ZendenixMobileSdkManager", "getVersion.()Ljava/lang/String;", c => "4.2.1");
+StandIn.JavaVM.Answer ("com/zendenix/mobile/sdk/api/ZendenixMobileSdkManager", "start.(JLjava/lang/String;Ljava/lang/String;Ljava/lang/String;)V",
+	c => throw new StandIn.JavaThrow ("com/zendenix/mobile/sdk/api/exception/ZendenixMobileSdkException", "licence refused"));
+var zendenix = Com.Zendenix.Mobile.Sdk.Api.ZendenixMobileSdkManagerFactory.GetInstance (appContext!);
+Console.WriteLine ($"Zendenix manager {zendenix.GetType ().Name}, SDK version {zendenix.Version}");
+try {
+	zendenix.Start (1L, "app-id", "config", "core");
+} catch (Com.Zendenix.Mobile.Sdk.Api.Exception.ZendenixMobileSdkException e) {
+	Console.WriteLine ($"  start refused: {e.Message}");
+}
+zendenix.BleOutputPower = Com.Zendenix.Mobile.Sdk.Api.Types.BleOutputPower.High;
+zendenix.BleRssiConnectionThreshold = -70;
+var sdkEvents = new SdkEvents ();
+zendenix.RegisterForSdkEvents (sdkEvents);
+StandIn.JavaVM.Call (sdkEvents, "sdkActivatedEvent", "(JLcom/zendenix/mobile/sdk/api/types/ZendenixMobileSdkFileAddressingMode;Lcom/zendenix/mobile/sdk/api/types/RfInterface;)V",
+	12L, Com.Zendenix.Mobile.Sdk.Api.Types.ZendenixMobileSdkFileAddressingMode.LcProjectId, Com.Zendenix.Mobile.Sdk.Api.Types.RfInterface.Ble);
+foreach (var call in StandIn.JavaVM.Calls)
+	if (call.Class.StartsWith ("com/zendenix/"))
+		Console.WriteLine ($"  reached Java: {call}");
+
+class SdkEvents : Java.Lang.Object, Com.Zendenix.Mobile.Sdk.Api.Listener.IZendenixMobileSdkEventListener
+{
+	public void SdkActivatedEvent (long p0, Com.Zendenix.Mobile.Sdk.Api.Types.ZendenixMobileSdkFileAddressingMode p1, Com.Zendenix.Mobile.Sdk.Api.Types.RfInterface? p2)
+		=> Console.WriteLine ($"  listener: SDK activated, project {p0}, addressing {p1}, over {p2}");
+	public void SdkDeactivatedEvent (long p0, Com.Zendenix.Mobile.Sdk.Api.Types.ZendenixMobileSdkFileAddressingMode p1, Com.Zendenix.Mobile.Sdk.Api.Types.RfInterface? p2)
+		=> Console.WriteLine ($"  listener: SDK deactivated, project {p0}");
+	public void SdkRfInterfaceChangeEvent (Com.Zendenix.Mobile.Sdk.Api.Types.RfInterface p0, Com.Zendenix.Mobile.Sdk.Api.Types.RfInterfaceState? p1)
+		=> Console.WriteLine ($"  listener: {p0} is now {p1}");
+}
