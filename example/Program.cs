@@ -25,6 +25,13 @@ foreach (var call in StandIn.JavaVM.Calls)
 	if (call.Class.StartsWith ("com/zendenix/"))
 		Console.WriteLine ($"  reached Java: {call}");
 
+// 001_CN: the push SDK.
+// The host's part answers for the Java side; the app adds an action and reads the SDK's action map back.
+StandIn.JavaVM.Answer ("cn/jiguang/internal/ActionManager", "getActionMap.()Ljava/util/HashMap;", c => new System.Collections.Generic.Dictionary<string, string> { ["push"] = "com.example.PushAction" });
+CN.Jiguang.Internal.ActionManager.AddAction ("push", "com.example.PushAction");
+Console.WriteLine ($"push SDK: reached Java: {StandIn.JavaVM.Calls [^1]}");
+Console.WriteLine ($"push SDK: action map came back: {string.Join (", ", CN.Jiguang.Internal.ActionManager.ActionMap!)}");
+
 class SdkEvents : Java.Lang.Object, Com.Zendenix.Mobile.Sdk.Api.Listener.IZendenixMobileSdkEventListener
 {
 	public void SdkActivatedEvent (long p0, Com.Zendenix.Mobile.Sdk.Api.Types.ZendenixMobileSdkFileAddressingMode p1, Com.Zendenix.Mobile.Sdk.Api.Types.RfInterface? p2)

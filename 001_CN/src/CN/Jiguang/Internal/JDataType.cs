@@ -18,7 +18,7 @@ namespace CN.Jiguang.Internal {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='cn.jiguang.internal']/class[@name='JDataType']"
 	[global::Android.Runtime.Register ("cn/jiguang/internal/JDataType", DoNotGenerateAcw=true)]
-	public abstract class JDataType : global::Java.Lang.Object {
+	public abstract class JDataType : global::Java.Lang.Object, global::CN.Jiguang.Internal.IJDataType {
 		// Metadata.xml XPath field reference: path="/api/package[@name='cn.jiguang.internal']/class[@name='JDataType']/field[@name='ANDROID_ID']"
 		[Register ("ANDROID_ID")]
 		public const  int AndroidId = (int) 2000;
@@ -30,6 +30,11 @@ namespace CN.Jiguang.Internal {
 		internal JDataType ()
 		{
 		}
+	}
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='cn.jiguang.internal']/interface[@name='JDataType']"
+	[Register ("cn/jiguang/internal/JDataType", "", "CN.Jiguang.Internal.IJDataTypeInvoker")]
+	public partial interface IJDataType : IJavaObject, global::Java.Interop.IJavaPeerable {
 	}
 
 	/// <summary>

@@ -11,7 +11,7 @@ namespace CN.Jpush.Android.Api
 	/// wrapper, so the class must come from the bound library at runtime.
 	/// </summary>
 	[Register ("cn/jpush/android/api/SystemAlertHelper", DoNotGenerateAcw = true)]
-	public class SystemAlertHelper : Java.Lang.Object
+	public unsafe class SystemAlertHelper : Java.Lang.Object
 	{
 		/// <summary>
 		/// Every call below is looked up by name plus JNI signature. Each string must match the

@@ -14,7 +14,7 @@ namespace CN.Jpush.Android.UI {
 	[global::Android.App.ActivityAttribute (Name = "cn.jpush.android.ui.PushActivity", ConfigurationChanges = global::Android.Content.PM.ConfigChanges.Orientation | global::Android.Content.PM.ConfigChanges.KeyboardHidden, Exported = false)]
 	[global::Android.App.IntentFilterAttribute (new string [] { "cn.jpush.android.ui.PushActivity" }, Categories = new string [] { "android.intent.category.DEFAULT", "notification.Droid" })]
 	[Register ("cn/jpush/android/ui/PushActivity", DoNotGenerateAcw = true)]
-	public class PushActivity : global::Android.App.Activity
+	public unsafe class PushActivity : global::Android.App.Activity
 	{
 		// The value must stay equal to the Java field it is registered against.
 		[Register ("FROM_OTHER_WAY")]
