@@ -35,3 +35,13 @@ namespace Java.Interop
 		public string [] TypeParameters { get; }
 	}
 }
+
+namespace Android.Runtime
+{
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface, AllowMultiple = false)]
+	public sealed class AnnotationAttribute : Attribute
+	{
+		public AnnotationAttribute (string javaName) { JavaName = javaName; }
+		public string JavaName { get; }
+	}
+}

@@ -125,7 +125,7 @@ namespace Java.Interop
 		public unsafe long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => (long) members.Invoke (encodedMember, null, parameters)!;
 	}
 
-	public sealed class JniInstanceFields
+	public sealed partial class JniInstanceFields
 	{
 		readonly JniPeerMembers members;
 		internal JniInstanceFields (JniPeerMembers members) { this.members = members; }
@@ -135,6 +135,12 @@ namespace Java.Interop
 			var (name, signature) = JniPeerMembers.Split (encodedMember);
 			return new ((IntPtr) Vm.GetField (self.PeerReference.Handle, name, signature)!);
 		}
+	}
+
+	public sealed partial class JniInstanceFields
+	{
+		public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value)
+			=> Vm.SetField (self.PeerReference.Handle, JniPeerMembers.Split (encodedMember).name, value.Handle);
 	}
 
 	public sealed class JniStaticFields

@@ -129,7 +129,7 @@ namespace Android.Runtime
 			Array.Copy (fresh, (Array) target.Value!, Math.Min (fresh.Length, ((Array) target.Value!).Length));
 		}
 
-		public static void CopyArray (Array? src, Type elementType, IntPtr dest)
+		public static void CopyArray (Array? src, IntPtr dest, Type elementType)
 		{
 			if (src != null && dest != IntPtr.Zero)
 				CopyArray<object?> (src.Cast<object?> ().ToArray (), dest);
@@ -159,6 +159,20 @@ namespace Android.Runtime
 		public static void FinishCreateInstance (IntPtr instance, string signature, params JValue [] args) { }
 		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, JValue* args) { }
 		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue [] args) { }
+
+		// Forms that some of the bindings' constructors and calls use: Java.Interop argument values, or an
+		// argument array that carries no Java arguments.
+		public static IntPtr StartCreateInstance (Type type, string signature, Java.Interop.JniArgumentValue* args) => StartCreateInstance (type, signature, (JValue*) args);
+		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, Java.Interop.JniArgumentValue* args) => StartCreateInstance (jclass, constructorId, (JValue*) args);
+		public static void FinishCreateInstance (IntPtr instance, string signature, Java.Interop.JniArgumentValue* args) { }
+		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, Java.Interop.JniArgumentValue* args) { }
+		public static IntPtr StartCreateInstance (Type type, string signature, object [] args) => StartCreateInstance (type, signature, (JValue*) null);
+		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, object [] args) => StartCreateInstance (jclass, constructorId, (JValue*) null);
+		public static void FinishCreateInstance (IntPtr instance, string signature, object [] args) { }
+		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, object [] args) { }
+		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, Java.Interop.JniArgumentValue* parms) => Call (jobject, jmethod, (JValue*) parms, false);
+		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, Java.Interop.JniArgumentValue* parms) => (IntPtr) Call (jobject, jmethod, (JValue*) parms, false)!;
+		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, Java.Interop.JniArgumentValue* parms) => Call (jobject, jmethod, (JValue*) parms, false);
 
 		public static IntPtr CreateInstance (Type type, string signature, params JValue [] args) => StartCreateInstance (type, signature, args);
 		public static IntPtr CreateInstance (string jniClassName, string signature, params JValue [] args) => StartCreateInstance (jniClassName, signature, args);

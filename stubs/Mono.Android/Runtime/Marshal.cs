@@ -72,6 +72,7 @@ namespace StandIn
 			case IntPtr h: return h;
 			case IJavaObject o: return o.Handle;
 			case string s: return Vm.New ("java/lang/String", s);
+			case System.IO.Stream st: return Vm.New ("java/io/InputStream", st);
 			case Array a when type.StartsWith ("["): return NewArray (a, type.Substring (1));
 			case Array a when !type.StartsWith ("Ljava/util/"): return NewArray (a, a.GetType ().GetElementType () == typeof (byte) ? "B" : "Ljava/lang/Object;");
 			case IDictionary d: {
