@@ -32,6 +32,21 @@ CN.Jiguang.Internal.ActionManager.AddAction ("push", "com.example.PushAction");
 Console.WriteLine ($"push SDK: reached Java: {StandIn.JavaVM.Calls [^1]}");
 Console.WriteLine ($"push SDK: action map came back: {string.Join (", ", CN.Jiguang.Internal.ActionManager.ActionMap!)}");
 
+// 002_part: the mobile-key API.
+// The host's part answers for the SDK's Java side: the API singleton, its MobileKeys, and one key labelled "Room 101".
+StandIn.JavaVM.Answer ("com/solrirex/mobilekeys/api/MobileKeysApi", "getInstance.()Lcom/solrirex/mobilekeys/api/MobileKeysApi;", c => StandIn.JavaVM.NewObject ("com/solrirex/mobilekeys/api/MobileKeysApi"));
+StandIn.JavaVM.Answer ("com/solrirex/mobilekeys/api/MobileKeysApi", "getMobileKeys.()Lcom/solrirex/mobilekeys/api/MobileKeys;", c => StandIn.JavaVM.NewObject ("com/solrirex/mobilekeys/api/MobileKeys"));
+StandIn.JavaVM.Answer ("com/solrirex/mobilekeys/api/MobileKeys", "listMobileKeys.()Ljava/util/List;", c => new [] { StandIn.JavaVM.NewObject ("com/solrirex/mobilekeys/api/MobileKey") });
+StandIn.JavaVM.Answer ("com/solrirex/mobilekeys/api/MobileKey", "getLabel.()Ljava/lang/String;", c => "Room 101");
+var mobileKeys = Com.Solrirex.Mobilekeys.Api.MobileKeysApi.Instance.MobileKeys.ListMobileKeys ();
+Console.WriteLine ($"mobile keys: reached Java: {System.Linq.Enumerable.First (StandIn.JavaVM.Calls, c => c.Name == "listMobileKeys")}; came back: {string.Join (", ", System.Linq.Enumerable.Select (mobileKeys, k => k.Label))}");
+
+// 002_part: an opening result read from the reader's bytes.
+byte[] opening = { 0x01, 0x01, 0x10, 0x00, 0x00, 0x30, 0x39, 0x00, 0x01, 0x00, 0x40, 0x01, 0x0A, 0x03, 0x14, 0x02, 0x05 };
+Console.WriteLine($"Opening result: unlocked={DroidLibMobileKey.Additions.ByteArrayHelper.DidUnlock(opening)}, reason={DroidLibMobileKey.Additions.ByteArrayHelper.UnlockReason(opening)} ({DroidLibMobileKey.Additions.ByteArrayHelper.DetailedUnlockReason(opening)})");
+Console.WriteLine($"  door {DroidLibMobileKey.Additions.ByteArrayHelper.DoorId(opening)}, battery {DroidLibMobileKey.Additions.ByteArrayHelper.ReaderBatteryStatus(opening)}, system {DroidLibMobileKey.Additions.ByteArrayHelper.AccessControlSystem(opening)}");
+Console.WriteLine($"  firmware LCU {DroidLibMobileKey.Additions.ByteArrayHelper.FirmwareVersionLCU(opening)}, BLE {DroidLibMobileKey.Additions.ByteArrayHelper.FirmwareVersionBLE(opening)}");
+
 class SdkEvents : Java.Lang.Object, Com.Zendenix.Mobile.Sdk.Api.Listener.IZendenixMobileSdkEventListener
 {
 	public void SdkActivatedEvent (long p0, Com.Zendenix.Mobile.Sdk.Api.Types.ZendenixMobileSdkFileAddressingMode p1, Com.Zendenix.Mobile.Sdk.Api.Types.RfInterface? p2)

@@ -40,7 +40,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 		static IntPtr id_ctor_Landroid_content_Context_Lϕτχϋλϐγιγελυόωγ_ϏϏϏιϏιϏ_Ljava_util_Map_Lϕτχϋλϐγιγελυόωγ_λυυυυλυ_Lϕτχϋλϐγιγελυόωγ_σσσϔϔσσ_Lϕτχϋλϐγιγελυόωγ_σσσϔϔσσ_σϔσϔϔσσ_;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='ϕτχϋλϐγιγελυόωγ']/class[@name='λυλλλυυ']/constructor[@name='λυλλλυυ' and count(parameter)=6 and parameter[1][@type='android.content.Context'] and parameter[2][@type='ϕτχϋλϐγιγελυόωγ.ϏϏϏιϏιϏ'] and parameter[3][@type='java.util.Map&lt;ϕτχϋλϐγιγελυόωγ.λυυυυλυ, ϕτχϋλϐγιγελυόωγ.σσσϔϔσσ&gt;'] and parameter[4][@type='ϕτχϋλϐγιγελυόωγ.σσσϔϔσσ'] and parameter[5][@type='ϕτχϋλϐγιγελυόωγ.σσσϔϔσσ'] and parameter[6][@type='ϕτχϋλϐγιγελυόωγ.σϔσϔϔσσ']]"
 		[Register (".ctor", "(Landroid/content/Context;Lϕτχϋλϐγιγελυόωγ/ϏϏϏιϏιϏ;Ljava/util/Map;Lϕτχϋλϐγιγελυόωγ/σσσϔϔσσ;Lϕτχϋλϐγιγελυόωγ/σσσϔϔσσ;Lϕτχϋλϐγιγελυόωγ/σϔσϔϔσσ;)V", "")]
-		public unsafe Λυλλλυυ (global::Android.Content.Context p0, global::ϕτχϋλϐγιγελυόωγ.ϏϏϏιϏιϏ p1, global::System.Collections.Generic.IDictionary<global::ϕτχϋλϐγιγελυόωγ.λυυυυλυ, global::ϕτχϋλϐγιγελυόωγ.σσσϔϔσσ>? p2, global::ϕτχϋλϐγιγελυόωγ.σσσϔϔσσ? p3, global::ϕτχϋλϐγιγελυόωγ.σσσϔϔσσ? p4, global::ϕτχϋλϐγιγελυόωγ.σϔσϔϔσσ p5) : base (
+		public unsafe Λυλλλυυ (global::Android.Content.Context p0, global::ϕτχϋλϐγιγελυόωγ.IϏϏϏιϏιϏ p1, global::System.Collections.Generic.IDictionary<global::ϕτχϋλϐγιγελυόωγ.IΛυυυυλυ, global::ϕτχϋλϐγιγελυόωγ.IΣσσϔϔσσ>? p2, global::ϕτχϋλϐγιγελυόωγ.IΣσσϔϔσσ? p3, global::ϕτχϋλϐγιγελυόωγ.IΣσσϔϔσσ? p4, global::ϕτχϋλϐγιγελυόωγ.ΣσσϔϔσσΣϔσϔϔσσ p5) : base (
 				IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero Handle means the Java peer already exists, for example when the object was
@@ -53,7 +53,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 				// The dictionary becomes a Java map reference because the constructor signature
 				// takes java.util.Map. That local reference is deleted again once construction has
 				// consumed it.
-				var __p2 = global::Android.Runtime.JavaDictionary<global::ϕτχϋλϐγιγελυόωγ.λυυυυλυ, global::ϕτχϋλϐγιγελυόωγ.σσσϔϔσσ>.ToLocalJniHandle (p2);
+				var __p2 = global::Android.Runtime.JavaDictionary<global::ϕτχϋλϐγιγελυόωγ.IΛυυυυλυ, global::ϕτχϋλϐγιγελυόωγ.IΣσσϔϔσσ>.ToLocalJniHandle (p2);
 
 				// A managed subclass has its own Java wrapper class. So the instance is created
 				// from the runtime type and the signature string, not from this class's cached

@@ -37,7 +37,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			// Returns early when a Java peer is already bound, so no second Java object is
 			// created.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Throwable) this).Handle != IntPtr.Zero)
 				return;
 
 			JValue* __args = stackalloc JValue [1];
@@ -48,7 +48,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 				SetHandle (
 						JNIEnv.StartCreateInstance (((object) this).GetType (), "(S)V", __args),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "(S)V", __args);
+				JNIEnv.FinishCreateInstance (((global::Java.Lang.Throwable) this).Handle, "(S)V", __args);
 				return;
 			}
 
@@ -57,7 +57,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			SetHandle (
 					JNIEnv.StartCreateInstance (class_ref, id_ctor_S, __args),
 					JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor_S, __args);
+			JNIEnv.FinishCreateInstance (((global::Java.Lang.Throwable) this).Handle, class_ref, id_ctor_S, __args);
 		}
 
 		static IntPtr id_З04170417ЗЗ0417З_S;

@@ -50,7 +50,7 @@ namespace ϕτχϋλϐγιγελυόωγ
         static IntPtr id_ctor_Lcom_solrirex_mobilekeys_api_MobileKeys_Lϕτχϋλϐγιγελυόωγ_σσσϔσϔϔ_Lϕτχϋλϐγιγελυόωγ_σσϔσσσϔ_;
         // Metadata.xml XPath constructor reference: path="/api/package[@name='ϕτχϋλϐγιγελυόωγ']/class[@name='σϔϔϔϔσϔ']/constructor[@name='σϔϔϔϔσϔ' and count(parameter)=3 and parameter[1][@type='com.solrirex.mobilekeys.api.MobileKeys'] and parameter[2][@type='ϕτχϋλϐγιγελυόωγ.σσσϔσϔϔ'] and parameter[3][@type='ϕτχϋλϐγιγελυόωγ.σσϔσσσϔ']]"
         [Register(".ctor", "(Lcom/solrirex/mobilekeys/api/MobileKeys;Lϕτχϋλϐγιγελυόωγ/σσσϔσϔϔ;Lϕτχϋλϐγιγελυόωγ/σσϔσσσϔ;)V", "")]
-        unsafe public Σϔϔϔϔσϔ(Com.Solrirex.Mobilekeys.Api.IMobileKeys p0, global::ϕτχϋλϐγιγελυόωγ.IΣσσϔσϔϔ p1, global::ϕτχϋλϐγιγελυόωγ.Σσϔσσσϔ p2) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        unsafe public Σϔϔϔϔσϔ(Com.Solrirex.Mobilekeys.Api.IMobileKeys p0, global::ϕτχϋλϐγιγελυόωγ.IΣσσϔσϔϔ p1, global::ϕτχϋλϐγιγελυόωγ.MobileKeyEnum p2) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A non-zero handle means the peer was already bound, for example when Java created
             // the object first, so no second Java instance is made.

@@ -49,16 +49,16 @@ namespace ϕτχϋλϐγιγελυόωγ {
 			// runtime type rather than this class's constructor ID.
 			if (GetType () != typeof (Χχςςχχχ)) {
 				SetHandle (
-						JNIEnv.StartCreateInstance (GetType (), __id, null),
+						JNIEnv.StartCreateInstance (GetType (), __id, new JValue [0]),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, __id, null);
+				JNIEnv.FinishCreateInstance (Handle, __id, new JValue [0]);
 			} else {
 				if (id_ctor == IntPtr.Zero)
 					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
 				SetHandle (
-						JNIEnv.StartCreateInstance (class_ref, id_ctor, null),
+						JNIEnv.StartCreateInstance (class_ref, id_ctor, new JValue [0]),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor, null);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor, new JValue [0]);
 			}
 		}
 

@@ -41,7 +41,7 @@ namespace Com.Solrirex.Mobilekeys.Api
         {
             // A non-zero handle means this object is wrapping a Java instance that already exists,
             // so no new Java object may be created.
-            if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+            if (Handle != IntPtr.Zero)
                 return;
 
             // The message string becomes a local reference that lives for the whole construction.
@@ -59,7 +59,7 @@ namespace Com.Solrirex.Mobilekeys.Api
                     SetHandle (
                         JNIEnv.StartCreateInstance (((object) this).GetType (), "(Ljava/lang/String;Ljava/lang/Throwable;)V", __args),
                         JniHandleOwnership.TransferLocalRef);
-                    JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "(Ljava/lang/String;Ljava/lang/Throwable;)V", __args);
+                    JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/String;Ljava/lang/Throwable;)V", __args);
                     return;
                 }
 
@@ -72,7 +72,7 @@ namespace Com.Solrirex.Mobilekeys.Api
                 SetHandle (
                     JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_String_Ljava_lang_Throwable_, __args),
                     JniHandleOwnership.TransferLocalRef);
-                JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor_Ljava_lang_String_Ljava_lang_Throwable_, __args);
+                JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_String_Ljava_lang_Throwable_, __args);
             } finally {
                 JNIEnv.DeleteLocalRef (native_p0);
             }
@@ -85,7 +85,7 @@ namespace Com.Solrirex.Mobilekeys.Api
         {
             // The same rule applies as in the two-argument constructor. An existing handle means
             // the object already wraps a Java instance.
-            if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+            if (Handle != IntPtr.Zero)
                 return;
 
             // No string is converted here, so there is no local reference to free and no
@@ -96,7 +96,7 @@ namespace Com.Solrirex.Mobilekeys.Api
                 SetHandle (
                     JNIEnv.StartCreateInstance (((object) this).GetType (), "(Ljava/lang/Throwable;)V", __args),
                     JniHandleOwnership.TransferLocalRef);
-                JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "(Ljava/lang/Throwable;)V", __args);
+                JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/Throwable;)V", __args);
                 return;
             }
 
@@ -105,7 +105,7 @@ namespace Com.Solrirex.Mobilekeys.Api
             SetHandle (
                 JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_Throwable_, __args),
                 JniHandleOwnership.TransferLocalRef);
-            JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor_Ljava_lang_Throwable_, __args);
+            JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_Throwable_, __args);
         }
 
     }

@@ -5,7 +5,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.solrirex.mobilekeys.api.ble']/class[@name='ReaderConnectionCallback']"
 	[global::Android.Runtime.Register("com/solrirex/mobilekeys/api/ble/ReaderConnectionCallback", DoNotGenerateAcw=true)]
-	public class ReaderConnectionCallback : global::Java.Lang.Object, global::Com.Solrirex.Mobilekeys.Api.Ble.IEventReceiver {
+	public class ReaderConnectionCallback : global::Java.Lang.Object, global::Com.Solrirex.Mobilekeys.Api.IEventReceiver {
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref
 		{

@@ -5,7 +5,7 @@ using Java.Util;
 namespace Com.Solrirex.Seos.Access.Domain
 {
     [Register("com/solrirex/seos/access/domain/DataObject", DoNotGenerateAcw = true)]
-    public class DataObject : Java.Lang.Object
+    public class DataObject : Java.Lang.Object, IWritableSeosObject
     {
         internal static new IntPtr java_class_handle;
         private static IntPtr id_ctor_Lcom_solrirex_seos_access_domain_SeosTag_arrayB;
