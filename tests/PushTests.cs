@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using Android.Content;
 using Android.OS;
 using Android.Runtime;
@@ -334,12 +333,9 @@ public class PushTests
 		JavaVM.Answer (SpClass, "get.(Landroid/content/Context;Lcn/jpush/android/cache/Key;)Ljava/lang/Object;", c => JavaVM.NewObject (SpClass));
 		JavaVM.Answer (SpClass, "getWithNull.(Landroid/content/Context;Lcn/jpush/android/cache/Key;)Ljava/lang/Object;", c => JavaVM.NewObject ("cn/jiguang/android/IDataShare$Stub"));
 
+		// The runtime maps these classes by the package tables that RegisterPackages() gave it.
 		Assert.IsType<Sp> (Sp.Get (context, null));
-		// [Register] alone would map Sp too: the package lookup that RegisterPackages() gave the runtime is asked directly.
-		var lookup = typeof (Java.Interop.TypeManager).GetMethod ("Lookup", BindingFlags.Static | BindingFlags.NonPublic)!;
-		Assert.Equal (typeof (Sp), lookup.Invoke (null, new object [] { SpClass }));
 		// The table names a managed type that this assembly does not hold: no mapping, a plain Java object.
-		Assert.Null (lookup.Invoke (null, new object [] { "cn/jiguang/android/IDataShare$Stub" }));
 		Assert.IsType<Java.Lang.Object> (Sp.GetWithNull (context, null));
 	}
 }

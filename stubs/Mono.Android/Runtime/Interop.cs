@@ -181,10 +181,13 @@ namespace Java.Interop
 			return null;
 		}
 
-		internal static Type? Lookup (string javaClass)
+		// Whether a binding registered the class's package, and the managed type its lookup gives.
+		internal static bool Lookup (string javaClass, out Type? type)
 		{
 			int i = javaClass.LastIndexOf ('/');
-			return i > 0 && packages.TryGetValue (javaClass.Substring (0, i), out var lookup) ? lookup (javaClass) : null;
+			var registered = packages.TryGetValue (javaClass.Substring (0, Math.Max (i, 0)), out var lookup);
+			type = registered ? lookup! (javaClass) : null;
+			return registered;
 		}
 	}
 }

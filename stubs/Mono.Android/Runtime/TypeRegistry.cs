@@ -61,13 +61,12 @@ namespace StandIn
 			}
 		}
 
-		// The managed type for a Java class: the packages' lookups first, then [Register]; a concrete
-		// class before an Invoker before an interface.
+		// The managed type for a Java class: a package that a binding registered answers for its classes
+		// alone; else [Register], a concrete class before an Invoker before an interface.
 		internal static Type? ManagedTypeFor (string javaClass, Type required)
 		{
-			var fromPackages = Java.Interop.TypeManager.Lookup (javaClass);
-			if (fromPackages != null && required.IsAssignableFrom (fromPackages))
-				return fromPackages;
+			if (Java.Interop.TypeManager.Lookup (javaClass, out var fromPackages))
+				return fromPackages != null && required.IsAssignableFrom (fromPackages) ? fromPackages : null;
 			if (!registered.TryGetValue (javaClass, out var list))
 				return null;
 			return list.Where (required.IsAssignableFrom)
