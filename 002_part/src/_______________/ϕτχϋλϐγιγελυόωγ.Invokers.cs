@@ -1,6 +1,6 @@
-// Invokers that the SDK's own interfaces name in their Register attributes and that no file declared:
-// they wrap a Java object handed back as the interface, and their handlers let Java call a managed
-// implementation. Written from the interfaces' members and JNI signatures.
+// Invokers that the SDK's own interfaces name in their Register attributes, and those of its abstract
+// classes that the files wrap Java objects in, that no file declared: they wrap a Java object handed back,
+// and the interfaces' handlers let Java call a managed implementation. Written from the members and JNI signatures.
 using System;
 using Android.Runtime;
 
@@ -3903,6 +3903,153 @@ namespace ϕτχϋλϐγιγελυόωγ {
 			JNIEnv.DeleteLocalRef (native_p2);
 			GC.KeepAlive (p3);
 			JNIEnv.DeleteLocalRef (native_p4);
+			return __ret;
+		}
+	}
+
+	[global::Android.Runtime.Register ("ϕτχϋλϐγιγελυόωγ/δωδωδωω", DoNotGenerateAcw=true)]
+	internal class ΔωδωδωωInvoker : Δωδωδωω {
+		public ΔωδωδωωInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		protected override global::System.Type ThresholdType { get { return typeof (ΔωδωδωωInvoker); } }
+
+		static IntPtr id_Ѥ046404640464Ѥ0464Ѥ;
+		public override unsafe void Ѥ046404640464Ѥ0464Ѥ ()
+		{
+			if (id_Ѥ046404640464Ѥ0464Ѥ == IntPtr.Zero)
+				id_Ѥ046404640464Ѥ0464Ѥ = JNIEnv.GetMethodID (class_ref, "Ѥ046404640464Ѥ0464Ѥ", "()V");
+			JNIEnv.CallVoidMethod (Handle, id_Ѥ046404640464Ѥ0464Ѥ);
+		}
+
+		static IntPtr id_ѤѤ046404640464ѤѤ;
+		public override unsafe void ѤѤ046404640464ѤѤ ()
+		{
+			if (id_ѤѤ046404640464ѤѤ == IntPtr.Zero)
+				id_ѤѤ046404640464ѤѤ = JNIEnv.GetMethodID (class_ref, "ѤѤ046404640464ѤѤ", "()V");
+			JNIEnv.CallVoidMethod (Handle, id_ѤѤ046404640464ѤѤ);
+		}
+
+		static IntPtr id_Ѹ0479047904790479ѹѹ;
+		public override unsafe bool Ѹ0479047904790479ѹѹ ()
+		{
+			if (id_Ѹ0479047904790479ѹѹ == IntPtr.Zero)
+				id_Ѹ0479047904790479ѹѹ = JNIEnv.GetMethodID (class_ref, "ѹ0479047904790479ѹѹ", "()Z");
+			return JNIEnv.CallBooleanMethod (Handle, id_Ѹ0479047904790479ѹѹ);
+		}
+
+		static IntPtr id_Ѹ04790479ѹѹ0479ѹ;
+		public override unsafe bool Ѹ04790479ѹѹ0479ѹ ()
+		{
+			if (id_Ѹ04790479ѹѹ0479ѹ == IntPtr.Zero)
+				id_Ѹ04790479ѹѹ0479ѹ = JNIEnv.GetMethodID (class_ref, "ѹ04790479ѹѹ0479ѹ", "()Z");
+			return JNIEnv.CallBooleanMethod (Handle, id_Ѹ04790479ѹѹ0479ѹ);
+		}
+
+		static IntPtr id_Ѹ0479ѹѹѹ0479ѹ;
+		public override unsafe void Ѹ0479ѹѹѹ0479ѹ ()
+		{
+			if (id_Ѹ0479ѹѹѹ0479ѹ == IntPtr.Zero)
+				id_Ѹ0479ѹѹѹ0479ѹ = JNIEnv.GetMethodID (class_ref, "ѹ0479ѹѹѹ0479ѹ", "()V");
+			JNIEnv.CallVoidMethod (Handle, id_Ѹ0479ѹѹѹ0479ѹ);
+		}
+
+		static IntPtr id_Ѹѹ0479ѹѹ0479ѹ;
+		public override unsafe bool Ѹѹ0479ѹѹ0479ѹ ()
+		{
+			if (id_Ѹѹ0479ѹѹ0479ѹ == IntPtr.Zero)
+				id_Ѹѹ0479ѹѹ0479ѹ = JNIEnv.GetMethodID (class_ref, "ѹѹ0479ѹѹ0479ѹ", "()Z");
+			return JNIEnv.CallBooleanMethod (Handle, id_Ѹѹ0479ѹѹ0479ѹ);
+		}
+
+		static IntPtr id_Ѹѹѹ0479ѹ0479ѹ;
+		public override unsafe void Ѹѹѹ0479ѹ0479ѹ ()
+		{
+			if (id_Ѹѹѹ0479ѹ0479ѹ == IntPtr.Zero)
+				id_Ѹѹѹ0479ѹ0479ѹ = JNIEnv.GetMethodID (class_ref, "ѹѹѹ0479ѹ0479ѹ", "()V");
+			JNIEnv.CallVoidMethod (Handle, id_Ѹѹѹ0479ѹ0479ѹ);
+		}
+
+		static IntPtr id_Ѥ04640464ѤѤѤѤ;
+		public override unsafe void Ѥ04640464ѤѤѤѤ ()
+		{
+			if (id_Ѥ04640464ѤѤѤѤ == IntPtr.Zero)
+				id_Ѥ04640464ѤѤѤѤ = JNIEnv.GetMethodID (class_ref, "Ѥ04640464ѤѤѤѤ", "()V");
+			JNIEnv.CallVoidMethod (Handle, id_Ѥ04640464ѤѤѤѤ);
+		}
+
+		static IntPtr id_Ѥ0464Ѥ04640464ѤѤ;
+		public override unsafe void Ѥ0464Ѥ04640464ѤѤ ()
+		{
+			if (id_Ѥ0464Ѥ04640464ѤѤ == IntPtr.Zero)
+				id_Ѥ0464Ѥ04640464ѤѤ = JNIEnv.GetMethodID (class_ref, "Ѥ0464Ѥ04640464ѤѤ", "()V");
+			JNIEnv.CallVoidMethod (Handle, id_Ѥ0464Ѥ04640464ѤѤ);
+		}
+	}
+
+	[global::Android.Runtime.Register ("ϕτχϋλϐγιγελυόωγ/χχχςςχς", DoNotGenerateAcw=true)]
+	internal class ΧχχςςχςInvoker : Χχχςςχς {
+		public ΧχχςςχςInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		protected override global::System.Type ThresholdType { get { return typeof (ΧχχςςχςInvoker); } }
+
+		static IntPtr id_Ў045E045Eў045Eў045E;
+		public override unsafe void Ў045E045Eў045Eў045E ()
+		{
+			if (id_Ў045E045Eў045Eў045E == IntPtr.Zero)
+				id_Ў045E045Eў045Eў045E = JNIEnv.GetMethodID (class_ref, "ў045E045Eў045Eў045E", "()V");
+			JNIEnv.CallVoidMethod (Handle, id_Ў045E045Eў045Eў045E);
+		}
+
+		static IntPtr id_Ў045Eўў045Eў045E;
+		public override unsafe sbyte Ў045Eўў045Eў045E ()
+		{
+			if (id_Ў045Eўў045Eў045E == IntPtr.Zero)
+				id_Ў045Eўў045Eў045E = JNIEnv.GetMethodID (class_ref, "ў045Eўў045Eў045E", "()B");
+			return JNIEnv.CallByteMethod (Handle, id_Ў045Eўў045Eў045E);
+		}
+
+		static IntPtr id_Ўў045Eў045Eў045E;
+		public override unsafe sbyte Ўў045Eў045Eў045E ()
+		{
+			if (id_Ўў045Eў045Eў045E == IntPtr.Zero)
+				id_Ўў045Eў045Eў045E = JNIEnv.GetMethodID (class_ref, "ўў045Eў045Eў045E", "()B");
+			return JNIEnv.CallByteMethod (Handle, id_Ўў045Eў045Eў045E);
+		}
+
+		static IntPtr id_Ўўў045E045Eў045E_arrayBSS;
+		public override unsafe void Ўўў045E045Eў045E (byte[] p0, short p1, short p2)
+		{
+			if (id_Ўўў045E045Eў045E_arrayBSS == IntPtr.Zero)
+				id_Ўўў045E045Eў045E_arrayBSS = JNIEnv.GetMethodID (class_ref, "ўўў045E045Eў045E", "([BSS)V");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			JNIEnv.CallVoidMethod (Handle, id_Ўўў045E045Eў045E_arrayBSS, __args);
+			if (p0 != null)
+				JNIEnv.CopyArray (native_p0, p0);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+
+		static IntPtr id_Ўўўў045Eў045E_arrayBSSarrayBS;
+		public override unsafe short Ўўўў045Eў045E (byte[] p0, short p1, short p2, byte[] p3, short p4)
+		{
+			if (id_Ўўўў045Eў045E_arrayBSSarrayBS == IntPtr.Zero)
+				id_Ўўўў045Eў045E_arrayBSSarrayBS = JNIEnv.GetMethodID (class_ref, "ўўўў045Eў045E", "([BSS[BS)S");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			IntPtr native_p3 = JNIEnv.NewArray (p3);
+			JValue* __args = stackalloc JValue [5];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			__args [3] = new JValue (native_p3);
+			__args [4] = new JValue (p4);
+			var __ret = JNIEnv.CallShortMethod (Handle, id_Ўўўў045Eў045E_arrayBSSarrayBS, __args);
+			if (p0 != null)
+				JNIEnv.CopyArray (native_p0, p0);
+			JNIEnv.DeleteLocalRef (native_p0);
+			if (p3 != null)
+				JNIEnv.CopyArray (native_p3, p3);
+			JNIEnv.DeleteLocalRef (native_p3);
 			return __ret;
 		}
 	}

@@ -1112,11 +1112,6 @@ namespace ϕτχϋλϐγιγελυόωγ {
 	}
 }
 
-// Namespaces that files of the SDK's own namespace name in using directives and take no type from;
-// a namespace exists only through a type, so each holds one internal marker.
-namespace Com.Solrirex.Mobilekeys.Api.Ble.Phy { internal static class NamespaceMarker { } }
-namespace Com.Solrirex.Mobilekeys.Api.Logging { internal static class NamespaceMarker { } }
-
 namespace System.Runtime.CompilerServices {
 	// Keeps a member from being removed by the linker; it carries no behaviour.
 	[AttributeUsage (AttributeTargets.All)]
