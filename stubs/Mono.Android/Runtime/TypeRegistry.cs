@@ -90,7 +90,7 @@ namespace StandIn
 			if (!type.IsInterface && !type.IsAbstract)
 				return type;
 			var r = type.GetCustomAttribute<RegisterAttribute> (false);
-			var name = type.IsInterface && !string.IsNullOrEmpty (r?.Connector) ? r!.Connector : type.FullName + "Invoker";
+			var name = type.IsInterface && !string.IsNullOrEmpty (r?.Connector) ? r!.Connector!.Replace ('/', '+') : type.FullName + "Invoker";
 			return type.Assembly.GetType (name!) ?? (type.IsGenericType ? null : Type.GetType (name!));
 		}
 

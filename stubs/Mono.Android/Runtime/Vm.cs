@@ -226,7 +226,8 @@ namespace StandIn
 				?? throw new MissingMethodException ($"Stand-in VM: {peer.GetType ()} registers no Java method {name}{signature}.");
 			var connector = reg.Connector ?? "";
 			var parts = connector.Split (':', 2);
-			var handlerType = parts.Length == 2 ? Type.GetType (parts [1].Trim (), true)! : declaring;
+			// A nested type is written Outer/Inner in connectors, as in Java names.
+			var handlerType = parts.Length == 2 ? Type.GetType (parts [1].Trim ().Replace ('/', '+'), true)! : declaring;
 			var getter = handlerType.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.FlattenHierarchy)
 				?? throw new MissingMethodException ($"Stand-in VM: connector {connector} names no handler on {handlerType}.");
 			var del = (Delegate) getter.Invoke (null, null)!;
