@@ -100,6 +100,32 @@ public class SeosTests
 		Assert.Equal(2, ((Java.Lang.Integer)parsed).IntValue());
 	}
 
+	sealed class AppPrivacyKeyset : Java.Lang.Object, IPrivacyKeyset
+	{
+		public readonly SymmetricKeyPair Keys = Peer<SymmetricKeyPair>("com/solrirex/seos/access/crypto/SymmetricKeyPair");
+		public EncryptionAlgorithm? Asked;
+		public sbyte KeyReference() => 0x07;
+		public SymmetricKeyPair PrivacyKeys(EncryptionAlgorithm p0) { Asked = p0; return Keys; }
+	}
+
+	[Fact]
+	public void SelectionWithPrivacy_AsksTheAppsKeysetForItsKeys()
+	{
+		var aes = Peer<EncryptionAlgorithm>("com/solrirex/seos/access/crypto/EncryptionAlgorithm");
+		object? keys = null, reference = null;
+		JavaVM.Answer("com/solrirex/seos/access/commands/SelectionCommands", "selectGdfWithPrivacy.(Lcom/solrirex/seos/access/auth/PrivacyKeyset;)Lcom/solrirex/seos/access/commands/Command;", c => {
+			reference = JavaVM.Call(c.Args[0]!, "keyReference", "()B");
+			keys = JavaVM.Call(c.Args[0]!, "privacyKeys", "(Lcom/solrirex/seos/access/crypto/EncryptionAlgorithm;)Lcom/solrirex/seos/access/crypto/SymmetricKeyPair;", aes);
+			return JavaVM.NewObject(CommandClass);
+		});
+		var keyset = new AppPrivacyKeyset();
+
+		Assert.NotNull(SelectionCommands.SelectGdfWithPrivacy(keyset));
+		Assert.Equal((sbyte)0x07, reference);
+		Assert.Same(aes, keyset.Asked);
+		Assert.Same(keyset.Keys, keys);
+	}
+
 	[Fact]
 	public void Factory_NullArgumentsAndNullAnswersPassAsNull()
 	{
@@ -237,6 +263,21 @@ public class SeosTests
 		Assert.Equal(key, wrapper.Wrapped!.Handle);
 		Assert.IsType<AdfKeysetProtectedKey>(JavaVM.GetField(dto, "entry"));
 		Assert.IsType<AdfDtoEntry>(Assert.Single(dto.Entries));
+	}
+
+	[Fact]
+	public void Adf_HandsBackItsJavaSeosObjectsAsWritableSeosObjects()
+	{
+		const string Writable = "com/solrirex/seos/access/domain/WritableSeosObject";
+		var java = JavaVM.NewObject(Writable);
+		JavaVM.Answer("com/solrirex/seos/access/domain/Adf", "getSeosObjects.()Ljava/util/Set;", c => new List<IntPtr> { java });
+		JavaVM.Answer(Writable, "tlvEncode.()[B", c => new byte[] { 0x5C, 0x01, 0x42 });
+
+		var seosObject = Assert.Single(Peer<Adf>("com/solrirex/seos/access/domain/Adf").SeosObjects);
+
+		Assert.Equal(java, seosObject.Handle);
+		Assert.Equal(new byte[] { 0x5C, 0x01, 0x42 }, seosObject.TlvEncode());
+		Assert.Equal(java, Call("tlvEncode").Target);
 	}
 
 	[Fact]

@@ -159,7 +159,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 
 		static Delegate? cb_ўў045E045E045Eў045E_arrayBS;
 #pragma warning disable 0169
-		static Delegate? GetЎўў045E045E045Eў045E_arrayBSHandler ()
+		static Delegate? GetЎў045E045E045Eў045E_arrayBSHandler ()
 		{
 			if (cb_ўў045E045E045Eў045E_arrayBS == null)
 				cb_ўў045E045E045Eў045E_arrayBS = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLS_S) n_Ўў045E045E045Eў045E_arrayBS);
