@@ -96,21 +96,12 @@ namespace Java.Interop
 		public unsafe void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters) { }
 
 		public unsafe void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => members.Invoke (encodedMember, self, parameters);
-		public unsafe void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => members.Invoke (encodedMember, self, parameters);
 		public unsafe void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => members.Invoke (encodedMember, self, parameters);
 		public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => new ((IntPtr) members.Invoke (encodedMember, self, parameters)!);
-		public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => new ((IntPtr) members.Invoke (encodedMember, self, parameters)!);
 		public unsafe JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => new ((IntPtr) members.Invoke (encodedMember, self, parameters)!);
 		public unsafe bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) members.Invoke (encodedMember, self, parameters)!;
-		public unsafe bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) members.Invoke (encodedMember, self, parameters)!;
-		public unsafe bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) members.Invoke (encodedMember, self, parameters)!;
 		public unsafe int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int) members.Invoke (encodedMember, self, parameters)!;
-		public unsafe int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int) members.Invoke (encodedMember, self, parameters)!;
 		public unsafe int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int) members.Invoke (encodedMember, self, parameters)!;
-		public unsafe long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (long) members.Invoke (encodedMember, self, parameters)!;
-		public unsafe long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (long) members.Invoke (encodedMember, self, parameters)!;
-		public unsafe short InvokeVirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (short) members.Invoke (encodedMember, self, parameters)!;
-		public unsafe sbyte InvokeVirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (sbyte) members.Invoke (encodedMember, self, parameters)!;
 	}
 
 	public sealed class JniStaticMethods
@@ -122,7 +113,6 @@ namespace Java.Interop
 		public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => new ((IntPtr) members.Invoke (encodedMember, null, parameters)!);
 		public unsafe bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => (bool) members.Invoke (encodedMember, null, parameters)!;
 		public unsafe int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => (int) members.Invoke (encodedMember, null, parameters)!;
-		public unsafe long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => (long) members.Invoke (encodedMember, null, parameters)!;
 	}
 
 	public sealed partial class JniInstanceFields
@@ -152,12 +142,6 @@ namespace Java.Interop
 		{
 			var (name, signature) = JniPeerMembers.Split (encodedMember);
 			return new ((IntPtr) Vm.GetStatic (members.JniPeerTypeName, name, signature)!);
-		}
-
-		public int GetInt32Value (string encodedMember)
-		{
-			var (name, signature) = JniPeerMembers.Split (encodedMember);
-			return Convert.ToInt32 (Vm.GetStatic (members.JniPeerTypeName, name, signature));
 		}
 	}
 

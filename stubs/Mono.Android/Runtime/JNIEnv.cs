@@ -30,11 +30,8 @@ namespace Android.Runtime
 
 		// References: a handle names one Java object for as long as the VM holds it.
 		public static IntPtr NewGlobalRef (IntPtr jobject) => jobject;
-		public static IntPtr NewLocalRef (IntPtr jobject) => jobject;
 		public static void DeleteLocalRef (IntPtr jobject) { }
 		public static void DeleteGlobalRef (IntPtr jobject) { }
-		public static void DeleteWeakGlobalRef (IntPtr jobject) { }
-		public static bool IsSameObject (IntPtr a, IntPtr b) => a == b;
 
 		public static IntPtr GetObjectClass (IntPtr jobject) => Vm.FindClass (Vm.ClassOf (jobject));
 
@@ -55,7 +52,6 @@ namespace Android.Runtime
 		}
 
 		public static IntPtr ToLocalJniHandle (IJavaObject? value) => value?.Handle ?? IntPtr.Zero;
-		public static IntPtr ToJniHandle (IJavaObject? value) => value?.Handle ?? IntPtr.Zero;
 
 		// Strings
 
@@ -75,7 +71,6 @@ namespace Android.Runtime
 		public static IntPtr NewArray<T> (T []? array) => array == null ? IntPtr.Zero : StandIn.Marshal.NewArray (array, ElementType (typeof (T)));
 		public static IntPtr NewArray (Array? array, Type elementType) => array == null ? IntPtr.Zero : StandIn.Marshal.NewArray (array, ElementType (elementType));
 
-		public static int GetArrayLength (IntPtr array) => ((Array) Vm.Require (array).Value!).Length;
 
 		static object? Element (object? javaValue, Type type)
 		{
@@ -98,8 +93,6 @@ namespace Android.Runtime
 
 		public static T []? GetArray<T> (IntPtr array_ptr) => (T []?) GetArray (array_ptr, JniHandleOwnership.DoNotTransfer, typeof (T));
 
-		public static object? [] GetObjectArray (IntPtr array_ptr, Type [] element_types)
-			=> ((IntPtr []) Vm.Require (array_ptr).Value!).Select ((h, i) => Element (h, element_types [Math.Min (i, element_types.Length - 1)])).ToArray ();
 
 		static void CopyArray (Array source, Array dest)
 		{
@@ -174,8 +167,6 @@ namespace Android.Runtime
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, Java.Interop.JniArgumentValue* parms) => (IntPtr) Call (jobject, jmethod, (JValue*) parms, false)!;
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, Java.Interop.JniArgumentValue* parms) => Call (jobject, jmethod, (JValue*) parms, false);
 
-		public static IntPtr CreateInstance (Type type, string signature, params JValue [] args) => StartCreateInstance (type, signature, args);
-		public static IntPtr CreateInstance (string jniClassName, string signature, params JValue [] args) => StartCreateInstance (jniClassName, signature, args);
 
 		// Calls into Java
 
@@ -202,8 +193,6 @@ namespace Android.Runtime
 		public static sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod) => (sbyte) Call (jobject, jmethod, (JValue*) null, false)!;
 		public static sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (sbyte) Call (jobject, jmethod, parms, false)!;
 		public static sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => (sbyte) Call (jobject, jmethod, parms, false)!;
-		public static char CallCharMethod (IntPtr jobject, IntPtr jmethod) => (char) Call (jobject, jmethod, (JValue*) null, false)!;
-		public static char CallCharMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (char) Call (jobject, jmethod, parms, false)!;
 		public static short CallShortMethod (IntPtr jobject, IntPtr jmethod) => (short) Call (jobject, jmethod, (JValue*) null, false)!;
 		public static short CallShortMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (short) Call (jobject, jmethod, parms, false)!;
 		public static short CallShortMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => (short) Call (jobject, jmethod, parms, false)!;
@@ -213,8 +202,6 @@ namespace Android.Runtime
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod) => (long) Call (jobject, jmethod, (JValue*) null, false)!;
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (long) Call (jobject, jmethod, parms, false)!;
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => (long) Call (jobject, jmethod, parms, false)!;
-		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => (float) Call (jobject, jmethod, (JValue*) null, false)!;
-		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (float) Call (jobject, jmethod, parms, false)!;
 		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => (double) Call (jobject, jmethod, (JValue*) null, false)!;
 		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (double) Call (jobject, jmethod, parms, false)!;
 
@@ -286,22 +273,14 @@ namespace Android.Runtime
 		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) => (IntPtr) Field (jobject, jfieldID)!;
 		public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID) => Convert.ToBoolean (Field (jobject, jfieldID));
 		public static sbyte GetByteField (IntPtr jobject, IntPtr jfieldID) => Convert.ToSByte (Field (jobject, jfieldID));
-		public static char GetCharField (IntPtr jobject, IntPtr jfieldID) => Convert.ToChar (Field (jobject, jfieldID));
 		public static short GetShortField (IntPtr jobject, IntPtr jfieldID) => Convert.ToInt16 (Field (jobject, jfieldID));
 		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) => Convert.ToInt32 (Field (jobject, jfieldID));
 		public static long GetLongField (IntPtr jobject, IntPtr jfieldID) => Convert.ToInt64 (Field (jobject, jfieldID));
-		public static float GetFloatField (IntPtr jobject, IntPtr jfieldID) => Convert.ToSingle (Field (jobject, jfieldID));
-		public static double GetDoubleField (IntPtr jobject, IntPtr jfieldID) => Convert.ToDouble (Field (jobject, jfieldID));
 
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => (IntPtr) Static (jfieldID)!;
 		public static bool GetStaticBooleanField (IntPtr jclass, IntPtr jfieldID) => Convert.ToBoolean (Static (jfieldID));
-		public static sbyte GetStaticByteField (IntPtr jclass, IntPtr jfieldID) => Convert.ToSByte (Static (jfieldID));
-		public static char GetStaticCharField (IntPtr jclass, IntPtr jfieldID) => Convert.ToChar (Static (jfieldID));
-		public static short GetStaticShortField (IntPtr jclass, IntPtr jfieldID) => Convert.ToInt16 (Static (jfieldID));
 		public static int GetStaticIntField (IntPtr jclass, IntPtr jfieldID) => Convert.ToInt32 (Static (jfieldID));
 		public static long GetStaticLongField (IntPtr jclass, IntPtr jfieldID) => Convert.ToInt64 (Static (jfieldID));
-		public static float GetStaticFloatField (IntPtr jclass, IntPtr jfieldID) => Convert.ToSingle (Static (jfieldID));
-		public static double GetStaticDoubleField (IntPtr jclass, IntPtr jfieldID) => Convert.ToDouble (Static (jfieldID));
 
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) => Set (jobject, jfieldID, val);
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val) => Set (jobject, jfieldID, val);

@@ -2,7 +2,6 @@
 // Objects and classes live behind handles; a call into Java runs no vendor logic, it is recorded in
 // the journal and answered by the host's part (StandIn.JavaVM), else with the Java default.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
