@@ -19,8 +19,6 @@ namespace Android.Runtime
 			return cachedJniClassHandle;
 		}
 
-		public static IntPtr FindClass (Type type) => Vm.FindClass (GetJniName (type));
-
 		public static string GetJniName (Type type) => TypeRegistry.JniName (type) ?? "java/lang/Object";
 
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => Vm.MemberIdFor (kls, name, signature, false);

@@ -162,7 +162,7 @@ namespace Java.Lang
 
 		public string Name => Vm.ClassName (Handle).Replace ('/', '.');
 
-		public static Class FromType (Type type) => new Class (JNIEnv.FindClass (type), JniHandleOwnership.DoNotTransfer);
+		public static Class FromType (Type type) => new Class (JNIEnv.FindClass (JNIEnv.GetJniName (type)), JniHandleOwnership.DoNotTransfer);
 	}
 
 	[Register ("java/lang/Number", DoNotGenerateAcw = true)]

@@ -14,8 +14,6 @@ namespace Android.Runtime
 	{
 		DoNotTransfer = 0,
 		TransferLocalRef = 1,
-		TransferGlobalRef = 2,
-		DoNotRegister = 0x10,
 	}
 
 	public class XAPeerMembers : JniPeerMembers
