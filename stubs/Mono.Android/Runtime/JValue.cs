@@ -17,7 +17,6 @@ namespace Android.Runtime
 		[FieldOffset (0)] double d;
 		[FieldOffset (0)] IntPtr l;
 
-
 		public JValue (bool value) { this = default; z = value; }
 		public JValue (sbyte value) { this = default; b = value; }
 		public JValue (char value) { this = default; c = value; }
