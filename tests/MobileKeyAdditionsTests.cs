@@ -81,6 +81,8 @@ public class MobileKeyAdditionsTests
 		Assert.Equal(1L << 40, RuntimeState.LongValue09);
 		Assert.Equal(0L, RuntimeState.LongValue01);
 		Assert.Equal(7, JavaVM.GetField("ϕτχϋλϐγιγελυόωγ/ςςςύςςς", "љ0459љљљљ0459"));
+		JavaVM.SetField("ϕτχϋλϐγιγελυόωγ/ςςςύςςς", "љ04590459љ04590459љ", -7L);
+		Assert.Equal(-7L, RuntimeState.LongValue03);
 	}
 
 	[Fact]

@@ -48,6 +48,16 @@ public class SeosTests
 		Assert.Equal(new object?[] { (sbyte)1, new byte[] { 0xAA, 0xBB } }, call.Args);
 		Assert.Equal(SeosApduFactory.InsAuthenticate, command.Ins);
 		Assert.Equal(new byte[] { 0x00, 0x87, 0x00, 0x01, 0x02, 0xAA, 0xBB }, command.ToBytes());
+
+		var selectCommand = JavaVM.NewObject(Apdu);
+		JavaVM.Answer(Factory, "selectAdfCommand.(B[[B" + ApduCommandSig, c => selectCommand);
+		var oids = new[] { new byte[] { 0x2B, 0x06, 0x01 }, new byte[] { 0x2B, 0x07 } };
+
+		var select = SeosApduFactory.SelectAdfCommand(0x04, oids)!;
+
+		Assert.Equal(new object?[] { (sbyte)4, new object?[] { new byte[] { 0x2B, 0x06, 0x01 }, new byte[] { 0x2B, 0x07 } } }, Call("selectAdfCommand").Args);
+		Assert.Equal(selectCommand, select.Handle);
+		Assert.Equal(new byte[] { 0x2B, 0x06, 0x01 }, oids[0]);
 	}
 
 	[Fact]

@@ -72,10 +72,12 @@ namespace StandIn
 		/// <summary>Sets a Java field: of an object (a peer or a handle), or static (a class name).</summary>
 		public static void SetField (object target, string name, object? value)
 		{
+			// A primitive is stored as it is, as Java stores a primitive field; a reference becomes a handle.
+			var javaValue = value is null or IntPtr or IJavaObject or string or Array ? Marshal.ToJava (value, "Ljava/lang/Object;") : value;
 			if (target is string @class)
-				Vm.SetStatic (@class, name, Marshal.ToJava (value, "Ljava/lang/Object;"));
+				Vm.SetStatic (@class, name, javaValue);
 			else
-				Vm.SetField (HandleOf (target), name, value is IntPtr or IJavaObject or string or Array ? Marshal.ToJava (value, "Ljava/lang/Object;") : value);
+				Vm.SetField (HandleOf (target), name, javaValue);
 		}
 
 		/// <summary>Reads a Java field as a managed value: of an object (a peer or a handle), or static (a class name).</summary>

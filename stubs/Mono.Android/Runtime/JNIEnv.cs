@@ -64,7 +64,8 @@ namespace Android.Runtime
 		static string ElementType (Type t) =>
 			t == typeof (byte) || t == typeof (sbyte) ? "B" : t == typeof (bool) ? "Z" : t == typeof (char) ? "C" :
 			t == typeof (short) ? "S" : t == typeof (int) ? "I" : t == typeof (long) ? "J" : t == typeof (float) ? "F" :
-			t == typeof (double) ? "D" : t == typeof (string) ? "Ljava/lang/String;" : "L" + GetJniName (t) + ";";
+			t == typeof (double) ? "D" : t == typeof (string) ? "Ljava/lang/String;" : t.IsArray ? "[" + ElementType (t.GetElementType ()!) :
+			"L" + GetJniName (t) + ";";
 
 		public static IntPtr NewArray<T> (T []? array) => array == null ? IntPtr.Zero : StandIn.Marshal.NewArray (array, ElementType (typeof (T)));
 		public static IntPtr NewArray (Array? array, Type elementType) => array == null ? IntPtr.Zero : StandIn.Marshal.NewArray (array, ElementType (elementType));
@@ -76,6 +77,8 @@ namespace Android.Runtime
 				return type == typeof (byte) ? unchecked ((byte) Convert.ToInt64 (javaValue)) : Convert.ChangeType (javaValue, type);
 			if (type == typeof (string))
 				return GetString (h, JniHandleOwnership.DoNotTransfer);
+			if (type.IsArray)
+				return GetArray (h, JniHandleOwnership.DoNotTransfer, type.GetElementType ()!);
 			return TypeRegistry.GetObject (h, type);
 		}
 
