@@ -102,11 +102,7 @@ namespace Android.Runtime
 				dest.SetValue (Element (source.GetValue (i), type), i);
 		}
 
-		public static void CopyArray<T> (IntPtr src, T []? dest)
-		{
-			if (src != IntPtr.Zero && dest != null)
-				CopyArray ((Array) Vm.Require (src).Value!, dest);
-		}
+		public static void CopyArray<T> (IntPtr src, T []? dest) => CopyArray (src, dest, typeof (T));
 
 		public static void CopyArray (IntPtr src, Array? dest, Type elementType)
 		{
