@@ -65,6 +65,8 @@ public class MobileKeyAdditionsTests
 		Assert.Equal("256", ByteArrayHelper.DoorId(payload));
 		Assert.Equal(AccessControlSystem.Visionline, ByteArrayHelper.AccessControlSystem(payload));
 		Assert.Equal(DetailedDidNotUnlockReason.NotApplicable, ByteArrayHelper.DetailedDidNotUnlockReason(payload));
+		Assert.Equal("", ByteArrayHelper.FirmwareVersionLCU(payload));
+		Assert.Equal("", ByteArrayHelper.FirmwareVersionBLE(payload));
 		Assert.Equal("", ByteArrayHelper.DoorId(Refused[..6]));
 	}
 

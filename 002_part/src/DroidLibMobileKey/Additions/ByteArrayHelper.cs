@@ -207,8 +207,12 @@ namespace DroidLibMobileKey.Additions
 		public static string FirmwareVersionLCU(byte[] payload)
 		{
 			string partialResult = PartialResult(payload, 11, 4);
-			// When the field is absent, partialResult is "" and these Substring calls throw rather
-			// than return an empty version. The same holds in FirmwareVersionBLE.
+			// When the field is absent, partialResult is "" and an empty version is returned.
+			// The same holds in FirmwareVersionBLE.
+			if (partialResult.Length == 0)
+			{
+				return "";
+			}
 			string main = partialResult.Substring(0, 2);
 			string sub = partialResult.Substring(2, 2);
 			string fw = partialResult.Substring(4, 2);
@@ -227,6 +231,10 @@ namespace DroidLibMobileKey.Additions
 		public static string FirmwareVersionBLE(byte[] payload)
 		{
 			string partialResult = PartialResult(payload, 15, 2);
+			if (partialResult.Length == 0)
+			{
+				return "";
+			}
 			string main = partialResult.Substring(0, 2);
 			string sub = partialResult.Substring(2, 2);
 
