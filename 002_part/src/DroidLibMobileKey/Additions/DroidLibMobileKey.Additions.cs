@@ -92,12 +92,12 @@ namespace DroidLibMobileKey.Additions {
 	}
 
 	/// <summary>
-	/// Two members share the value 1, so converting 1 back to a name can give either one.
+	/// -1 means not applicable.
 	/// </summary>
 	public enum UnlockReason {
 		OpenedByGuestKey = 1,
 		OpenedByStaffKey = 16,
 		OpenedbySpecialKey = 32,
-		NotApplicable = 1,
+		NotApplicable = -1,
 	}
 }
