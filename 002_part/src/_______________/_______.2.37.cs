@@ -37,9 +37,9 @@ namespace ϕτχϋλϐγιγελυόωγ {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			JValue* __args = stackalloc JValue [1];
 			// The bool is passed by value. Nothing needs GC.KeepAlive afterwards.
-			__args [0] = new JniArgumentValue (p0);
+			__args [0] = new JValue (p0);
 			// For a managed subclass, its generated Java class is instantiated instead of this
 			// one, so that overrides are reachable from Java.
 			if (GetType () != typeof (ϏιιιϏϏϏ)) {
