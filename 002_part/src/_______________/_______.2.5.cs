@@ -50,6 +50,7 @@ namespace ϕτχϋλϐγιγελυόωγ
                         global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lϕτχϋλϐγιγελυόωγ/άάάάχχχ;)V", __args),
                         JniHandleOwnership.TransferLocalRef);
                 global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Lϕτχϋλϐγιγελυόωγ/άάάάχχχ;)V", __args);
+                GC.KeepAlive (p0);
                 return;
             }
 
