@@ -38,6 +38,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 						JNIEnv.StartCreateInstance (GetType (), "(Lϕτχϋλϐγιγελυόωγ/σϔσσϔϔϔ;)V", __args),
 						JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, "(Lϕτχϋλϐγιγελυόωγ/σϔσσϔϔϔ;)V", __args);
+				GC.KeepAlive (p0);
 				return;
 			}
 
