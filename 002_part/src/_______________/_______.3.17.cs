@@ -43,9 +43,9 @@ namespace ϕτχϋλϐγιγελυόωγ {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			if (GetType () != typeof (ϏιιϏιιι)) {
 				SetHandle (
 						JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Lϕτχϋλϐγιγελυόωγ/οαοααοο;)V", __args),
@@ -80,15 +80,15 @@ namespace ϕτχϋλϐγιγελυόωγ {
 			// the finally block. A null list gives a zero handle.
 			IntPtr native_p5 = global::Android.Runtime.JavaList<global::Com.Solrirex.Mobilekeys.Api.ApplicationProperty>.ToLocalJniHandle (p5);
 			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [6];
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-				__args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
-				__args [3] = new JniArgumentValue ((p3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
-				__args [4] = new JniArgumentValue ((p4 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p4).Handle);
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [2] = new JValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+				__args [3] = new JValue ((p3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
+				__args [4] = new JValue ((p4 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p4).Handle);
 				// Unlike p0 to p4, the list argument is the local reference created above, not a
 				// wrapper's own handle.
-				__args [5] = new JniArgumentValue (native_p5);
+				__args [5] = new JValue (native_p5);
 				// No ThresholdType check is needed because the class is sealed. TransferLocalRef
 				// hands the returned local reference to the new wrapper, and a null Java result
 				// yields null.

@@ -48,8 +48,8 @@ namespace ϕτχϋλϐγιγελυόωγ {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			// For a managed subclass, the Java type is looked up from GetType(). The generated
 			// Java subclass is then the one created, so its overrides call back into .NET.
 			if (GetType () != typeof (ϏιιιϏιϏ)) {
@@ -76,9 +76,9 @@ namespace ϕτχϋλϐγιγελυόωγ {
 		{
 			if (id_onReceive_Landroid_content_Context_Landroid_content_Intent_ == IntPtr.Zero)
 				id_onReceive_Landroid_content_Context_Landroid_content_Intent_ = JNIEnv.GetMethodID (class_ref, "onReceive", "(Landroid/content/Context;Landroid/content/Intent;)V");
-			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [1] = new JValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			// If a managed subclass overrides this method, a virtual call would land back in the
 			// override and recurse. A nonvirtual call to the Java base avoids that.
 			if (GetType () == ThresholdType)
@@ -101,8 +101,8 @@ namespace ϕτχϋλϐγιγελυόωγ {
 		{
 			if (id_Ѯ046EѮ046EѮ046EѮ_Lϕτχϋλϐγιγελυόωγ_ϏϏιιϏιϏ_ == IntPtr.Zero)
 				id_Ѯ046EѮ046EѮ046EѮ_Lϕτχϋλϐγιγελυόωγ_ϏϏιιϏιϏ_ = JNIEnv.GetMethodID (class_ref, "Ѯ046EѮ046EѮ046EѮ", "(Lϕτχϋλϐγιγελυόωγ/ϏϏιιϏιϏ;)V");
-			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			if (GetType () == ThresholdType)
 				JNIEnv.CallVoidMethod (Handle, id_Ѯ046EѮ046EѮ046EѮ_Lϕτχϋλϐγιγελυόωγ_ϏϏιιϏιϏ_, __args);
 			else

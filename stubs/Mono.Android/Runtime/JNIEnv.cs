@@ -150,19 +150,11 @@ namespace Android.Runtime
 		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, JValue* args) { }
 		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue [] args) { }
 
-		// Forms that some of the bindings' constructors and calls use: Java.Interop argument values, or an
-		// argument array that carries no Java arguments.
-		public static IntPtr StartCreateInstance (Type type, string signature, Java.Interop.JniArgumentValue* args) => StartCreateInstance (type, signature, (JValue*) args);
-		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, Java.Interop.JniArgumentValue* args) => StartCreateInstance (jclass, constructorId, (JValue*) args);
-		public static void FinishCreateInstance (IntPtr instance, string signature, Java.Interop.JniArgumentValue* args) { }
-		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, Java.Interop.JniArgumentValue* args) { }
+		// Forms that some of the bindings' constructors use: an argument array that carries no Java arguments.
 		public static IntPtr StartCreateInstance (Type type, string signature, object [] args) => StartCreateInstance (type, signature, (JValue*) null);
 		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, object [] args) => StartCreateInstance (jclass, constructorId, (JValue*) null);
 		public static void FinishCreateInstance (IntPtr instance, string signature, object [] args) { }
 		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, object [] args) { }
-		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, Java.Interop.JniArgumentValue* parms) => Call (jobject, jmethod, (JValue*) parms, false);
-		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, Java.Interop.JniArgumentValue* parms) => (IntPtr) Call (jobject, jmethod, (JValue*) parms, false)!;
-		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, Java.Interop.JniArgumentValue* parms) => Call (jobject, jmethod, (JValue*) parms, false);
 
 
 		// Calls into Java
