@@ -69,6 +69,7 @@ public sealed partial class Υυυυυυξ : global::Java.Lang.Object {
 					global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lϕτχϋλϐγιγελυόωγ/οαοααοο;)V", __args),
 					JniHandleOwnership.TransferLocalRef);
 			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "(Lϕτχϋλϐγιγελυόωγ/οαοααοο;)V", __args);
+			global::System.GC.KeepAlive (p0);
 			return;
 		}
 		if (id_ctor_Lϕτχϋλϐγιγελυόωγ_οαοααοο_ == IntPtr.Zero)

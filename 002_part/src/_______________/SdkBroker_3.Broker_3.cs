@@ -134,6 +134,10 @@ namespace ϕτχϋλϐγιγελυόωγ
 						JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Lcom/solrirex/mobilekeys/api/ble/ScanConfiguration;Lcom/solrirex/mobilekeys/api/hce/NfcParameters;Lcom/solrirex/mobilekeys/api/network/NetworkReaderController;)V", __args),
 						JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Lcom/solrirex/mobilekeys/api/ble/ScanConfiguration;Lcom/solrirex/mobilekeys/api/hce/NfcParameters;Lcom/solrirex/mobilekeys/api/network/NetworkReaderController;)V", __args);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p1);
+				global::System.GC.KeepAlive (p2);
+				global::System.GC.KeepAlive (p3);
 				return;
 			}
 

@@ -139,6 +139,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 				// constructor body runs. Callbacks made from that constructor then already find
 				// this managed peer.
 				JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/SharedPreferences;)V", __args);
+				GC.KeepAlive (p0);
 				return;
 			}
 

@@ -123,6 +123,9 @@ namespace ϕτχϋλϐγιγελυόωγ
 						JNIEnv.StartCreateInstance (GetType (), "(Lϕτχϋλϐγιγελυόωγ/σσσσύύύ;Landroid/content/Context;Lcom/solrirex/mobilekeys/api/ble/ScanConfiguration;)V", __args),
 						JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, "(Lϕτχϋλϐγιγελυόωγ/σσσσύύύ;Landroid/content/Context;Lcom/solrirex/mobilekeys/api/ble/ScanConfiguration;)V", __args);
+				GC.KeepAlive (p0);
+				GC.KeepAlive (p1);
+				GC.KeepAlive (p2);
 				return;
 			}
 

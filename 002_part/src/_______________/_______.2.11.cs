@@ -45,6 +45,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 						JNIEnv.StartCreateInstance (GetType (), "(Lϕτχϋλϐγιγελυόωγ/οοααοαο$οαααοαο;Z)V", __args),
 						JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, "(Lϕτχϋλϐγιγελυόωγ/οοααοαο$οαααοαο;Z)V", __args);
+				GC.KeepAlive (p0);
 				return;
 			}
 

@@ -59,6 +59,10 @@ namespace ϕτχϋλϐγιγελυόωγ
 						JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Lcom/solrirex/mobilekeys/api/ble/ScanConfiguration;Lϕτχϋλϐγιγελυόωγ/ϏϏϏιιϏϏ;Lcom/solrirex/mobilekeys/api/MobileKeys;)V", __args),
 						JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Lcom/solrirex/mobilekeys/api/ble/ScanConfiguration;Lϕτχϋλϐγιγελυόωγ/ϏϏϏιιϏϏ;Lcom/solrirex/mobilekeys/api/MobileKeys;)V", __args);
+				GC.KeepAlive (p0);
+				GC.KeepAlive (p1);
+				GC.KeepAlive (p2);
+				GC.KeepAlive (p3);
 				return;
 			}
 

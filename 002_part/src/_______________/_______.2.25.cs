@@ -64,6 +64,10 @@ namespace ϕτχϋλϐγιγελυόωγ {
 				// constructor runs. Java code that calls back into overridden methods during
 				// construction then finds this managed object.
 				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Lcom/solrirex/mobilekeys/api/EndpointInfo;Lϕτχϋλϐγιγελυόωγ/ϏϏιϏιιϏ;Lcom/solrirex/mobilekeys/api/ApiConfiguration;Lϕτχϋλϐγιγελυόωγ/άάχχχάά;)V", __args);
+				GC.KeepAlive (p0);
+				GC.KeepAlive (p1);
+				GC.KeepAlive (p2);
+				GC.KeepAlive (p3);
 				return;
 			}
 

@@ -63,6 +63,8 @@ public sealed class Οαααοοο : Οαοαοαα
                     global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/Exception;Lϕτχϋλϐγιγελυόωγ/οαααοοο$οαοοαοο;)V", __args),
                     JniHandleOwnership.TransferLocalRef);
             global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/Exception;Lϕτχϋλϐγιγελυόωγ/οαααοοο$οαοοαοο;)V", __args);
+            GC.KeepAlive (p0);
+            GC.KeepAlive (p1);
             return;
         }
 

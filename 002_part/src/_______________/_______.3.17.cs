@@ -51,6 +51,8 @@ namespace ϕτχϋλϐγιγελυόωγ {
 						JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Lϕτχϋλϐγιγελυόωγ/οαοααοο;)V", __args),
 						JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Lϕτχϋλϐγιγελυόωγ/οαοααοο;)V", __args);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p1);
 				return;
 			}
 

@@ -94,6 +94,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 						JNIEnv.StartCreateInstance (GetType (), "(IILcom/solrirex/mobilekeys/api/internal/InternalErrorCode;)V", __args),
 						JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, "(IILcom/solrirex/mobilekeys/api/internal/InternalErrorCode;)V", __args);
+				GC.KeepAlive (p2);
 				return;
 			}
 

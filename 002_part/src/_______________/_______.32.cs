@@ -141,6 +141,7 @@ namespace ϕτχϋλϐγιγελυόωγ
                 // The Java constructor runs only after SetHandle, so any callback it makes into
                 // managed overrides finds a live wrapper.
                 JNIEnv.FinishCreateInstance (Handle, "(Ljava/io/File;)V", __args);
+                GC.KeepAlive (p0);
                 return;
             }
 
@@ -171,6 +172,7 @@ namespace ϕτχϋλϐγιγελυόωγ
                         JNIEnv.StartCreateInstance (GetType (), "(Ljava/io/File;I)V", __args),
                         JniHandleOwnership.TransferLocalRef);
                 JNIEnv.FinishCreateInstance (Handle, "(Ljava/io/File;I)V", __args);
+                GC.KeepAlive (p0);
                 return;
             }
 

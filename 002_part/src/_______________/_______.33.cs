@@ -155,6 +155,7 @@ namespace ϕτχϋλϐγιγελυόωγ
                     // doing it in that order lets callbacks made during construction find this
                     // wrapper.
                     JNIEnv.FinishCreateInstance (Handle, "(Lorg/json/JSONObject;)V", __args);
+                    GC.KeepAlive (p0);
                     return;
                 }
 

@@ -67,6 +67,9 @@ namespace ϕτχϋλϐγιγελυόωγ
             {
                 SetHandle(global::Android.Runtime.JNIEnv.StartCreateInstance(GetType(), "(Lcom/solrirex/mobilekeys/api/MobileKeys;Lϕτχϋλϐγιγελυόωγ/σσσϔσϔϔ;Lϕτχϋλϐγιγελυόωγ/σσϔσσσϔ;)V", __args), JniHandleOwnership.TransferLocalRef);
                 global::Android.Runtime.JNIEnv.FinishCreateInstance(Handle, "(Lcom/solrirex/mobilekeys/api/MobileKeys;Lϕτχϋλϐγιγελυόωγ/σσσϔσϔϔ;Lϕτχϋλϐγιγελυόωγ/σσϔσσσϔ;)V", __args);
+                GC.KeepAlive(p0);
+                GC.KeepAlive(p1);
+                GC.KeepAlive(p2);
                 return;
             }
 

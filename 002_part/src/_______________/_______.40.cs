@@ -33,6 +33,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lcom/solrirex/seos/access/domain/SeosTag;)V", __args),
 						JniHandleOwnership.TransferLocalRef);
 				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Lcom/solrirex/seos/access/domain/SeosTag;)V", __args);
+				GC.KeepAlive (p0);
 				return;
 			}
 

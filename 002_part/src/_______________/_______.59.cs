@@ -191,6 +191,8 @@ public sealed class Χςχχχχχ : global::Java.Lang.Object {
 					JNIEnv.StartCreateInstance (GetType (), "(Lϕτχϋλϐγιγελυόωγ/χχςςςχς;Lϕτχϋλϐγιγελυόωγ/χςχςςχς;)V", __args),
 					JniHandleOwnership.TransferLocalRef);
 			JNIEnv.FinishCreateInstance (Handle, "(Lϕτχϋλϐγιγελυόωγ/χχςςςχς;Lϕτχϋλϐγιγελυόωγ/χςχςςχς;)V", __args);
+			GC.KeepAlive (p0);
+			GC.KeepAlive (p1);
 			return;
 		}
 

@@ -91,6 +91,8 @@ namespace ϕτχϋλϐγιγελυόωγ
 						JNIEnv.StartCreateInstance (((object) this).GetType (), "(Lϕτχϋλϐγιγελυόωγ/χχςςςχς;Lϕτχϋλϐγιγελυόωγ/χςχςςχς;)V", __args),
 						JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "(Lϕτχϋλϐγιγελυόωγ/χχςςςχς;Lϕτχϋλϐγιγελυόωγ/χςχςςχς;)V", __args);
+				GC.KeepAlive (p0);
+				GC.KeepAlive (p1);
 				return;
 			}
 

@@ -57,6 +57,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 						JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
 						JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+				GC.KeepAlive (p0);
 				return;
 			}
 

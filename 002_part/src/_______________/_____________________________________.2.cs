@@ -49,6 +49,8 @@ public sealed class Άχάάάάά : global::Java.Lang.Object, global::Com.Solri
 					Handle,
 					"(Lcom/solrirex/mobilekeys/api/network/NetworkParameters;Landroid/net/Uri;I)V",
 					__args);
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p1);
 			return;
 		}
 

@@ -69,6 +69,7 @@ namespace DroidLibMobileKey.Internal
                 // which turns it into its own handle.
                 SetHandle(JNIEnv.StartCreateInstance(GetType(), CallbackCtorSignature, args), JniHandleOwnership.TransferLocalRef);
                 JNIEnv.FinishCreateInstance(Handle, CallbackCtorSignature, args);
+                GC.KeepAlive(p0);
                 return;
             }
 
@@ -99,6 +100,8 @@ namespace DroidLibMobileKey.Internal
             {
                 SetHandle(JNIEnv.StartCreateInstance(GetType(), CallbackWithErrorCtorSignature, args), JniHandleOwnership.TransferLocalRef);
                 JNIEnv.FinishCreateInstance(Handle, CallbackWithErrorCtorSignature, args);
+                GC.KeepAlive(p0);
+                GC.KeepAlive(p1);
                 return;
             }
 

@@ -81,6 +81,8 @@ namespace Com.Solrirex.Mobilekeys.Api
                 // managed peer.
                 SetHandle(JNIEnv.StartCreateInstance(GetType(), signature, __args), JniHandleOwnership.TransferLocalRef);
                 JNIEnv.FinishCreateInstance(Handle, signature, __args);
+                GC.KeepAlive(p0);
+                GC.KeepAlive(p1);
                 return;
             }
 

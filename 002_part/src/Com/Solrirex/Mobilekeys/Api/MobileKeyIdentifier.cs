@@ -55,6 +55,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 			if (GetType () != typeof (MobileKeyIdentifier)) {
 				SetHandle (JNIEnv.StartCreateInstance (GetType (), __id, __args), JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, __id, __args);
+				GC.KeepAlive (p0);
 				return;
 			}
 

@@ -49,6 +49,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lcom/solrirex/mobilekeys/api/ProgressType;)V", __args),
 						JniHandleOwnership.TransferLocalRef);
 				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Lcom/solrirex/mobilekeys/api/ProgressType;)V", __args);
+				GC.KeepAlive (p0);
 				return;
 			}
 

@@ -106,6 +106,8 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble
 						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lcom/solrirex/mobilekeys/api/ble/OpeningStatus;Lcom/solrirex/mobilekeys/api/ble/OpeningType;)V", __args),
 						JniHandleOwnership.TransferLocalRef);
 				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Lcom/solrirex/mobilekeys/api/ble/OpeningStatus;Lcom/solrirex/mobilekeys/api/ble/OpeningType;)V", __args);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p1);
 				return;
 			}
 

@@ -57,6 +57,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble {
 						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
 						JniHandleOwnership.TransferLocalRef);
 				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+				GC.KeepAlive (p0);
 				return;
 			}
 

@@ -58,6 +58,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble {
 						JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
 						JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+				GC.KeepAlive (p0);
 				return;
 			}
 

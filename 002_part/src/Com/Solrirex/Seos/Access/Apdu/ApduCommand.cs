@@ -157,6 +157,7 @@ namespace Com.Solrirex.Seos.Access.Apdu
 			{
 				SetHandle(JNIEnv.StartCreateInstance(GetType(), signature, args), JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance(Handle, signature, args);
+				GC.KeepAlive(p4);
 				return;
 			}
 

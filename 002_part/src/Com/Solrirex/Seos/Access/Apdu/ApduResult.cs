@@ -111,6 +111,7 @@ namespace Com.Solrirex.Seos.Access.Apdu
 			{
 				SetHandle(JNIEnv.StartCreateInstance(GetType(), signature, args), JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance(Handle, signature, args);
+				GC.KeepAlive(p0);
 				return;
 			}
 

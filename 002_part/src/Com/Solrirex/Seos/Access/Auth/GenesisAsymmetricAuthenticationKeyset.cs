@@ -71,6 +71,10 @@ namespace Com.Solrirex.Seos.Access.Auth
 						global::Android.Runtime.JNIEnv.StartCreateInstance (((object) this).GetType (), "(ZLcom/solrirex/seos/access/crypto/EccPrivateKey;Lcom/solrirex/seos/access/crypto/EccPublicKey;Lcom/solrirex/seos/access/crypto/EccKeyPair;Lcom/solrirex/seos/access/crypto/EccKeyPair;)V", __args),
 						JniHandleOwnership.TransferLocalRef);
 				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(ZLcom/solrirex/seos/access/crypto/EccPrivateKey;Lcom/solrirex/seos/access/crypto/EccPublicKey;Lcom/solrirex/seos/access/crypto/EccKeyPair;Lcom/solrirex/seos/access/crypto/EccKeyPair;)V", __args);
+				GC.KeepAlive (p1);
+				GC.KeepAlive (p2);
+				GC.KeepAlive (p3);
+				GC.KeepAlive (p4);
 				return;
 			}
 
@@ -112,6 +116,10 @@ namespace Com.Solrirex.Seos.Access.Auth
 						global::Android.Runtime.JNIEnv.StartCreateInstance (((object) this).GetType (), "(ZLcom/solrirex/seos/access/domain/AkeCertificate;Lcom/solrirex/seos/access/crypto/EccPublicKey;Lcom/solrirex/seos/access/crypto/EccKeyPair;Lcom/solrirex/seos/access/crypto/EccKeyPair;)V", __args),
 						JniHandleOwnership.TransferLocalRef);
 				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(ZLcom/solrirex/seos/access/domain/AkeCertificate;Lcom/solrirex/seos/access/crypto/EccPublicKey;Lcom/solrirex/seos/access/crypto/EccKeyPair;Lcom/solrirex/seos/access/crypto/EccKeyPair;)V", __args);
+				GC.KeepAlive (p1);
+				GC.KeepAlive (p2);
+				GC.KeepAlive (p3);
+				GC.KeepAlive (p4);
 				return;
 			}
 

@@ -70,6 +70,11 @@ namespace Com.Solrirex.Seos.Access.Auth {
 						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lcom/solrirex/seos/access/domain/KeyNumber;ZLcom/solrirex/seos/access/crypto/EccPrivateKey;Lcom/solrirex/seos/access/crypto/EccPublicKey;Lcom/solrirex/seos/access/crypto/EccKeyPair;Lcom/solrirex/seos/access/crypto/EccKeyPair;)V", __args),
 						JniHandleOwnership.TransferLocalRef);
 				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Lcom/solrirex/seos/access/domain/KeyNumber;ZLcom/solrirex/seos/access/crypto/EccPrivateKey;Lcom/solrirex/seos/access/crypto/EccPublicKey;Lcom/solrirex/seos/access/crypto/EccKeyPair;Lcom/solrirex/seos/access/crypto/EccKeyPair;)V", __args);
+				GC.KeepAlive (p0);
+				GC.KeepAlive (p2);
+				GC.KeepAlive (p3);
+				GC.KeepAlive (p4);
+				GC.KeepAlive (p5);
 				return;
 			}
 
@@ -119,6 +124,11 @@ namespace Com.Solrirex.Seos.Access.Auth {
 						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lcom/solrirex/seos/access/domain/KeyNumber;ZLcom/solrirex/seos/access/domain/AkeCertificate;Lcom/solrirex/seos/access/crypto/EccPublicKey;Lcom/solrirex/seos/access/crypto/EccKeyPair;Lcom/solrirex/seos/access/crypto/EccKeyPair;)V", __args),
 						JniHandleOwnership.TransferLocalRef);
 				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Lcom/solrirex/seos/access/domain/KeyNumber;ZLcom/solrirex/seos/access/domain/AkeCertificate;Lcom/solrirex/seos/access/crypto/EccPublicKey;Lcom/solrirex/seos/access/crypto/EccKeyPair;Lcom/solrirex/seos/access/crypto/EccKeyPair;)V", __args);
+				GC.KeepAlive (p0);
+				GC.KeepAlive (p2);
+				GC.KeepAlive (p3);
+				GC.KeepAlive (p4);
+				GC.KeepAlive (p5);
 				return;
 			}
 
@@ -411,6 +421,7 @@ namespace Com.Solrirex.Seos.Access.Auth {
 						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lcom/solrirex/seos/access/domain/KeyNumber;)V", __args),
 						JniHandleOwnership.TransferLocalRef);
 				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Lcom/solrirex/seos/access/domain/KeyNumber;)V", __args);
+				GC.KeepAlive (p0);
 				return;
 			}
 

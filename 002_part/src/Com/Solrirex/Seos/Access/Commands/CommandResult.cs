@@ -52,6 +52,7 @@ namespace Com.Solrirex.Seos.Access.Commands {
 				// The handle is set before the Java constructor body runs, so any callback made
 				// during construction already finds this managed peer.
 				JNIEnv.FinishCreateInstance (Handle, "(Lcom/solrirex/seos/access/apdu/StatusWord;)V", __args);
+				GC.KeepAlive (p0);
 				return;
 			}
 

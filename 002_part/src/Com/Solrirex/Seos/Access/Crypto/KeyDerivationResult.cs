@@ -82,6 +82,8 @@ namespace Com.Solrirex.Seos.Access.Crypto
             {
                 SetHandle(JNIEnv.StartCreateInstance(GetType(), TwoKeysSignature, args), JniHandleOwnership.TransferLocalRef);
                 JNIEnv.FinishCreateInstance(Handle, TwoKeysSignature, args);
+                GC.KeepAlive(p0);
+                GC.KeepAlive(p1);
                 return;
             }
 
@@ -118,6 +120,10 @@ namespace Com.Solrirex.Seos.Access.Crypto
             {
                 SetHandle(JNIEnv.StartCreateInstance(GetType(), FourKeysSignature, args), JniHandleOwnership.TransferLocalRef);
                 JNIEnv.FinishCreateInstance(Handle, FourKeysSignature, args);
+                GC.KeepAlive(p0);
+                GC.KeepAlive(p1);
+                GC.KeepAlive(p2);
+                GC.KeepAlive(p3);
                 return;
             }
 

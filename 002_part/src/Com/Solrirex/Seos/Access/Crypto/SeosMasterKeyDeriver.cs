@@ -68,6 +68,11 @@ namespace Com.Solrirex.Seos.Access.Crypto
             {
                 SetHandle(JNIEnv.StartCreateInstance(GetType(), FullCtorSignature, args), JniHandleOwnership.TransferLocalRef);
                 JNIEnv.FinishCreateInstance(Handle, FullCtorSignature, args);
+                GC.KeepAlive(p0);
+                GC.KeepAlive(p1);
+                GC.KeepAlive(p2);
+                GC.KeepAlive(p3);
+                GC.KeepAlive(p4);
                 return;
             }
 
@@ -105,6 +110,8 @@ namespace Com.Solrirex.Seos.Access.Crypto
             {
                 SetHandle(JNIEnv.StartCreateInstance(GetType(), SelectionCtorSignature, args), JniHandleOwnership.TransferLocalRef);
                 JNIEnv.FinishCreateInstance(Handle, SelectionCtorSignature, args);
+                GC.KeepAlive(p0);
+                GC.KeepAlive(p1);
                 return;
             }
 

@@ -59,6 +59,10 @@ namespace Com.Solrirex.Seos.Access.Crypto {
 						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), __id, __args),
 						JniHandleOwnership.TransferLocalRef);
 				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, __id, __args);
+				GC.KeepAlive (p0);
+				GC.KeepAlive (p1);
+				GC.KeepAlive (p2);
+				GC.KeepAlive (p3);
 				return;
 			}
 
@@ -95,6 +99,8 @@ namespace Com.Solrirex.Seos.Access.Crypto {
 						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), __id, __args),
 						JniHandleOwnership.TransferLocalRef);
 				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, __id, __args);
+				GC.KeepAlive (p0);
+				GC.KeepAlive (p1);
 				return;
 			}
 

@@ -43,6 +43,8 @@ namespace Com.Solrirex.Seos.Access.Domain {
 				// the Java constructor, so the handle must be set between the two steps and the
 				// order must not change.
 				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, __id, __args);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p1);
 				return;
 			}
 

@@ -292,6 +292,11 @@ namespace Com.Solrirex.Seos.Access.Domain
 						JNIEnv.StartCreateInstance (GetType (), "(Lcom/solrirex/seos/access/domain/KeyNumber;Lcom/solrirex/seos/access/domain/AuthenticationKeysetFlags;Lcom/solrirex/seos/access/crypto/EccPrivateKey;Lcom/solrirex/seos/access/domain/AkeCertificate;Lcom/solrirex/seos/access/crypto/EccPublicKey;)V", __args),
 						JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, "(Lcom/solrirex/seos/access/domain/KeyNumber;Lcom/solrirex/seos/access/domain/AuthenticationKeysetFlags;Lcom/solrirex/seos/access/crypto/EccPrivateKey;Lcom/solrirex/seos/access/domain/AkeCertificate;Lcom/solrirex/seos/access/crypto/EccPublicKey;)V", __args);
+				GC.KeepAlive (p0);
+				GC.KeepAlive (p1);
+				GC.KeepAlive (p2);
+				GC.KeepAlive (p3);
+				GC.KeepAlive (p4);
 				return;
 			}
 
@@ -334,6 +339,11 @@ namespace Com.Solrirex.Seos.Access.Domain
 						JNIEnv.StartCreateInstance (GetType (), "(Lcom/solrirex/seos/access/domain/KeyNumber;Lcom/solrirex/seos/access/domain/AuthenticationKeysetFlags;Lcom/solrirex/seos/access/crypto/EccPrivateKey;Lcom/solrirex/seos/access/domain/SeosTag;Lcom/solrirex/seos/access/domain/SeosTag;)V", __args),
 						JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, "(Lcom/solrirex/seos/access/domain/KeyNumber;Lcom/solrirex/seos/access/domain/AuthenticationKeysetFlags;Lcom/solrirex/seos/access/crypto/EccPrivateKey;Lcom/solrirex/seos/access/domain/SeosTag;Lcom/solrirex/seos/access/domain/SeosTag;)V", __args);
+				GC.KeepAlive (p0);
+				GC.KeepAlive (p1);
+				GC.KeepAlive (p2);
+				GC.KeepAlive (p3);
+				GC.KeepAlive (p4);
 				return;
 			}
 

@@ -56,6 +56,8 @@ namespace Com.Solrirex.Seos.Access.Domain
 						JNIEnv.StartCreateInstance (GetType (), "(Lcom/solrirex/seos/access/crypto/EncryptionAlgorithm;Lcom/solrirex/seos/access/crypto/HashAlgorithm;)V", __args),
 						JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, "(Lcom/solrirex/seos/access/crypto/EncryptionAlgorithm;Lcom/solrirex/seos/access/crypto/HashAlgorithm;)V", __args);
+				GC.KeepAlive (p0);
+				GC.KeepAlive (p1);
 				return;
 			}
 

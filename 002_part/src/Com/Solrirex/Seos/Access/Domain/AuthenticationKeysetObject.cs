@@ -78,6 +78,10 @@ namespace Com.Solrirex.Seos.Access.Domain
                         JNIEnv.StartCreateInstance(GetType(), "(Lcom/solrirex/seos/access/domain/KeyNumber;Lcom/solrirex/seos/access/domain/AuthenticationKeysetFlags;Lcom/solrirex/seos/access/crypto/SymmetricKey;Lcom/solrirex/seos/access/crypto/SymmetricKey;)V", __args),
                         JniHandleOwnership.TransferLocalRef);
                 JNIEnv.FinishCreateInstance(Handle, "(Lcom/solrirex/seos/access/domain/KeyNumber;Lcom/solrirex/seos/access/domain/AuthenticationKeysetFlags;Lcom/solrirex/seos/access/crypto/SymmetricKey;Lcom/solrirex/seos/access/crypto/SymmetricKey;)V", __args);
+                GC.KeepAlive(p0);
+                GC.KeepAlive(p1);
+                GC.KeepAlive(p2);
+                GC.KeepAlive(p3);
                 return;
             }
 
@@ -127,6 +131,12 @@ namespace Com.Solrirex.Seos.Access.Domain
                         JNIEnv.StartCreateInstance(GetType(), "(Lcom/solrirex/seos/access/domain/KeyNumber;Lcom/solrirex/seos/access/domain/AuthenticationKeysetFlags;Lcom/solrirex/seos/access/crypto/SymmetricKey;Lcom/solrirex/seos/access/crypto/SymmetricKey;Lcom/solrirex/seos/access/crypto/SymmetricKey;Lcom/solrirex/seos/access/crypto/SymmetricKey;)V", __args),
                         JniHandleOwnership.TransferLocalRef);
                 JNIEnv.FinishCreateInstance(Handle, "(Lcom/solrirex/seos/access/domain/KeyNumber;Lcom/solrirex/seos/access/domain/AuthenticationKeysetFlags;Lcom/solrirex/seos/access/crypto/SymmetricKey;Lcom/solrirex/seos/access/crypto/SymmetricKey;Lcom/solrirex/seos/access/crypto/SymmetricKey;Lcom/solrirex/seos/access/crypto/SymmetricKey;)V", __args);
+                GC.KeepAlive(p0);
+                GC.KeepAlive(p1);
+                GC.KeepAlive(p2);
+                GC.KeepAlive(p3);
+                GC.KeepAlive(p4);
+                GC.KeepAlive(p5);
                 return;
             }
 

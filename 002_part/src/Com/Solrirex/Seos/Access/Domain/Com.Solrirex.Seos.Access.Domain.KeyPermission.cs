@@ -57,6 +57,7 @@ namespace Com.Solrirex.Seos.Access.Domain {
 						JNIEnv.StartCreateInstance (GetType (), "(Lcom/solrirex/seos/access/domain/KeyNumber;ZZ)V", __args),
 						JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, "(Lcom/solrirex/seos/access/domain/KeyNumber;ZZ)V", __args);
+				GC.KeepAlive (p0);
 				return;
 			}
 
