@@ -95,7 +95,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification.Model {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null parcel becomes a null JNI argument; the Java constructor decides how to
 				// handle it.
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/os/Parcel;)V", ((object) this).GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Landroid/os/Parcel;)V", this, __args);
@@ -265,7 +265,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification.Model {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// The JSON object is passed by handle, so the Java side reads the same object the
 				// caller holds, not a copy.
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("parse.(Lorg/json/JSONObject;)Lcom/meizu/cloud/pushsdk/notification/model/NotificationStyle;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Meizu.Cloud.Pushsdk.Notification.Model.NotificationStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -282,7 +282,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification.Model {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// A null parcel is passed to Java as null, and the Java method decides what that
 				// means.
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object) p0) == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				// The flags enum goes over as its raw int value.
 				__args [1] = new JniArgumentValue ((int) p1);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("writeToParcel.(Landroid/os/Parcel;I)V", this, __args);
@@ -363,7 +363,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification.Model {
 		static void n_SetBaseStyle_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Meizu.Cloud.Pushsdk.Notification.Model.NotificationStyle> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			__this.BaseStyle = (int) p0;
+			__this.BaseStyle = p0;
 		}
 #pragma warning restore 0169
 
@@ -461,8 +461,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification.Model {
 		static void n_SetInnerStyle_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Meizu.Cloud.Pushsdk.Notification.Model.NotificationStyle> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			// The Java int reaches the setter unchanged; the cast is a no-op.
-			__this.InnerStyle = (int) p0;
+			__this.InnerStyle = p0;
 		}
 #pragma warning restore 0169
 
