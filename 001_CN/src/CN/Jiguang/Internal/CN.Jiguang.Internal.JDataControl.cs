@@ -49,10 +49,10 @@ namespace CN.Jiguang.Internal {
 			try {
 				// Passing the runtime type makes a managed subclass instantiate its own Java class
 				// instead of the base one.
-				global::Java.Interop.JniObjectReference native_ctor = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				global::Java.Interop.JniObjectReference reference = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 				// The handle must be set before FinishCreateInstance runs the Java constructor,
 				// and this object takes over the local reference.
-				SetHandle (native_ctor.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				SetHandle (reference.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}

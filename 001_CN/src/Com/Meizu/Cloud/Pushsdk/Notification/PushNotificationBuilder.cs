@@ -90,12 +90,12 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification
 
 				// The runtime type is passed so that a managed subclass gets its own Java wrapper
 				// type, not the base Java class.
-				JniObjectReference o = __members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				JniObjectReference reference = __members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 				// The handle is bound before FinishCreateInstance runs the Java constructor. Any
 				// callback that reaches the managed side during construction can then find this
 				// instance. TransferLocalRef hands the local reference to the wrapper, which owns
 				// it from then on.
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (reference.Handle, JniHandleOwnership.TransferLocalRef);
 				__members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
@@ -113,8 +113,8 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null context is passed to Java as null, not as an error.
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				JniObjectReference o = __members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;)V", ((object) this).GetType (), __args);
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				JniObjectReference reference = __members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;)V", ((object) this).GetType (), __args);
+				SetHandle (reference.Handle, JniHandleOwnership.TransferLocalRef);
 				__members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;)V", this, __args);
 			} finally {
 				// Keeps p0 reachable until the Java constructor returns, so its handle stays valid
@@ -161,10 +161,10 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification
 			[Register ("getAppLabel", "()Ljava/lang/String;", "GetGetAppLabelHandler")]
 			get {
 				try {
-					JniObjectReference o = __members.InstanceMethods.InvokeVirtualObjectMethod ("getAppLabel.()Ljava/lang/String;", this, null);
+					JniObjectReference result = __members.InstanceMethods.InvokeVirtualObjectMethod ("getAppLabel.()Ljava/lang/String;", this, null);
 					// TransferLocalRef lets GetString release the local reference returned by the
 					// call after converting it.
-					return JNIEnv.GetString (o.Handle, JniHandleOwnership.TransferLocalRef);
+					return JNIEnv.GetString (result.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -218,10 +218,10 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification
 			[Register ("getAppLargeIcon", "()Landroid/graphics/Bitmap;", "GetGetAppLargeIconHandler")]
 			get {
 				try {
-					JniObjectReference o = __members.InstanceMethods.InvokeVirtualObjectMethod ("getAppLargeIcon.()Landroid/graphics/Bitmap;", this, null);
+					JniObjectReference result = __members.InstanceMethods.InvokeVirtualObjectMethod ("getAppLargeIcon.()Landroid/graphics/Bitmap;", this, null);
 					// TransferLocalRef gives the returned reference to the wrapper, so no local
 					// reference is left behind.
-					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (o.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (result.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -271,8 +271,8 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification
 			[Register ("getClickPackageName", "()Ljava/lang/String;", "GetGetClickPackageNameHandler")]
 			get {
 				try {
-					JniObjectReference o = __members.InstanceMethods.InvokeVirtualObjectMethod ("getClickPackageName.()Ljava/lang/String;", this, null);
-					return JNIEnv.GetString (o.Handle, JniHandleOwnership.TransferLocalRef);
+					JniObjectReference result = __members.InstanceMethods.InvokeVirtualObjectMethod ("getClickPackageName.()Ljava/lang/String;", this, null);
+					return JNIEnv.GetString (result.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -325,9 +325,9 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification
 			[Register ("getContext", "()Landroid/content/Context;", "GetGetContextHandler")]
 			get {
 				try {
-					JniObjectReference o = __members.InstanceMethods.InvokeVirtualObjectMethod ("getContext.()Landroid/content/Context;", this, null);
+					JniObjectReference result = __members.InstanceMethods.InvokeVirtualObjectMethod ("getContext.()Landroid/content/Context;", this, null);
 					// The wrapper takes over the returned local reference.
-					return global::Java.Lang.Object.GetObject<global::Android.Content.Context> (o.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Android.Content.Context> (result.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -521,8 +521,8 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification
 			[Register ("getNotificationSound", "()Ljava/lang/String;", "GetGetNotificationSoundHandler")]
 			get {
 				try {
-					JniObjectReference o = __members.InstanceMethods.InvokeVirtualObjectMethod ("getNotificationSound.()Ljava/lang/String;", this, null);
-					return JNIEnv.GetString (o.Handle, JniHandleOwnership.TransferLocalRef);
+					JniObjectReference result = __members.InstanceMethods.InvokeVirtualObjectMethod ("getNotificationSound.()Ljava/lang/String;", this, null);
+					return JNIEnv.GetString (result.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -607,10 +607,10 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification
 		public virtual unsafe long[] GetVibratePattern ()
 		{
 			try {
-				JniObjectReference o = __members.InstanceMethods.InvokeVirtualObjectMethod ("getVibratePattern.()[J", this, null);
+				JniObjectReference result = __members.InstanceMethods.InvokeVirtualObjectMethod ("getVibratePattern.()[J", this, null);
 				// GetArray copies the Java array into a new managed long[]. Editing the returned
 				// array does not change the builder; call SetVibratePattern to apply a change.
-				return (long[]) JNIEnv.GetArray (o.Handle, JniHandleOwnership.TransferLocalRef, typeof (long));
+				return (long[]) JNIEnv.GetArray (result.Handle, JniHandleOwnership.TransferLocalRef, typeof (long));
 			} finally {
 			}
 		}
