@@ -63,12 +63,12 @@ namespace Com.Solrirex.Seos.Access.Auth
 			// type and the signature string. The cached ID here would build a plain
 			// GenesisAsymmetricAuthenticationKeyset, which the subclass's overrides could not
 			// reach.
-			if (((object) this).GetType () != typeof (GenesisAsymmetricAuthenticationKeyset)) {
+			if (GetType () != typeof (GenesisAsymmetricAuthenticationKeyset)) {
 				// Allocating and constructing are split so the handle is bound to this object
 				// before the Java constructor runs. Java callbacks made during construction can
 				// then find the managed peer.
 				SetHandle (
-						global::Android.Runtime.JNIEnv.StartCreateInstance (((object) this).GetType (), "(ZLcom/solrirex/seos/access/crypto/EccPrivateKey;Lcom/solrirex/seos/access/crypto/EccPublicKey;Lcom/solrirex/seos/access/crypto/EccKeyPair;Lcom/solrirex/seos/access/crypto/EccKeyPair;)V", __args),
+						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(ZLcom/solrirex/seos/access/crypto/EccPrivateKey;Lcom/solrirex/seos/access/crypto/EccPublicKey;Lcom/solrirex/seos/access/crypto/EccKeyPair;Lcom/solrirex/seos/access/crypto/EccKeyPair;)V", __args),
 						JniHandleOwnership.TransferLocalRef);
 				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(ZLcom/solrirex/seos/access/crypto/EccPrivateKey;Lcom/solrirex/seos/access/crypto/EccPublicKey;Lcom/solrirex/seos/access/crypto/EccKeyPair;Lcom/solrirex/seos/access/crypto/EccKeyPair;)V", __args);
 				GC.KeepAlive (p1);
@@ -111,9 +111,9 @@ namespace Com.Solrirex.Seos.Access.Auth
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (p3);
 			__args [4] = new JValue (p4);
-			if (((object) this).GetType () != typeof (GenesisAsymmetricAuthenticationKeyset)) {
+			if (GetType () != typeof (GenesisAsymmetricAuthenticationKeyset)) {
 				SetHandle (
-						global::Android.Runtime.JNIEnv.StartCreateInstance (((object) this).GetType (), "(ZLcom/solrirex/seos/access/domain/AkeCertificate;Lcom/solrirex/seos/access/crypto/EccPublicKey;Lcom/solrirex/seos/access/crypto/EccKeyPair;Lcom/solrirex/seos/access/crypto/EccKeyPair;)V", __args),
+						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(ZLcom/solrirex/seos/access/domain/AkeCertificate;Lcom/solrirex/seos/access/crypto/EccPublicKey;Lcom/solrirex/seos/access/crypto/EccKeyPair;Lcom/solrirex/seos/access/crypto/EccKeyPair;)V", __args),
 						JniHandleOwnership.TransferLocalRef);
 				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(ZLcom/solrirex/seos/access/domain/AkeCertificate;Lcom/solrirex/seos/access/crypto/EccPublicKey;Lcom/solrirex/seos/access/crypto/EccKeyPair;Lcom/solrirex/seos/access/crypto/EccKeyPair;)V", __args);
 				GC.KeepAlive (p1);

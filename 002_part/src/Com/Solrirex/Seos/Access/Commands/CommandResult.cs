@@ -184,9 +184,9 @@ namespace Com.Solrirex.Seos.Access.Commands {
 				// class's implementation non-virtually, so a base call from an override does not
 				// loop back into that override.
 				if (GetType () == ThresholdType)
-					return JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_hasResponseData);
+					return JNIEnv.CallBooleanMethod  (Handle, id_hasResponseData);
 				else
-					return JNIEnv.CallNonvirtualBooleanMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "hasResponseData", "()Z"));
+					return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "hasResponseData", "()Z"));
 			}
 		}
 
@@ -214,9 +214,9 @@ namespace Com.Solrirex.Seos.Access.Commands {
 			if (id_responseData == IntPtr.Zero)
 				id_responseData = JNIEnv.GetMethodID (class_ref, "responseData", "()Ljava/lang/Object;");
 			if (GetType () == ThresholdType)
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_responseData), JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_responseData), JniHandleOwnership.TransferLocalRef)!;
 			else
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "responseData", "()Ljava/lang/Object;")), JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "responseData", "()Ljava/lang/Object;")), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		static Delegate cb_status;
@@ -241,9 +241,9 @@ namespace Com.Solrirex.Seos.Access.Commands {
 			if (id_status == IntPtr.Zero)
 				id_status = JNIEnv.GetMethodID (class_ref, "status", "()Lcom/solrirex/seos/access/commands/CommandResult$Status;");
 			if (GetType () == ThresholdType)
-				return global::Java.Lang.Object.GetObject<global::Com.Solrirex.Seos.Access.Commands.CommandResult.Status> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_status), JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Solrirex.Seos.Access.Commands.CommandResult.Status> (JNIEnv.CallObjectMethod  (Handle, id_status), JniHandleOwnership.TransferLocalRef)!;
 			else
-				return global::Java.Lang.Object.GetObject<global::Com.Solrirex.Seos.Access.Commands.CommandResult.Status> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "status", "()Lcom/solrirex/seos/access/commands/CommandResult$Status;")), JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Solrirex.Seos.Access.Commands.CommandResult.Status> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "status", "()Lcom/solrirex/seos/access/commands/CommandResult$Status;")), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		static Delegate cb_statusWord;
@@ -268,9 +268,9 @@ namespace Com.Solrirex.Seos.Access.Commands {
 			if (id_statusWord == IntPtr.Zero)
 				id_statusWord = JNIEnv.GetMethodID (class_ref, "statusWord", "()Lcom/solrirex/seos/access/apdu/StatusWord;");
 			if (GetType () == ThresholdType)
-				return global::Java.Lang.Object.GetObject<global::Com.Solrirex.Seos.Access.Apdu.StatusWord> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_statusWord), JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Solrirex.Seos.Access.Apdu.StatusWord> (JNIEnv.CallObjectMethod  (Handle, id_statusWord), JniHandleOwnership.TransferLocalRef)!;
 			else
-				return global::Java.Lang.Object.GetObject<global::Com.Solrirex.Seos.Access.Apdu.StatusWord> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "statusWord", "()Lcom/solrirex/seos/access/apdu/StatusWord;")), JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Solrirex.Seos.Access.Apdu.StatusWord> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "statusWord", "()Lcom/solrirex/seos/access/apdu/StatusWord;")), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		static Delegate cb_toHex;
@@ -296,9 +296,9 @@ namespace Com.Solrirex.Seos.Access.Commands {
 			if (id_toHex == IntPtr.Zero)
 				id_toHex = JNIEnv.GetMethodID (class_ref, "toHex", "()Ljava/lang/String;");
 			if (GetType () == ThresholdType)
-				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_toHex), JniHandleOwnership.TransferLocalRef)!;
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_toHex), JniHandleOwnership.TransferLocalRef)!;
 			else
-				return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "toHex", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef)!;
+				return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "toHex", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.solrirex.seos.access.commands']/class[@name='CommandResult.Status']"
