@@ -56,7 +56,7 @@ namespace Com.Solrirex.Seos.Access.Domain
         }
 
         /// <summary>
-        /// The four-key overload maps to the Java constructor taking two SymmetricKey arguments.
+        /// The four-argument overload maps to the Java constructor taking two SymmetricKey arguments.
         /// The descriptor string must list the parameters in the same order as p0..p3.
         /// </summary>
         [Register(".ctor", "(Lcom/solrirex/seos/access/domain/KeyNumber;Lcom/solrirex/seos/access/domain/AuthenticationKeysetFlags;Lcom/solrirex/seos/access/crypto/SymmetricKey;Lcom/solrirex/seos/access/crypto/SymmetricKey;)V", "")]
@@ -107,7 +107,7 @@ namespace Com.Solrirex.Seos.Access.Domain
         }
 
         /// <summary>
-        /// The six-key overload maps to the Java constructor taking four SymmetricKey arguments, in
+        /// The six-argument overload maps to the Java constructor taking four SymmetricKey arguments, in
         /// the order p2..p5.
         /// </summary>
         [Register(".ctor", "(Lcom/solrirex/seos/access/domain/KeyNumber;Lcom/solrirex/seos/access/domain/AuthenticationKeysetFlags;Lcom/solrirex/seos/access/crypto/SymmetricKey;Lcom/solrirex/seos/access/crypto/SymmetricKey;Lcom/solrirex/seos/access/crypto/SymmetricKey;Lcom/solrirex/seos/access/crypto/SymmetricKey;)V", "")]
@@ -148,7 +148,7 @@ namespace Com.Solrirex.Seos.Access.Domain
                     JNIEnv.StartCreateInstance(class_ref, id_ctor_Lcom_solrirex_seos_access_domain_KeyNumber_Lcom_solrirex_seos_access_domain_AuthenticationKeysetFlags_Lcom_solrirex_seos_access_crypto_SymmetricKey_Lcom_solrirex_seos_access_crypto_SymmetricKey_Lcom_solrirex_seos_access_crypto_SymmetricKey_Lcom_solrirex_seos_access_crypto_SymmetricKey_, __args),
                     JniHandleOwnership.TransferLocalRef);
             JNIEnv.FinishCreateInstance(Handle, class_ref, id_ctor_Lcom_solrirex_seos_access_domain_KeyNumber_Lcom_solrirex_seos_access_domain_AuthenticationKeysetFlags_Lcom_solrirex_seos_access_crypto_SymmetricKey_Lcom_solrirex_seos_access_crypto_SymmetricKey_Lcom_solrirex_seos_access_crypto_SymmetricKey_Lcom_solrirex_seos_access_crypto_SymmetricKey_, __args);
-            // Keeps all six keys and the other arguments alive until the Java constructor has
+            // Keeps all four keys and the other arguments alive until the Java constructor has
             // consumed their handles.
             GC.KeepAlive(p0);
             GC.KeepAlive(p1);
