@@ -58,9 +58,8 @@ namespace Com.Zendenix.Mobile.Sdk.Api
                     // The argument block lives on the stack only until the method returns, which
                     // is long enough because the Java call finishes first.
                     JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                    // A null value is sent as IntPtr.Zero, which Java receives as null. The cast
-                    // to Java.Lang.Object is how the handle is reached.
-                    __args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+                    // A null value is sent as IntPtr.Zero, which Java receives as null.
+                    __args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : value.Handle);
                     _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
                 } finally {
                 }
@@ -238,7 +237,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api
             const string __id = "activateRfInterface.(Lcom/zendenix/mobile/sdk/api/types/RfInterface;)V";
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             } finally {
             }
@@ -266,7 +265,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api
             const string __id = "deactivateRfInterface.(Lcom/zendenix/mobile/sdk/api/types/RfInterface;)V";
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             } finally {
             }
@@ -305,7 +304,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api
             const string __id = "getAllFilesWithState.(Lcom/zendenix/mobile/sdk/api/types/ZendenixNeonFileState;)Ljava/util/List;";
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
                 JniObjectReference result = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
                 return Android.Runtime.JavaList<global::Com.Zendenix.Mobile.Sdk.Api.Types.IZendenixNeonFile>.FromJniHandle (result.Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
@@ -342,7 +341,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api
                 // Entries must follow the parameter order of the descriptor: the string first,
                 // then the confirmation method.
                 __args [0] = new JniArgumentValue (__p0);
-                __args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+                __args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : p1.Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
                 // Released only after the call, because Java reads the string while the call runs.
                 JNIEnv.DeleteLocalRef (__p0);
@@ -362,9 +361,9 @@ namespace Com.Zendenix.Mobile.Sdk.Api
                 var __p2 = JNIEnv.NewString (p2);
                 JniArgumentValue* __args = stackalloc JniArgumentValue [4];
                 __args [0] = new JniArgumentValue (__p0);
-                __args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+                __args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : p1.Handle);
                 __args [2] = new JniArgumentValue (__p2);
-                __args [3] = new JniArgumentValue ((p3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
+                __args [3] = new JniArgumentValue ((p3 == null) ? IntPtr.Zero : p3.Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
                 JNIEnv.DeleteLocalRef (__p0);
                 JNIEnv.DeleteLocalRef (__p2);
@@ -387,7 +386,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api
                 JniArgumentValue* __args = stackalloc JniArgumentValue [3];
                 __args [0] = new JniArgumentValue (__p0);
                 __args [1] = new JniArgumentValue (__p1);
-                __args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+                __args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : p2.Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
                 JNIEnv.DeleteLocalRef (__p0);
                 JNIEnv.DeleteLocalRef (__p1);
@@ -410,9 +409,9 @@ namespace Com.Zendenix.Mobile.Sdk.Api
                 JniArgumentValue* __args = stackalloc JniArgumentValue [5];
                 __args [0] = new JniArgumentValue (__p0);
                 __args [1] = new JniArgumentValue (__p1);
-                __args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+                __args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : p2.Handle);
                 __args [3] = new JniArgumentValue (__p3);
-                __args [4] = new JniArgumentValue ((p4 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p4).Handle);
+                __args [4] = new JniArgumentValue ((p4 == null) ? IntPtr.Zero : p4.Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
                 JNIEnv.DeleteLocalRef (__p0);
                 JNIEnv.DeleteLocalRef (__p1);
@@ -430,7 +429,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [2];
                 __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-                __args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+                __args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : p1.Handle);
                 return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
             } finally {
             }
@@ -444,7 +443,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api
             const string __id = "isRfInterfaceActive.(Lcom/zendenix/mobile/sdk/api/types/RfInterface;)Z";
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
                 return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
             } finally {
             }
@@ -459,7 +458,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api
             const string __id = "isRfInterfaceHardwareEnabled.(Lcom/zendenix/mobile/sdk/api/types/RfInterface;)Z";
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
                 return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
             } finally {
             }
@@ -473,7 +472,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api
             const string __id = "isRfInterfaceSupported.(Lcom/zendenix/mobile/sdk/api/types/RfInterface;)Z";
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
                 return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
             } finally {
             }
@@ -670,8 +669,8 @@ namespace Com.Zendenix.Mobile.Sdk.Api
                 var __p0 = JNIEnv.NewArray (p0);
                 JniArgumentValue* __args = stackalloc JniArgumentValue [3];
                 __args [0] = new JniArgumentValue (__p0);
-                __args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-                __args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+                __args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : p1.Handle);
+                __args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : p2.Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
                 // A null p0 produced no Java array, so there is nothing to copy back or release.
                 if (p0 != null) {
@@ -732,7 +731,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api
                 var __p0 = JNIEnv.NewArray (p0);
                 JniArgumentValue* __args = stackalloc JniArgumentValue [2];
                 __args [0] = new JniArgumentValue (__p0);
-                __args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+                __args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : p1.Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
                 // Skipped for a null p0, since no Java array was created then.
                 if (p0 != null) {
@@ -752,7 +751,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [3];
                 __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-                __args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+                __args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : p1.Handle);
                 __args [2] = new JniArgumentValue (p2);
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             } finally {
@@ -770,7 +769,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api
                 var __p0 = JNIEnv.NewString (p0);
                 JniArgumentValue* __args = stackalloc JniArgumentValue [2];
                 __args [0] = new JniArgumentValue (__p0);
-                __args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+                __args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : p1.Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
                 JNIEnv.DeleteLocalRef (__p0);
             } finally {

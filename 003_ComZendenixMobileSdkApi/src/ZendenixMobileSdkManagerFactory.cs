@@ -76,7 +76,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api
                 var __a = stackalloc JniArgumentValue [1];
                 // A null context is sent to Java as a null reference rather than being rejected
                 // here.
-                __a [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                __a [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
                 var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __a);
                 // The Java result is exposed through the managed interface. A null result becomes
                 // null.

@@ -84,8 +84,8 @@ namespace Com.Zendenix.Mobile.Sdk.Api.Listener {
 				id_sdkActivatedEvent_JLcom_zendenix_mobile_sdk_api_types_ZendenixMobileSdkFileAddressingMode_Lcom_zendenix_mobile_sdk_api_types_RfInterface_ = JNIEnv.GetMethodID (class_ref, "sdkActivatedEvent", "(JLcom/zendenix/mobile/sdk/api/types/ZendenixMobileSdkFileAddressingMode;Lcom/zendenix/mobile/sdk/api/types/RfInterface;)V");
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (p0);
-			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			__args [2] = new JValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+			__args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
+			__args [2] = new JValue (p2 == null ? IntPtr.Zero : p2.Handle);
 			JNIEnv.CallVoidMethod (Handle, id_sdkActivatedEvent_JLcom_zendenix_mobile_sdk_api_types_ZendenixMobileSdkFileAddressingMode_Lcom_zendenix_mobile_sdk_api_types_RfInterface_, __args);
 		}
 
@@ -114,8 +114,8 @@ namespace Com.Zendenix.Mobile.Sdk.Api.Listener {
 				id_sdkDeactivatedEvent_JLcom_zendenix_mobile_sdk_api_types_ZendenixMobileSdkFileAddressingMode_Lcom_zendenix_mobile_sdk_api_types_RfInterface_ = JNIEnv.GetMethodID (class_ref, "sdkDeactivatedEvent", "(JLcom/zendenix/mobile/sdk/api/types/ZendenixMobileSdkFileAddressingMode;Lcom/zendenix/mobile/sdk/api/types/RfInterface;)V");
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (p0);
-			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			__args [2] = new JValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+			__args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
+			__args [2] = new JValue (p2 == null ? IntPtr.Zero : p2.Handle);
 			JNIEnv.CallVoidMethod (Handle, id_sdkDeactivatedEvent_JLcom_zendenix_mobile_sdk_api_types_ZendenixMobileSdkFileAddressingMode_Lcom_zendenix_mobile_sdk_api_types_RfInterface_, __args);
 		}
 
@@ -143,8 +143,8 @@ namespace Com.Zendenix.Mobile.Sdk.Api.Listener {
 			if (id_sdkRfInterfaceChangeEvent_Lcom_zendenix_mobile_sdk_api_types_RfInterface_Lcom_zendenix_mobile_sdk_api_types_RfInterfaceState_ == IntPtr.Zero)
 				id_sdkRfInterfaceChangeEvent_Lcom_zendenix_mobile_sdk_api_types_RfInterface_Lcom_zendenix_mobile_sdk_api_types_RfInterfaceState_ = JNIEnv.GetMethodID (class_ref, "sdkRfInterfaceChangeEvent", "(Lcom/zendenix/mobile/sdk/api/types/RfInterface;Lcom/zendenix/mobile/sdk/api/types/RfInterfaceState;)V");
 			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+			__args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
 			JNIEnv.CallVoidMethod (Handle, id_sdkRfInterfaceChangeEvent_Lcom_zendenix_mobile_sdk_api_types_RfInterface_Lcom_zendenix_mobile_sdk_api_types_RfInterfaceState_, __args);
 		}
 	}

@@ -87,7 +87,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api.Listener {
 			IntPtr native_p0 = JNIEnv.NewArray (p0);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
 			JNIEnv.CallVoidMethod (Handle, id_readerPasswordRequestEvent_arrayBLcom_zendenix_mobile_sdk_api_types_RfInterface_, __args);
 			if (p0 != null) {
 				JNIEnv.CopyArray (native_p0, p0);

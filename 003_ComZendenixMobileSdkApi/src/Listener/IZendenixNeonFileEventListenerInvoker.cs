@@ -205,7 +205,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api.Listener {
 			// Arguments are filled in descriptor order: the file first, then the radio interface.
 			// Swapping them would hand Java objects of the wrong type.
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
 			JNIEnv.CallVoidMethod  (Handle, id_readerReadFileEvent_Lcom_zendenix_mobile_sdk_api_types_ZendenixNeonFile_Lcom_zendenix_mobile_sdk_api_types_RfInterface_, __args);
 		}
 
@@ -232,7 +232,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api.Listener {
 				id_readerWriteFileEvent_Lcom_zendenix_mobile_sdk_api_types_ZendenixNeonFile_Lcom_zendenix_mobile_sdk_api_types_RfInterface_ = JNIEnv.GetMethodID (class_ref, "readerWriteFileEvent", "(Lcom/zendenix/mobile/sdk/api/types/ZendenixNeonFile;Lcom/zendenix/mobile/sdk/api/types/RfInterface;)V");
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
 			JNIEnv.CallVoidMethod  (Handle, id_readerWriteFileEvent_Lcom_zendenix_mobile_sdk_api_types_ZendenixNeonFile_Lcom_zendenix_mobile_sdk_api_types_RfInterface_, __args);
 		}
 

@@ -84,9 +84,9 @@ namespace Com.Zendenix.Mobile.Sdk.Api.Listener {
 				id_readerConnectEvent_JLcom_zendenix_mobile_sdk_api_types_ZendenixMobileSdkFileAddressingMode_ILcom_zendenix_mobile_sdk_api_types_RfInterface_ = JNIEnv.GetMethodID (class_ref, "readerConnectEvent", "(JLcom/zendenix/mobile/sdk/api/types/ZendenixMobileSdkFileAddressingMode;ILcom/zendenix/mobile/sdk/api/types/RfInterface;)V");
 			JValue* __args = stackalloc JValue [4];
 			__args [0] = new JValue (p0);
-			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
 			__args [2] = new JValue (p2);
-			__args [3] = new JValue (p3 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
+			__args [3] = new JValue (p3 == null ? IntPtr.Zero : p3.Handle);
 			JNIEnv.CallVoidMethod (Handle, id_readerConnectEvent_JLcom_zendenix_mobile_sdk_api_types_ZendenixMobileSdkFileAddressingMode_ILcom_zendenix_mobile_sdk_api_types_RfInterface_, __args);
 		}
 
@@ -119,8 +119,8 @@ namespace Com.Zendenix.Mobile.Sdk.Api.Listener {
 			IntPtr native_p0 = JNIEnv.NewArray (p0);
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			__args [2] = new JValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+			__args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
+			__args [2] = new JValue (p2 == null ? IntPtr.Zero : p2.Handle);
 			JNIEnv.CallVoidMethod (Handle, id_readerLcMessageEvent_arrayBLcom_zendenix_mobile_sdk_api_types_LcMessageMode_Lcom_zendenix_mobile_sdk_api_types_RfInterface_, __args);
 			if (p0 != null) {
 				JNIEnv.CopyArray (native_p0, p0);
@@ -152,8 +152,8 @@ namespace Com.Zendenix.Mobile.Sdk.Api.Listener {
 			if (id_readerLcMessagePollingEvent_Lcom_zendenix_mobile_sdk_api_types_LcMessageMode_Lcom_zendenix_mobile_sdk_api_types_RfInterface_ == IntPtr.Zero)
 				id_readerLcMessagePollingEvent_Lcom_zendenix_mobile_sdk_api_types_LcMessageMode_Lcom_zendenix_mobile_sdk_api_types_RfInterface_ = JNIEnv.GetMethodID (class_ref, "readerLcMessagePollingEvent", "(Lcom/zendenix/mobile/sdk/api/types/LcMessageMode;Lcom/zendenix/mobile/sdk/api/types/RfInterface;)V");
 			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+			__args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
 			JNIEnv.CallVoidMethod (Handle, id_readerLcMessagePollingEvent_Lcom_zendenix_mobile_sdk_api_types_LcMessageMode_Lcom_zendenix_mobile_sdk_api_types_RfInterface_, __args);
 		}
 	}

@@ -45,7 +45,7 @@ public class ZendenixNeonFileParameter : global::Java.Lang.Object {
 
 		// A subclass activated from Java already has a handle here, and the early return keeps it
 		// from creating a second Java object.
-		if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+		if (Handle != IntPtr.Zero)
 			return;
 
 		// Both strings are local references owned here and freed in finally, even if construction
@@ -59,7 +59,7 @@ public class ZendenixNeonFileParameter : global::Java.Lang.Object {
 			// Passing the runtime type lets a subclass construct its own Java class. SetHandle
 			// comes before FinishCreateInstance so the peer is bound when the Java constructor
 			// runs.
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 		} finally {

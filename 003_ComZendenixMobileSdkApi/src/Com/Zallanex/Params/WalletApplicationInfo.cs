@@ -150,7 +150,7 @@ namespace Com.Zallanex.Params {
 		{
 			// A handle already exists when the runtime builds this object for an instance created
 			// on the Java side, so no second Java object is made.
-			if (((global::Java.Interop.IJavaPeerable) this).PeerReference.Handle != IntPtr.Zero)
+			if (PeerReference.Handle != IntPtr.Zero)
 				return;
 
 			IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -161,7 +161,7 @@ namespace Com.Zallanex.Params {
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (native_p1);
 				// A null AppStatus is passed to Java as a null reference.
-				__args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+				__args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : p2.Handle);
 				__args [3] = new JniArgumentValue (p3);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/String;Lcom/zallanex/params/AppStatus;I)V", this.GetType (), __args);
 				// The handle is attached before FinishCreateInstance runs the Java constructor, so
