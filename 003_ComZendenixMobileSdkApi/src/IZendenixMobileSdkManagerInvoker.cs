@@ -1564,8 +1564,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api
         {
             global::Com.Zendenix.Mobile.Sdk.Api.IZendenixMobileSdkManager __this = global::Java.Lang.Object.GetObject<global::Com.Zendenix.Mobile.Sdk.Api.IZendenixMobileSdkManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             global::Com.Zendenix.Mobile.Sdk.Api.Types.ZendenixNeonFileState p0 = global::Java.Lang.Object.GetObject<global::Com.Zendenix.Mobile.Sdk.Api.Types.ZendenixNeonFileState> (native_p0, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = Android.Runtime.JavaList<global::Com.Zendenix.Mobile.Sdk.Api.Types.IZendenixNeonFile>.ToLocalJniHandle (__this.GetAllFilesWithState (p0));
-            return __ret;
+            return Android.Runtime.JavaList<global::Com.Zendenix.Mobile.Sdk.Api.Types.IZendenixNeonFile>.ToLocalJniHandle (__this.GetAllFilesWithState (p0));
         }
 #pragma warning restore 0169
 
@@ -1740,8 +1739,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api
             global::Com.Zendenix.Mobile.Sdk.Api.IZendenixMobileSdkManager __this = global::Java.Lang.Object.GetObject<global::Com.Zendenix.Mobile.Sdk.Api.IZendenixMobileSdkManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             global::Com.Zendenix.Mobile.Sdk.Api.Types.IZendenixNeonFile p0 = global::Java.Lang.Object.GetObject<global::Com.Zendenix.Mobile.Sdk.Api.Types.IZendenixNeonFile> (native_p0, JniHandleOwnership.DoNotTransfer);
             global::Com.Zendenix.Mobile.Sdk.Api.Types.ZendenixNeonFileDefaultMode p1 = global::Java.Lang.Object.GetObject<global::Com.Zendenix.Mobile.Sdk.Api.Types.ZendenixNeonFileDefaultMode> (native_p1, JniHandleOwnership.DoNotTransfer);
-            bool __ret = __this.IsDefault (p0, p1);
-            return __ret;
+            return __this.IsDefault (p0, p1);
         }
 #pragma warning restore 0169
 
@@ -1765,8 +1763,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api
         {
             global::Com.Zendenix.Mobile.Sdk.Api.IZendenixMobileSdkManager __this = global::Java.Lang.Object.GetObject<global::Com.Zendenix.Mobile.Sdk.Api.IZendenixMobileSdkManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             global::Com.Zendenix.Mobile.Sdk.Api.Types.RfInterface p0 = global::Java.Lang.Object.GetObject<global::Com.Zendenix.Mobile.Sdk.Api.Types.RfInterface> (native_p0, JniHandleOwnership.DoNotTransfer);
-            bool __ret = __this.IsRfInterfaceActive (p0);
-            return __ret;
+            return __this.IsRfInterfaceActive (p0);
         }
 #pragma warning restore 0169
 
@@ -1790,8 +1787,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api
         {
             global::Com.Zendenix.Mobile.Sdk.Api.IZendenixMobileSdkManager __this = global::Java.Lang.Object.GetObject<global::Com.Zendenix.Mobile.Sdk.Api.IZendenixMobileSdkManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             global::Com.Zendenix.Mobile.Sdk.Api.Types.RfInterface p0 = global::Java.Lang.Object.GetObject<global::Com.Zendenix.Mobile.Sdk.Api.Types.RfInterface> (native_p0, JniHandleOwnership.DoNotTransfer);
-            bool __ret = __this.IsRfInterfaceHardwareEnabled (p0);
-            return __ret;
+            return __this.IsRfInterfaceHardwareEnabled (p0);
         }
 #pragma warning restore 0169
 
@@ -1815,8 +1811,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api
         {
             global::Com.Zendenix.Mobile.Sdk.Api.IZendenixMobileSdkManager __this = global::Java.Lang.Object.GetObject<global::Com.Zendenix.Mobile.Sdk.Api.IZendenixMobileSdkManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             global::Com.Zendenix.Mobile.Sdk.Api.Types.RfInterface p0 = global::Java.Lang.Object.GetObject<global::Com.Zendenix.Mobile.Sdk.Api.Types.RfInterface> (native_p0, JniHandleOwnership.DoNotTransfer);
-            bool __ret = __this.IsRfInterfaceSupported (p0);
-            return __ret;
+            return __this.IsRfInterfaceSupported (p0);
         }
 #pragma warning restore 0169
 

@@ -105,8 +105,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api.Types
                                             // This call dispatches on the Java object, so a
                                             // constant that overrides getValue in Java is
                                             // honoured.
-                                            var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-                                            return __rm;
+                                            return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
                                         } finally {
                                         }
                                     

@@ -80,8 +80,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api.Types
                                         try {
                                             // This call dispatches on the Java object, so any
                                             // per-constant override in Java applies.
-                                            var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-                                            return __rm;
+                                            return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
                                         } finally {
                                         }
                                     

@@ -514,8 +514,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api.Types {
 			// The key argument is borrowed from the Java caller, so it is read with DoNotTransfer
 			// and not deleted here.
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.NewString (__this.GetMetaDataBase64BinaryValue (p0));
-			return __ret;
+			return JNIEnv.NewString (__this.GetMetaDataBase64BinaryValue (p0));
 		}
 #pragma warning restore 0169
 
@@ -553,8 +552,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api.Types {
 		{
 			global::Com.Zendenix.Mobile.Sdk.Api.Types.IZendenixNeonFile __this = global::Java.Lang.Object.GetObject<global::Com.Zendenix.Mobile.Sdk.Api.Types.IZendenixNeonFile> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			long __ret = __this.GetMetaDataLongValue (p0);
-			return __ret;
+			return __this.GetMetaDataLongValue (p0);
 		}
 #pragma warning restore 0169
 
@@ -587,8 +585,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api.Types {
 		{
 			global::Com.Zendenix.Mobile.Sdk.Api.Types.IZendenixNeonFile __this = global::Java.Lang.Object.GetObject<global::Com.Zendenix.Mobile.Sdk.Api.Types.IZendenixNeonFile> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.NewString (__this.GetMetaDataStringValue (p0));
-			return __ret;
+			return JNIEnv.NewString (__this.GetMetaDataStringValue (p0));
 		}
 #pragma warning restore 0169
 
@@ -619,8 +616,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api.Types {
 		{
 			global::Com.Zendenix.Mobile.Sdk.Api.Types.IZendenixNeonFile __this = global::Java.Lang.Object.GetObject<global::Com.Zendenix.Mobile.Sdk.Api.Types.IZendenixNeonFile> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetMetaDataType (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.GetMetaDataType (p0));
 		}
 #pragma warning restore 0169
 
@@ -653,8 +649,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api.Types {
 		{
 			global::Com.Zendenix.Mobile.Sdk.Api.Types.IZendenixNeonFile __this = global::Java.Lang.Object.GetObject<global::Com.Zendenix.Mobile.Sdk.Api.Types.IZendenixNeonFile> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.HasMetaDataValue (p0);
-			return __ret;
+			return __this.HasMetaDataValue (p0);
 		}
 #pragma warning restore 0169
 

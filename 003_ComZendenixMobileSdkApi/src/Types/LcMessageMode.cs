@@ -71,8 +71,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api.Types {
 				try {
 					// Returns the Java int from getValue directly as a primitive, with no
 					// reference to release.
-					var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 				} finally {
 				}
 			}

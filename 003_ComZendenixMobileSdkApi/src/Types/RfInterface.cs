@@ -59,8 +59,7 @@ public sealed class RfInterface : global::Java.Lang.Enum {
 		get {
 			try {
 				// Value is the int from Java getValue, not the ordinal.
-				int __result = _members.InstanceMethods.InvokeAbstractInt32Method ("getValue.()I", this, null);
-				return __result;
+				return _members.InstanceMethods.InvokeAbstractInt32Method ("getValue.()I", this, null);
 			} finally {
 			}
 		}

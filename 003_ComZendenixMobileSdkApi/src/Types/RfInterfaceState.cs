@@ -97,8 +97,7 @@ public sealed class RfInterfaceState : global::Java.Lang.Enum {
 		get {
 			try {
 				// This is the int from Java getValue, not the ordinal.
-				int __result = _members.InstanceMethods.InvokeAbstractInt32Method ("getValue.()I", this, null);
-				return __result;
+				return _members.InstanceMethods.InvokeAbstractInt32Method ("getValue.()I", this, null);
 			} finally {
 			}
 		}

@@ -76,8 +76,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api.Types {
 			get {
 				const string __id = "getValue.()I";
 				try {
-					var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 				} finally {
 				}
 			}

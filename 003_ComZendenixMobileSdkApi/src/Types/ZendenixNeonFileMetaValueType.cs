@@ -80,8 +80,7 @@ public sealed class ZendenixNeonFileMetaValueType : global::Java.Lang.Enum {
 			try {
 				// Returns the int from the Java getValue method, which is a separate call from the
 				// enum ordinal.
-				int __result = _members.InstanceMethods.InvokeAbstractInt32Method ("getValue.()I", this, null);
-				return __result;
+				return _members.InstanceMethods.InvokeAbstractInt32Method ("getValue.()I", this, null);
 			} finally {
 			}
 		}

@@ -44,8 +44,7 @@ namespace Com.Zallanex.Params {
 			get {
 				const string __id = "getQualifier.()I";
 				try {
-					int __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 				} finally {
 				}
 			}
