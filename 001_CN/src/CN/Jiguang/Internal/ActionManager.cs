@@ -96,9 +96,9 @@ namespace CN.Jiguang.Internal {
 			IntPtr native_p1 = JNIEnv.NewString (p1);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (native_p1);
-				__args [2] = new JniArgumentValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+				__args [2] = new JniArgumentValue (p2 == null ? IntPtr.Zero : p2.Handle);
 				// For a managed subclass, this call reaches the Java implementation rather than
 				// the override. An override that calls base therefore does not loop back into
 				// itself.
@@ -149,7 +149,7 @@ namespace CN.Jiguang.Internal {
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				// Static call: no instance is needed, and the Java boolean is returned unchanged.
 				var __rm = _members.StaticMethods.InvokeBooleanMethod ("wrapSdkTypeVersionInfo.(Lorg/json/JSONObject;)Z", __args);
 				return __rm;
@@ -182,7 +182,7 @@ namespace CN.Jiguang.Internal {
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod ("wrapSdkVersionInfo.(Lorg/json/JSONObject;)Z", this, __args);
 				return __rm;
 			} finally {

@@ -43,13 +43,13 @@ namespace CN.Jiguang.Internal {
 		{
 			// A Java instance already backs this object when the runtime builds it as the peer of
 			// an existing Java object, so no second Java object is created.
-			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+			if (Handle != global::System.IntPtr.Zero)
 				return;
 
 			try {
 				// Passing the runtime type makes a managed subclass instantiate its own Java class
 				// instead of the base one.
-				global::Java.Interop.JniObjectReference reference = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				global::Java.Interop.JniObjectReference reference = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// The handle must be set before FinishCreateInstance runs the Java constructor,
 				// and this object takes over the local reference.
 				SetHandle (reference.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);

@@ -108,7 +108,7 @@ namespace CN.Jiguang.Internal {
 			// Uses the object's own runtime class, which may be a subclass. That class is promoted
 			// to a global reference because local references end with the native frame, and
 			// ThresholdClass returns it.
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}

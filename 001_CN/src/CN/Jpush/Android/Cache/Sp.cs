@@ -89,7 +89,7 @@ namespace CN.Jpush.Android.Cache {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// Although p0 is declared non-nullable, null is still passed through as a Java
 				// null, and how Java then behaves is not handled here.
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (native_p1);
 				_members.StaticMethods.InvokeVoidMethod ("clear.(Landroid/content/Context;Ljava/lang/String;)V", __args);
 			} finally {
@@ -109,8 +109,8 @@ namespace CN.Jpush.Android.Cache {
 			// convert it to the type the key carries.
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
+				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : p1.Handle);
 				// Both arguments are borrowed handles. No local references are created here, so
 				// there is nothing to delete in finally.
 				JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("get.(Landroid/content/Context;Lcn/jpush/android/cache/Key;)Ljava/lang/Object;", __args);
@@ -130,8 +130,8 @@ namespace CN.Jpush.Android.Cache {
 			// The managed signature matches Get. The Java method it calls is the only difference.
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
+				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : p1.Handle);
 				JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("getWithNull.(Landroid/content/Context;Lcn/jpush/android/cache/Key;)Ljava/lang/Object;", __args);
 				// Null results come back as null, and the Java type is not checked.
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__result.Handle, JniHandleOwnership.TransferLocalRef);
@@ -150,7 +150,7 @@ namespace CN.Jpush.Android.Cache {
 			var array_p1 = JNIEnv.NewArray (p1);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (array_p1);
 				_members.StaticMethods.InvokeVoidMethod ("read.(Landroid/content/Context;[Lcn/jpush/android/cache/Key;)V", __args);
 			} finally {
@@ -175,7 +175,7 @@ namespace CN.Jpush.Android.Cache {
 			IntPtr native_p1 = JNIEnv.NewString (p1);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (native_p1);
 				JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("reload.(Landroid/content/Context;Ljava/lang/String;)Landroid/content/SharedPreferences;", __args);
 				// Wrapped through the SharedPreferences interface. A null Java result gives null.
@@ -195,7 +195,7 @@ namespace CN.Jpush.Android.Cache {
 			var array_p1 = JNIEnv.NewArray (p1);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (array_p1);
 				_members.StaticMethods.InvokeVoidMethod ("set.(Landroid/content/Context;[Lcn/jpush/android/cache/Key;)V", __args);
 			} finally {

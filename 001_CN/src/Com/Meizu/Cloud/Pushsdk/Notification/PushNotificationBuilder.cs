@@ -90,7 +90,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification
 
 				// The runtime type is passed so that a managed subclass gets its own Java wrapper
 				// type, not the base Java class.
-				JniObjectReference reference = __members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				JniObjectReference reference = __members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// The handle is bound before FinishCreateInstance runs the Java constructor. Any
 				// callback that reaches the managed side during construction can then find this
 				// instance. TransferLocalRef hands the local reference to the wrapper, which owns
@@ -112,8 +112,8 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null context is passed to Java as null, not as an error.
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				JniObjectReference reference = __members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;)V", ((object) this).GetType (), __args);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
+				JniObjectReference reference = __members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;)V", GetType (), __args);
 				SetHandle (reference.Handle, JniHandleOwnership.TransferLocalRef);
 				__members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;)V", this, __args);
 			} finally {
@@ -230,7 +230,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// A null bitmap is sent to Java as null.
-					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : value.Handle);
 					__members.InstanceMethods.InvokeVirtualVoidMethod ("setAppLargeIcon.(Landroid/graphics/Bitmap;)V", this, __args);
 				} finally {
 					// Keeps the bitmap wrapper alive until the Java call returns, so its handle
@@ -336,7 +336,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// A null context clears the value on the Java side by passing null.
-					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : value.Handle);
 					__members.InstanceMethods.InvokeVirtualVoidMethod ("setContext.(Landroid/content/Context;)V", this, __args);
 				} finally {
 					// Keeps the context wrapper alive for the duration of the Java call.

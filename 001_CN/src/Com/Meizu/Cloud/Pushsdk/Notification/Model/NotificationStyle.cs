@@ -67,13 +67,13 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification.Model {
 		{
 			// A nonzero handle means a subclass or the activation path already bound this peer to
 			// a Java object; creating a second Java instance here would orphan the first.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			try {
 				// Passing the runtime type lets StartCreateInstance create a Java subclass when
 				// this is a managed subclass, rather than always the base Java class.
-				var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// The new instance arrives as a local reference; TransferLocalRef hands ownership
 				// to this peer, which turns it into its own reference and frees the local one.
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
@@ -88,15 +88,15 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification.Model {
 		{
 			// Same guard as the parameterless constructor: an existing handle means the Java side
 			// is already built.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null parcel becomes a null JNI argument; the Java constructor decides how to
 				// handle it.
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/os/Parcel;)V", ((object) this).GetType (), __args);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/os/Parcel;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Landroid/os/Parcel;)V", this, __args);
 			} finally {
@@ -265,7 +265,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification.Model {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// The JSON object is passed by handle, so the Java side reads the same object the
 				// caller holds, not a copy.
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("parse.(Lorg/json/JSONObject;)Lcom/meizu/cloud/pushsdk/notification/model/NotificationStyle;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Meizu.Cloud.Pushsdk.Notification.Model.NotificationStyle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -282,7 +282,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification.Model {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// A null parcel is passed to Java as null, and the Java method decides what that
 				// means.
-				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 				// The flags enum goes over as its raw int value.
 				__args [1] = new JniArgumentValue ((int) p1);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("writeToParcel.(Landroid/os/Parcel;I)V", this, __args);

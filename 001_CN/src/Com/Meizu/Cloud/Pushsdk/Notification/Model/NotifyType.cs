@@ -89,7 +89,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification.Model {
                  JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 // A null parcel is passed to Java as a null reference. What the Java constructor
                 // then does with it is up to that constructor.
-                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
                 var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/os/Parcel;)V", this.GetType (), __args);
                 SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance ("(Landroid/os/Parcel;)V", this, __args);
@@ -332,7 +332,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification.Model {
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];
                 // A null JSON object is passed to Java as a null reference.
-                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
                 var __rm = _members.StaticMethods.InvokeObjectMethod ("parse.(Lorg/json/JSONObject;)Lcom/meizu/cloud/pushsdk/notification/model/NotifyType;", __args);
                 return global::Java.Lang.Object.GetObject<global::Com.Meizu.Cloud.Pushsdk.Notification.Model.NotifyType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
@@ -369,7 +369,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification.Model {
         {
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
                 __args [1] = new JniArgumentValue ((int) p1);
                 // What gets written, and in what order, is decided on the Java side. The Parcel
                 // constructor must read the fields back in that same order.

@@ -90,7 +90,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification.Model
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				// A null parcel is passed to the Java constructor as a null reference, not
 				// rejected here.
-				__args [0] = new global::Java.Interop.JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				var __o = _members.InstanceMethods.StartCreateInstance ("(Landroid/os/Parcel;)V", GetType (), __args);
 				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Landroid/os/Parcel;)V", this, __args);
@@ -408,7 +408,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification.Model
 		{
 			try {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
-				__args [0] = new global::Java.Interop.JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				// This calls the static Java overload that takes a JSONObject. The signature
 				// string selects it over the String overload.
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("parse.(Lorg/json/JSONObject;)Lcom/meizu/cloud/pushsdk/notification/model/AdvanceSetting;", __args);
@@ -446,7 +446,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification.Model
 		{
 			try {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [2];
-				__args [0] = new global::Java.Interop.JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				// The flags go to Java as their plain int value.
 				__args [1] = new global::Java.Interop.JniArgumentValue ((int) p1);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("writeToParcel.(Landroid/os/Parcel;I)V", this, __args);

@@ -54,7 +54,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Platform.Message {
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (p0 is null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 is null ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("parseValueData.(Lorg/json/JSONObject;)V", this, __args);
 			} finally {
 				GC.KeepAlive (p0);

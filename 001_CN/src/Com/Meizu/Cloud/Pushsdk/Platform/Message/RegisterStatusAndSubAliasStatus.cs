@@ -260,7 +260,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Platform.Message {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				// A null JSON object is passed to Java as a null reference. What the Java parser
 				// does with it is decided on the Java side.
-				__args [0] = new global::Java.Interop.JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// Keeps the managed wrapper of p0 alive until the Java call returns. Without it,
@@ -532,7 +532,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Platform.Message {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				// A null JSON object is passed to Java as a null reference. What the Java parser
 				// does with it is decided on the Java side.
-				__args [0] = new global::Java.Interop.JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new global::Java.Interop.JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// Keeps the managed wrapper of p0 alive until the Java call returns. Without it,

@@ -432,7 +432,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Platform.Message {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null JSONObject reaches Java as null. Whatever happens next depends on the
 				// Java parseValueData.
-				__args [0] = new JniArgumentValue (p0 is null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 is null ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("parseValueData.(Lorg/json/JSONObject;)V", this, __args);
 			} finally {
 				// This keeps the JSONObject wrapper reachable until the Java call returns, because
@@ -590,7 +590,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Platform.Message {
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (p0 is null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue (p0 is null ? IntPtr.Zero : p0.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("parseValueData.(Lorg/json/JSONObject;)V", this, __args);
 			} finally {
 				// This keeps the JSONObject wrapper reachable until the Java parseValueData
