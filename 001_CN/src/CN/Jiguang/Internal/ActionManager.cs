@@ -171,8 +171,7 @@ namespace CN.Jiguang.Internal {
 		{
 			var __this = global::Java.Lang.Object.GetObject<CN.Jiguang.Internal.ActionManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.WrapSdkVersionInfo (p0);
-			return __ret;
+			return __this.WrapSdkVersionInfo (p0);
 		}
 #pragma warning restore 0169
 

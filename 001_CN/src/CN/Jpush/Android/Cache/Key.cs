@@ -325,8 +325,7 @@ namespace CN.Jpush.Android.Cache {
 			// The null-forgiving operator hides it, but a null Java string produces null here and
 			// reaches File unchecked.
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.File (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.File (p0));
 		}
 
 #pragma warning disable 0169
@@ -387,8 +386,7 @@ namespace CN.Jpush.Android.Cache {
 		{
 			global::CN.Jpush.Android.Cache.Key __this = global::Java.Lang.Object.GetObject<global::CN.Jpush.Android.Cache.Key> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Name (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.Name (p0));
 		}
 
 #pragma warning disable 0169
@@ -430,8 +428,7 @@ namespace CN.Jpush.Android.Cache {
 		{
 			global::CN.Jpush.Android.Cache.Key __this = global::Java.Lang.Object.GetObject<global::CN.Jpush.Android.Cache.Key> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Set (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.Set (p0));
 		}
 
 #pragma warning disable 0169

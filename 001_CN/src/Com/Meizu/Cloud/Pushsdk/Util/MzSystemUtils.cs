@@ -102,8 +102,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Util
 				try {
 					// Every read crosses into Java and nothing is cached on the managed side. Read
 					// the value once outside loops rather than on every pass.
-					var __rm = _members.StaticMethods.InvokeInt32Method ("getFlymeVersion.()I", null);
-					return __rm;
+					return _members.StaticMethods.InvokeInt32Method ("getFlymeVersion.()I", null);
 				} finally {
 				}
 			}
@@ -116,8 +115,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Util
 				try {
 					// The Java boolean (Z) arrives as a C# bool. This and the boolean getters
 					// below pass no argument array, which matches their "()Z" signatures.
-					var __rm = _members.StaticMethods.InvokeBooleanMethod ("isIndiaLocal.()Z", null);
-					return __rm;
+					return _members.StaticMethods.InvokeBooleanMethod ("isIndiaLocal.()Z", null);
 				} finally {
 				}
 			}
@@ -128,8 +126,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Util
 			[global::Android.Runtime.Register ("isInternational", "()Z", "")]
 			get {
 				try {
-					var __rm = _members.StaticMethods.InvokeBooleanMethod ("isInternational.()Z", null);
-					return __rm;
+					return _members.StaticMethods.InvokeBooleanMethod ("isInternational.()Z", null);
 				} finally {
 				}
 			}
@@ -140,8 +137,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Util
 			[global::Android.Runtime.Register ("isMeizu", "()Z", "")]
 			get {
 				try {
-					var __rm = _members.StaticMethods.InvokeBooleanMethod ("isMeizu.()Z", null);
-					return __rm;
+					return _members.StaticMethods.InvokeBooleanMethod ("isMeizu.()Z", null);
 				} finally {
 				}
 			}
@@ -152,8 +148,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Util
 			[global::Android.Runtime.Register ("isMeizuAndFlyme", "()Z", "")]
 			get {
 				try {
-					var __rm = _members.StaticMethods.InvokeBooleanMethod ("isMeizuAndFlyme.()Z", null);
-					return __rm;
+					return _members.StaticMethods.InvokeBooleanMethod ("isMeizuAndFlyme.()Z", null);
 				} finally {
 				}
 			}
@@ -164,8 +159,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Util
 			[global::Android.Runtime.Register ("isOverseas", "()Z", "")]
 			get {
 				try {
-					var __rm = _members.StaticMethods.InvokeBooleanMethod ("isOverseas.()Z", null);
-					return __rm;
+					return _members.StaticMethods.InvokeBooleanMethod ("isOverseas.()Z", null);
 				} finally {
 				}
 			}
@@ -176,8 +170,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Util
 			[global::Android.Runtime.Register ("isWatch", "()Z", "")]
 			get {
 				try {
-					var __rm = _members.StaticMethods.InvokeBooleanMethod ("isWatch.()Z", null);
-					return __rm;
+					return _members.StaticMethods.InvokeBooleanMethod ("isWatch.()Z", null);
 				} finally {
 				}
 			}

@@ -112,8 +112,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification.Model {
 		{
 			try {
 				// Virtual dispatch, so a Java subclass override is honored.
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("describeContents.()I", this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method ("describeContents.()I", this, null);
 			} finally {
 			}
 		}
@@ -154,8 +153,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification.Model {
 				try {
 					// The int is returned as Java stores it; valid values are defined by the Java
 					// class and not checked here.
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("getBaseStyle.()I", this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method ("getBaseStyle.()I", this, null);
 				} finally {
 				}
 			}
@@ -222,8 +220,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification.Model {
 			[Register ("getInnerStyle", "()I", "GetGetInnerStyleHandler")]
 			get {
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("getInnerStyle.()I", this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method ("getInnerStyle.()I", this, null);
 				} finally {
 				}
 			}

@@ -146,8 +146,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification.Model {
                 try {
                     // The call is virtual on the Java side as well, so a Java subclass's isLights
                     // wins over the base implementation.
-                    bool __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod ("isLights.()Z", this, null);
-                    return __rm;
+                    return _members.InstanceMethods.InvokeVirtualBooleanMethod ("isLights.()Z", this, null);
                 } finally {
                 }
             }
@@ -202,8 +201,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification.Model {
             [Register ("isSound", "()Z", "GetIsSoundHandler")]
             get {
                 try {
-                    bool __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod ("isSound.()Z", this, null);
-                    return __rm;
+                    return _members.InstanceMethods.InvokeVirtualBooleanMethod ("isSound.()Z", this, null);
                 } finally {
                 }
             }
@@ -257,8 +255,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification.Model {
             [Register ("isVibrate", "()Z", "GetIsVibrateHandler")]
             get {
                 try {
-                    bool __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod ("isVibrate.()Z", this, null);
-                    return __rm;
+                    return _members.InstanceMethods.InvokeVirtualBooleanMethod ("isVibrate.()Z", this, null);
                 } finally {
                 }
             }
@@ -298,8 +295,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification.Model {
         public virtual unsafe int DescribeContents ()
         {
             try {
-                int __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("describeContents.()I", this, null);
-                return __rm;
+                return _members.InstanceMethods.InvokeVirtualInt32Method ("describeContents.()I", this, null);
             } finally {
             }
         }

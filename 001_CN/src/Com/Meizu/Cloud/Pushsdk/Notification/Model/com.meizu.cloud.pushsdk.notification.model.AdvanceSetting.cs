@@ -158,8 +158,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification.Model
 					// Virtual dispatch means a Java-side override of isClearNotification is
 					// honoured. The string must match the Java name and signature exactly, or the
 					// lookup fails at run time.
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod ("isClearNotification.()Z", this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod ("isClearNotification.()Z", this, null);
 				} finally {
 				}
 			}
@@ -212,8 +211,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification.Model
 			[Register ("isHeadUpNotification", "()Z", "GetIsHeadUpNotificationHandler")]
 			get {
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod ("isHeadUpNotification.()Z", this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod ("isHeadUpNotification.()Z", this, null);
 				} finally {
 				}
 			}
@@ -269,8 +267,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Notification.Model
 				try {
 					// The raw int from Java is returned as is. No range or meaning is enforced
 					// here.
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("getNetWorkType.()I", this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method ("getNetWorkType.()I", this, null);
 				} finally {
 				}
 			}

@@ -137,8 +137,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Platform.Message {
 					// A virtual call, so an override in a Java or managed subclass is the one that
 					// runs. The int passes through as Java gives it, with no range check or
 					// conversion to a time.
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 				} finally {
 				}
 			}

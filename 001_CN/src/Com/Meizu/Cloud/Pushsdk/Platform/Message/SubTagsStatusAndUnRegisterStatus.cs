@@ -135,8 +135,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Platform.Message {
 						// The lookup key has the form "name.signature" and must match the Java
 						// method exactly. A mismatch is reported only at call time, not at build
 						// time.
-						var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("getTagId.()I", this, null);
-						return __rm;
+						return _members.InstanceMethods.InvokeVirtualInt32Method ("getTagId.()I", this, null);
 					} finally {
 					}
 				}
@@ -550,8 +549,7 @@ namespace Com.Meizu.Cloud.Pushsdk.Platform.Message {
 			get {
 				try {
 					// The JNI boolean is converted to a .NET bool by the interop layer.
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod ("isUnRegisterSuccess.()Z", this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod ("isUnRegisterSuccess.()Z", this, null);
 				} finally {
 				}
 			}
