@@ -59,7 +59,7 @@ namespace DroidLibMobileKey.Internal
                 return;
 
             JValue* args = stackalloc JValue[1];
-            args[0] = new JValue((IJavaObject)p0);
+            args[0] = new JValue(p0);
 
             // A managed subclass needs its own Java peer type, so creation goes through the
             // runtime type and signature rather than the cached constructor ID of this class.
@@ -93,8 +93,8 @@ namespace DroidLibMobileKey.Internal
                 return;
 
             JValue* args = stackalloc JValue[2];
-            args[0] = new JValue((IJavaObject)p0);
-            args[1] = new JValue((IJavaObject)p1);
+            args[0] = new JValue(p0);
+            args[1] = new JValue(p1);
 
             if (GetType() != typeof(BleManagerCallbackAdapter))
             {

@@ -62,7 +62,7 @@ namespace Com.Solrirex.Mobilekeys.Api
 			// GetObjectClass returns a local reference that is valid only in the current native
 			// frame. It is promoted to a global reference, and the local one is freed so it does
 			// not stay in the local reference table.
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -102,7 +102,7 @@ namespace Com.Solrirex.Mobilekeys.Api
 			if (id_bleVerified == IntPtr.Zero)
 				id_bleVerified = JNIEnv.GetMethodID (class_ref, "bleVerified", "()Z");
 			try {
-				return JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_bleVerified);
+				return JNIEnv.CallBooleanMethod  (Handle, id_bleVerified);
 			} finally {
 			}
 		}
@@ -129,7 +129,7 @@ namespace Com.Solrirex.Mobilekeys.Api
 			if (id_nfcVerified == IntPtr.Zero)
 				id_nfcVerified = JNIEnv.GetMethodID (class_ref, "nfcVerified", "()Z");
 			try {
-				return JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_nfcVerified);
+				return JNIEnv.CallBooleanMethod  (Handle, id_nfcVerified);
 			} finally {
 			}
 		}
@@ -160,7 +160,7 @@ namespace Com.Solrirex.Mobilekeys.Api
 			try {
 				// TransferLocalRef lets the wrapper take over and free the returned local
 				// reference. If Java returns null, this returns null.
-				return global::Java.Lang.Object.GetObject<Com.Solrirex.Mobilekeys.Api.Ble.RssiSensitivity> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_recommendedRssiSensitivity), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<Com.Solrirex.Mobilekeys.Api.Ble.RssiSensitivity> (JNIEnv.CallObjectMethod  (Handle, id_recommendedRssiSensitivity), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -187,7 +187,7 @@ namespace Com.Solrirex.Mobilekeys.Api
 			if (id_supportsSeamless == IntPtr.Zero)
 				id_supportsSeamless = JNIEnv.GetMethodID (class_ref, "supportsSeamless", "()Z");
 			try {
-				return JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_supportsSeamless);
+				return JNIEnv.CallBooleanMethod  (Handle, id_supportsSeamless);
 			} finally {
 			}
 		}
@@ -214,7 +214,7 @@ namespace Com.Solrirex.Mobilekeys.Api
 			if (id_supportsTap == IntPtr.Zero)
 				id_supportsTap = JNIEnv.GetMethodID (class_ref, "supportsTap", "()Z");
 			try {
-				return JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_supportsTap);
+				return JNIEnv.CallBooleanMethod  (Handle, id_supportsTap);
 			} finally {
 			}
 		}
@@ -241,7 +241,7 @@ namespace Com.Solrirex.Mobilekeys.Api
 			if (id_supportsTwistAndGo == IntPtr.Zero)
 				id_supportsTwistAndGo = JNIEnv.GetMethodID (class_ref, "supportsTwistAndGo", "()Z");
 			try {
-				return JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_supportsTwistAndGo);
+				return JNIEnv.CallBooleanMethod  (Handle, id_supportsTwistAndGo);
 			} finally {
 			}
 		}
@@ -271,7 +271,7 @@ namespace Com.Solrirex.Mobilekeys.Api
 				id_verifiedBleOpeningTypes = JNIEnv.GetMethodID (class_ref, "verifiedBleOpeningTypes", "()Ljava/util/Set;");
 			try {
 				// The Java Set is exposed as an ICollection. A null Set from Java yields null.
-				return JavaSet<Com.Solrirex.Mobilekeys.Api.Ble.OpeningType>.FromJniHandle (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_verifiedBleOpeningTypes), JniHandleOwnership.TransferLocalRef);
+				return JavaSet<Com.Solrirex.Mobilekeys.Api.Ble.OpeningType>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_verifiedBleOpeningTypes), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}

@@ -47,7 +47,7 @@ namespace Com.Solrirex.Mobilekeys.Api
 		/// </summary>
 		public IEventParametersInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -79,7 +79,7 @@ namespace Com.Solrirex.Mobilekeys.Api
 				id_customEventValue = JNIEnv.GetMethodID (class_ref, "customEventValue", "()Ljava/lang/Short;");
 			try {
 				// The returned local reference is taken over by the wrapper and freed with it.
-				return global::Java.Lang.Object.GetObject<Java.Lang.Short> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_customEventValue), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<Java.Lang.Short> (JNIEnv.CallObjectMethod  (Handle, id_customEventValue), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}

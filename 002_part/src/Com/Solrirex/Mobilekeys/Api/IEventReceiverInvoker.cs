@@ -47,7 +47,7 @@ namespace Com.Solrirex.Mobilekeys.Api
 		/// </summary>
 		public IEventReceiverInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -84,7 +84,7 @@ namespace Com.Solrirex.Mobilekeys.Api
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
 			try {
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onEvent_Ljava_lang_Object_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_onEvent_Ljava_lang_Object_, __args);
 			} finally {
 			}
 		}

@@ -41,7 +41,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 
 		public IMobileKeysCallbackInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -68,7 +68,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 			if (id_handleMobileKeysTransactionCompleted == IntPtr.Zero)
 				id_handleMobileKeysTransactionCompleted = JNIEnv.GetMethodID (class_ref, "handleMobileKeysTransactionCompleted", "()V");
 			try {
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_handleMobileKeysTransactionCompleted);
+				JNIEnv.CallVoidMethod (Handle, id_handleMobileKeysTransactionCompleted);
 			} finally {
 			}
 		}
@@ -98,7 +98,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_handleMobileKeysTransactionFailed_Lcom_solrirex_mobilekeys_api_MobileKeysException_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_handleMobileKeysTransactionFailed_Lcom_solrirex_mobilekeys_api_MobileKeysException_, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}

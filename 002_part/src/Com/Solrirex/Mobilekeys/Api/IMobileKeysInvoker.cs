@@ -41,7 +41,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 
 		public IMobileKeysInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -71,7 +71,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_activateKey_Lcom_solrirex_mobilekeys_api_MobileKey_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_activateKey_Lcom_solrirex_mobilekeys_api_MobileKey_, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -102,7 +102,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_addListener_Lcom_solrirex_mobilekeys_api_MobileKeysListener_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_addListener_Lcom_solrirex_mobilekeys_api_MobileKeysListener_, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -136,7 +136,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (native_p1);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_applicationStartup_Lcom_solrirex_mobilekeys_api_MobileKeysCallback_arrayLcom_solrirex_mobilekeys_api_ApplicationProperty_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_applicationStartup_Lcom_solrirex_mobilekeys_api_MobileKeysCallback_arrayLcom_solrirex_mobilekeys_api_ApplicationProperty_, __args);
 			} finally {
 				GC.KeepAlive (p0);
 				if (p1 != null) {
@@ -171,7 +171,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_deactivateKey_Lcom_solrirex_mobilekeys_api_MobileKey_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_deactivateKey_Lcom_solrirex_mobilekeys_api_MobileKey_, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -208,7 +208,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (native_p1);
 				__args [2] = new JValue (native_p2);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_endpointSetup_Lcom_solrirex_mobilekeys_api_MobileKeysCallback_Ljava_lang_String_arrayLcom_solrirex_mobilekeys_api_ApplicationProperty_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_endpointSetup_Lcom_solrirex_mobilekeys_api_MobileKeysCallback_Ljava_lang_String_arrayLcom_solrirex_mobilekeys_api_ApplicationProperty_, __args);
 			} finally {
 				GC.KeepAlive (p0);
 				JNIEnv.DeleteLocalRef (native_p1);
@@ -249,7 +249,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (native_p1);
 				__args [2] = new JValue (p2);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_endpointSetup_Lcom_solrirex_mobilekeys_api_MobileKeysCallback_Ljava_lang_String_Lcom_solrirex_mobilekeys_api_EndpointSetupConfiguration_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_endpointSetup_Lcom_solrirex_mobilekeys_api_MobileKeysCallback_Ljava_lang_String_Lcom_solrirex_mobilekeys_api_EndpointSetupConfiguration_, __args);
 			} finally {
 				GC.KeepAlive (p0);
 				JNIEnv.DeleteLocalRef (native_p1);
@@ -282,7 +282,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_endpointUpdate_Lcom_solrirex_mobilekeys_api_MobileKeysCallback_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_endpointUpdate_Lcom_solrirex_mobilekeys_api_MobileKeysCallback_, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -313,7 +313,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_generateOtp_Lcom_solrirex_mobilekeys_api_MobileKey_, __args), JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_generateOtp_Lcom_solrirex_mobilekeys_api_MobileKey_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -344,7 +344,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				return JNIEnv.CallLongMethod (((global::Java.Lang.Object) this).Handle, id_getOtpCounter_Lcom_solrirex_mobilekeys_api_MobileKey_, __args);
+				return JNIEnv.CallLongMethod (Handle, id_getOtpCounter_Lcom_solrirex_mobilekeys_api_MobileKey_, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -372,7 +372,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 			if (id_listMobileKeys == IntPtr.Zero)
 				id_listMobileKeys = JNIEnv.GetMethodID (class_ref, "listMobileKeys", "()Ljava/util/List;");
 			try {
-				return global::Android.Runtime.JavaList<Com.Solrirex.Mobilekeys.Api.MobileKey>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_listMobileKeys), JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<Com.Solrirex.Mobilekeys.Api.MobileKey>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_listMobileKeys), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -399,7 +399,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 			if (id_openReaderSession == IntPtr.Zero)
 				id_openReaderSession = JNIEnv.GetMethodID (class_ref, "openReaderSession", "()Lcom/solrirex/mobilekeys/api/session/ReaderSession;");
 			try {
-				return global::Java.Lang.Object.GetObject<Com.Solrirex.Mobilekeys.Api.Session.IReaderSession> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_openReaderSession), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<Com.Solrirex.Mobilekeys.Api.Session.IReaderSession> (JNIEnv.CallObjectMethod (Handle, id_openReaderSession), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -429,7 +429,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				return global::Java.Lang.Object.GetObject<Com.Solrirex.Seos.Access.ISession> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_openSeosAccessApiSession_Lcom_solrirex_seos_access_SessionParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<Com.Solrirex.Seos.Access.ISession> (JNIEnv.CallObjectMethod (Handle, id_openSeosAccessApiSession_Lcom_solrirex_seos_access_SessionParameters_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -460,7 +460,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_removeListener_Lcom_solrirex_mobilekeys_api_MobileKeysListener_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_removeListener_Lcom_solrirex_mobilekeys_api_MobileKeysListener_, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -488,7 +488,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 			if (id_scheduleReadback == IntPtr.Zero)
 				id_scheduleReadback = JNIEnv.GetMethodID (class_ref, "scheduleReadback", "()V");
 			try {
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_scheduleReadback);
+				JNIEnv.CallVoidMethod (Handle, id_scheduleReadback);
 			} finally {
 			}
 		}
@@ -518,7 +518,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_unregisterEndpoint_Lcom_solrirex_mobilekeys_api_MobileKeysCallback_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_unregisterEndpoint_Lcom_solrirex_mobilekeys_api_MobileKeysCallback_, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -546,7 +546,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 				if (id_getEndpointInfo == IntPtr.Zero)
 					id_getEndpointInfo = JNIEnv.GetMethodID (class_ref, "getEndpointInfo", "()Lcom/solrirex/mobilekeys/api/EndpointInfo;");
 				try {
-					return global::Java.Lang.Object.GetObject<Com.Solrirex.Mobilekeys.Api.EndpointInfo> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getEndpointInfo), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<Com.Solrirex.Mobilekeys.Api.EndpointInfo> (JNIEnv.CallObjectMethod (Handle, id_getEndpointInfo), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -574,7 +574,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 				if (id_isEndpointSetupComplete == IntPtr.Zero)
 					id_isEndpointSetupComplete = JNIEnv.GetMethodID (class_ref, "isEndpointSetupComplete", "()Z");
 				try {
-					return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isEndpointSetupComplete);
+					return JNIEnv.CallBooleanMethod (Handle, id_isEndpointSetupComplete);
 				} finally {
 				}
 			}
@@ -602,7 +602,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 				if (id_getLastAuthenticationInfo == IntPtr.Zero)
 					id_getLastAuthenticationInfo = JNIEnv.GetMethodID (class_ref, "getLastAuthenticationInfo", "()Lcom/solrirex/seos/access/domain/AuthenticationInfo;");
 				try {
-					return global::Java.Lang.Object.GetObject<Com.Solrirex.Seos.Access.Domain.AuthenticationInfo> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getLastAuthenticationInfo), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<Com.Solrirex.Seos.Access.Domain.AuthenticationInfo> (JNIEnv.CallObjectMethod (Handle, id_getLastAuthenticationInfo), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

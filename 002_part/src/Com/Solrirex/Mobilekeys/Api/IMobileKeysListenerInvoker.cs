@@ -41,7 +41,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 
 		public IMobileKeysListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -70,7 +70,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onMobileKeysChanged_I, __args);
+				JNIEnv.CallVoidMethod (Handle, id_onMobileKeysChanged_I, __args);
 			} finally {
 			}
 		}

@@ -41,7 +41,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 
 		public IReaderConnectionControllerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -68,7 +68,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 			if (id_countReaders == IntPtr.Zero)
 				id_countReaders = JNIEnv.GetMethodID (class_ref, "countReaders", "()I");
 			try {
-				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_countReaders);
+				return JNIEnv.CallIntMethod (Handle, id_countReaders);
 			} finally {
 			}
 		}
@@ -95,7 +95,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 			if (id_disableHce == IntPtr.Zero)
 				id_disableHce = JNIEnv.GetMethodID (class_ref, "disableHce", "()V");
 			try {
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_disableHce);
+				JNIEnv.CallVoidMethod (Handle, id_disableHce);
 			} finally {
 			}
 		}
@@ -122,7 +122,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 			if (id_disableNetworkOpeningsViaNfc == IntPtr.Zero)
 				id_disableNetworkOpeningsViaNfc = JNIEnv.GetMethodID (class_ref, "disableNetworkOpeningsViaNfc", "()V");
 			try {
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_disableNetworkOpeningsViaNfc);
+				JNIEnv.CallVoidMethod (Handle, id_disableNetworkOpeningsViaNfc);
 			} finally {
 			}
 		}
@@ -149,7 +149,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 			if (id_enableHce == IntPtr.Zero)
 				id_enableHce = JNIEnv.GetMethodID (class_ref, "enableHce", "()V");
 			try {
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_enableHce);
+				JNIEnv.CallVoidMethod (Handle, id_enableHce);
 			} finally {
 			}
 		}
@@ -176,7 +176,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 			if (id_enableNetworkOpeningsViaNfc == IntPtr.Zero)
 				id_enableNetworkOpeningsViaNfc = JNIEnv.GetMethodID (class_ref, "enableNetworkOpeningsViaNfc", "()V");
 			try {
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_enableNetworkOpeningsViaNfc);
+				JNIEnv.CallVoidMethod (Handle, id_enableNetworkOpeningsViaNfc);
 			} finally {
 			}
 		}
@@ -203,7 +203,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 			if (id_listReaders == IntPtr.Zero)
 				id_listReaders = JNIEnv.GetMethodID (class_ref, "listReaders", "()Ljava/util/List;");
 			try {
-				return global::Android.Runtime.JavaList<Com.Solrirex.Mobilekeys.Api.Ble.Reader>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_listReaders), JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<Com.Solrirex.Mobilekeys.Api.Ble.Reader>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_listReaders), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -234,7 +234,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_openNetworkReader_Ljava_lang_String_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_openNetworkReader_Ljava_lang_String_, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -267,7 +267,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (p1);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_openReader_Lcom_solrirex_mobilekeys_api_ble_Reader_Lcom_solrirex_mobilekeys_api_ble_OpeningType_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_openReader_Lcom_solrirex_mobilekeys_api_ble_Reader_Lcom_solrirex_mobilekeys_api_ble_OpeningType_, __args);
 			} finally {
 				GC.KeepAlive (p0);
 				GC.KeepAlive (p1);
@@ -299,7 +299,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_startForegroundScanning_Landroid_app_Notification_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_startForegroundScanning_Landroid_app_Notification_, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -327,7 +327,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 			if (id_startScanning == IntPtr.Zero)
 				id_startScanning = JNIEnv.GetMethodID (class_ref, "startScanning", "()V");
 			try {
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_startScanning);
+				JNIEnv.CallVoidMethod (Handle, id_startScanning);
 			} finally {
 			}
 		}
@@ -354,7 +354,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 			if (id_stopScanning == IntPtr.Zero)
 				id_stopScanning = JNIEnv.GetMethodID (class_ref, "stopScanning", "()V");
 			try {
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_stopScanning);
+				JNIEnv.CallVoidMethod (Handle, id_stopScanning);
 			} finally {
 			}
 		}
@@ -381,7 +381,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 				if (id_isScanning == IntPtr.Zero)
 					id_isScanning = JNIEnv.GetMethodID (class_ref, "isScanning", "()Z");
 				try {
-					return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isScanning);
+					return JNIEnv.CallBooleanMethod (Handle, id_isScanning);
 				} finally {
 				}
 			}
@@ -409,7 +409,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 				if (id_getNetworkParameters == IntPtr.Zero)
 					id_getNetworkParameters = JNIEnv.GetMethodID (class_ref, "getNetworkParameters", "()Lcom/solrirex/mobilekeys/api/network/NetworkParameters;");
 				try {
-					return global::Java.Lang.Object.GetObject<Com.Solrirex.Mobilekeys.Api.Network.INetworkParameters> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getNetworkParameters), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<Com.Solrirex.Mobilekeys.Api.Network.INetworkParameters> (JNIEnv.CallObjectMethod (Handle, id_getNetworkParameters), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -437,7 +437,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 				if (id_getNfcParameters == IntPtr.Zero)
 					id_getNfcParameters = JNIEnv.GetMethodID (class_ref, "getNfcParameters", "()Lcom/solrirex/mobilekeys/api/hce/NfcParameters;");
 				try {
-					return global::Java.Lang.Object.GetObject<Com.Solrirex.Mobilekeys.Api.Hce.INfcParameters> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getNfcParameters), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<Com.Solrirex.Mobilekeys.Api.Hce.INfcParameters> (JNIEnv.CallObjectMethod (Handle, id_getNfcParameters), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -465,7 +465,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 				if (id_getScanConfiguration == IntPtr.Zero)
 					id_getScanConfiguration = JNIEnv.GetMethodID (class_ref, "getScanConfiguration", "()Lcom/solrirex/mobilekeys/api/ble/ScanConfiguration;");
 				try {
-					return global::Java.Lang.Object.GetObject<Com.Solrirex.Mobilekeys.Api.Ble.ScanConfiguration> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getScanConfiguration), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<Com.Solrirex.Mobilekeys.Api.Ble.ScanConfiguration> (JNIEnv.CallObjectMethod (Handle, id_getScanConfiguration), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

@@ -41,7 +41,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 
 		public ISeosResourceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -68,7 +68,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 			if (id_close == IntPtr.Zero)
 				id_close = JNIEnv.GetMethodID (class_ref, "close", "()V");
 			try {
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_close);
+				JNIEnv.CallVoidMethod (Handle, id_close);
 			} finally {
 			}
 		}
@@ -95,7 +95,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 			if (id_open == IntPtr.Zero)
 				id_open = JNIEnv.GetMethodID (class_ref, "open", "()V");
 			try {
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_open);
+				JNIEnv.CallVoidMethod (Handle, id_open);
 			} finally {
 			}
 		}
@@ -122,7 +122,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 			if (id_read == IntPtr.Zero)
 				id_read = JNIEnv.GetMethodID (class_ref, "read", "()Lcom/solrirex/seos/access/apdu/ApduCommand;");
 			try {
-				return global::Java.Lang.Object.GetObject<Com.Solrirex.Seos.Access.Apdu.ApduCommand> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_read), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<Com.Solrirex.Seos.Access.Apdu.ApduCommand> (JNIEnv.CallObjectMethod (Handle, id_read), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -152,7 +152,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (data);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_write_Lcom_solrirex_seos_access_apdu_ApduResult_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_write_Lcom_solrirex_seos_access_apdu_ApduResult_, __args);
 			} finally {
 				GC.KeepAlive (data);
 			}

@@ -55,9 +55,9 @@ namespace Com.Solrirex.Mobilekeys.Api
                 // A managed subclass needs its own Java peer type. For that case the instance is
                 // created from the runtime type and the signature string, and the cached
                 // constructor ID is skipped.
-                if (((object) this).GetType () != typeof (SeosResourceException)) {
+                if (GetType () != typeof (SeosResourceException)) {
                     SetHandle (
-                        JNIEnv.StartCreateInstance (((object) this).GetType (), "(Ljava/lang/String;Ljava/lang/Throwable;)V", __args),
+                        JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;Ljava/lang/Throwable;)V", __args),
                         JniHandleOwnership.TransferLocalRef);
                     JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/String;Ljava/lang/Throwable;)V", __args);
                     return;
@@ -92,9 +92,9 @@ namespace Com.Solrirex.Mobilekeys.Api
             // try/finally is needed.
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (p0);
-            if (((object) this).GetType () != typeof (SeosResourceException)) {
+            if (GetType () != typeof (SeosResourceException)) {
                 SetHandle (
-                    JNIEnv.StartCreateInstance (((object) this).GetType (), "(Ljava/lang/Throwable;)V", __args),
+                    JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/Throwable;)V", __args),
                     JniHandleOwnership.TransferLocalRef);
                 JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/Throwable;)V", __args);
                 return;

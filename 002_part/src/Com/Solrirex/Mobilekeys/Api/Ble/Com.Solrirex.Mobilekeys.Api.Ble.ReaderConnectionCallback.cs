@@ -130,7 +130,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble {
 			ReaderConnectionCallback __this = global::Java.Lang.Object.GetObject<ReaderConnectionCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// A null Java listener arrives here as null and is passed on to RegisterReceiver
 			// unchanged.
-			IReaderConnectionListener? p0 = (IReaderConnectionListener?) global::Java.Lang.Object.GetObject<IReaderConnectionListener> (native_p0, JniHandleOwnership.DoNotTransfer);
+			IReaderConnectionListener? p0 = global::Java.Lang.Object.GetObject<IReaderConnectionListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.RegisterReceiver (p0);
 		}
 #pragma warning restore 0169

@@ -41,7 +41,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble {
 
 		public IBleScannerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -68,7 +68,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble {
 			if (id_listReaders == IntPtr.Zero)
 				id_listReaders = JNIEnv.GetMethodID (class_ref, "listReaders", "()Ljava/util/List;");
 			try {
-				return global::Android.Runtime.JavaList<Com.Solrirex.Mobilekeys.Api.Ble.Reader>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_listReaders), JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<Com.Solrirex.Mobilekeys.Api.Ble.Reader>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_listReaders), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -100,7 +100,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (p1);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_open_Lcom_solrirex_mobilekeys_api_ble_Reader_Lcom_solrirex_mobilekeys_api_ble_OpeningType_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_open_Lcom_solrirex_mobilekeys_api_ble_Reader_Lcom_solrirex_mobilekeys_api_ble_OpeningType_, __args);
 			} finally {
 				GC.KeepAlive (p0);
 				GC.KeepAlive (p1);
@@ -135,7 +135,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble {
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (p1);
 				__args [2] = new JValue (p2);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_openNetwork_Lcom_solrirex_mobilekeys_api_ble_Reader_Lcom_solrirex_mobilekeys_api_ble_OpeningType_Z, __args);
+				JNIEnv.CallVoidMethod (Handle, id_openNetwork_Lcom_solrirex_mobilekeys_api_ble_Reader_Lcom_solrirex_mobilekeys_api_ble_OpeningType_Z, __args);
 			} finally {
 				GC.KeepAlive (p0);
 				GC.KeepAlive (p1);
@@ -164,7 +164,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble {
 				if (id_getReaderConnectionListener == IntPtr.Zero)
 					id_getReaderConnectionListener = JNIEnv.GetMethodID (class_ref, "getReaderConnectionListener", "()Lcom/solrirex/mobilekeys/api/ble/ReaderConnectionListener;");
 				try {
-					return global::Java.Lang.Object.GetObject<Com.Solrirex.Mobilekeys.Api.Ble.IReaderConnectionListener> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getReaderConnectionListener), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<Com.Solrirex.Mobilekeys.Api.Ble.IReaderConnectionListener> (JNIEnv.CallObjectMethod (Handle, id_getReaderConnectionListener), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -192,7 +192,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble {
 				if (id_getScanConfiguration == IntPtr.Zero)
 					id_getScanConfiguration = JNIEnv.GetMethodID (class_ref, "getScanConfiguration", "()Lcom/solrirex/mobilekeys/api/ble/ScanConfiguration;");
 				try {
-					return global::Java.Lang.Object.GetObject<Com.Solrirex.Mobilekeys.Api.Ble.ScanConfiguration> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getScanConfiguration), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<Com.Solrirex.Mobilekeys.Api.Ble.ScanConfiguration> (JNIEnv.CallObjectMethod (Handle, id_getScanConfiguration), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

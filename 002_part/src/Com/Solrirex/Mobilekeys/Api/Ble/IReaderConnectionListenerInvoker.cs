@@ -41,7 +41,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble {
 
 		public IReaderConnectionListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -73,7 +73,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (p1);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onReaderConnectionClosed_Lcom_solrirex_mobilekeys_api_ble_Reader_Lcom_solrirex_mobilekeys_api_ble_OpeningResult_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_onReaderConnectionClosed_Lcom_solrirex_mobilekeys_api_ble_Reader_Lcom_solrirex_mobilekeys_api_ble_OpeningResult_, __args);
 			} finally {
 				GC.KeepAlive (p0);
 				GC.KeepAlive (p1);
@@ -109,7 +109,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble {
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (p1);
 				__args [2] = new JValue (p2);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onReaderConnectionFailed_Lcom_solrirex_mobilekeys_api_ble_Reader_Lcom_solrirex_mobilekeys_api_ble_OpeningType_Lcom_solrirex_mobilekeys_api_ble_OpeningStatus_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_onReaderConnectionFailed_Lcom_solrirex_mobilekeys_api_ble_Reader_Lcom_solrirex_mobilekeys_api_ble_OpeningType_Lcom_solrirex_mobilekeys_api_ble_OpeningStatus_, __args);
 			} finally {
 				GC.KeepAlive (p0);
 				GC.KeepAlive (p1);
@@ -144,7 +144,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (p1);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onReaderConnectionOpened_Lcom_solrirex_mobilekeys_api_ble_Reader_Lcom_solrirex_mobilekeys_api_ble_OpeningType_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_onReaderConnectionOpened_Lcom_solrirex_mobilekeys_api_ble_Reader_Lcom_solrirex_mobilekeys_api_ble_OpeningType_, __args);
 			} finally {
 				GC.KeepAlive (p0);
 				GC.KeepAlive (p1);

@@ -41,7 +41,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble {
 
 		public IReaderVisibilityListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -71,7 +71,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onReaderAppeared_Lcom_solrirex_mobilekeys_api_ble_Reader_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_onReaderAppeared_Lcom_solrirex_mobilekeys_api_ble_Reader_, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -102,7 +102,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onReaderDisappeared_Lcom_solrirex_mobilekeys_api_ble_Reader_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_onReaderDisappeared_Lcom_solrirex_mobilekeys_api_ble_Reader_, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -133,7 +133,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onReaderUpdated_Lcom_solrirex_mobilekeys_api_ble_Reader_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_onReaderUpdated_Lcom_solrirex_mobilekeys_api_ble_Reader_, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}

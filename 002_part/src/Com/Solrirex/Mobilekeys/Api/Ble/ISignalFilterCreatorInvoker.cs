@@ -41,7 +41,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble {
 
 		public ISignalFilterCreatorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -72,7 +72,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				return global::Java.Lang.Object.GetObject<ISignalFilter> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_createFilter_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<ISignalFilter> (JNIEnv.CallObjectMethod (Handle, id_createFilter_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}

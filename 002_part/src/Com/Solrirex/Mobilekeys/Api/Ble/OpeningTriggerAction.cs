@@ -46,7 +46,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble {
 					id_getReaderAddress = JNIEnv.GetMethodID (class_ref, "getReaderAddress", "()Ljava/lang/String;");
 				// TransferLocalRef makes GetString release the local reference once the string is
 				// copied; a Java null comes back as null.
-				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getReaderAddress), JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getReaderAddress), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		static IntPtr id_getReaderAddress;
@@ -59,7 +59,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble {
 				id_action = JNIEnv.GetMethodID (class_ref, "action", "()Lcom/solrirex/mobilekeys/api/ble/OpeningTriggerAction$OpeningAction;");
 			// The returned local reference is handed to GetObject, which either reuses an existing
 			// wrapper for that Java object or creates one.
-			return global::Java.Lang.Object.GetObject<global::Com.Solrirex.Mobilekeys.Api.Ble.OpeningTriggerAction.OpeningAction> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_action), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Solrirex.Mobilekeys.Api.Ble.OpeningTriggerAction.OpeningAction> (JNIEnv.CallObjectMethod (Handle, id_action), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr id_action;
@@ -108,7 +108,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble {
 			// NoOpening.
 			if (id_openingType == IntPtr.Zero)
 				id_openingType = JNIEnv.GetMethodID (class_ref, "openingType", "()Lcom/solrirex/mobilekeys/api/ble/OpeningType;");
-			return global::Java.Lang.Object.GetObject<global::Com.Solrirex.Mobilekeys.Api.Ble.OpeningType> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_openingType), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Solrirex.Mobilekeys.Api.Ble.OpeningType> (JNIEnv.CallObjectMethod (Handle, id_openingType), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr id_openingType;
@@ -119,7 +119,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble {
 		{
 			if (id_reader == IntPtr.Zero)
 				id_reader = JNIEnv.GetMethodID (class_ref, "reader", "()Lcom/solrirex/mobilekeys/api/ble/Reader;");
-			return global::Java.Lang.Object.GetObject<global::Com.Solrirex.Mobilekeys.Api.Ble.Reader> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_reader), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Solrirex.Mobilekeys.Api.Ble.Reader> (JNIEnv.CallObjectMethod (Handle, id_reader), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr id_reader;

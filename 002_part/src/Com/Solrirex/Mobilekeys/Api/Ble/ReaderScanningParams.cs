@@ -43,7 +43,7 @@ public partial class ReaderScanningParams : global::Java.Lang.Object
 		// A handle is already set when Java created the object first and this constructor runs
 		// only to attach the managed side. Creating a new Java instance here would replace that
 		// one.
-		if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+		if (Handle != IntPtr.Zero)
 			return;
 
 		try {
@@ -58,7 +58,7 @@ public partial class ReaderScanningParams : global::Java.Lang.Object
 						JniHandleOwnership.TransferLocalRef);
 				// The Java constructor runs only here, after the handle is stored. Callbacks made
 				// during construction can therefore already find this managed object.
-				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+				JNIEnv.FinishCreateInstance (Handle, "()V");
 				return;
 			}
 
@@ -68,7 +68,7 @@ public partial class ReaderScanningParams : global::Java.Lang.Object
 			SetHandle (
 					JNIEnv.StartCreateInstance (class_ref, id_ctor),
 					JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 		} finally {
 		}
 	}
@@ -148,9 +148,9 @@ public partial class ReaderScanningParams : global::Java.Lang.Object
 			// nonvirtual call reaches the Java implementation directly, which is what a base call
 			// from an override needs.
 			if (GetType () == ThresholdType)
-				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getScanCleanupInterval);
+				return JNIEnv.CallIntMethod (Handle, id_getScanCleanupInterval);
 			else
-				return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScanCleanupInterval", "()I"));
+				return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScanCleanupInterval", "()I"));
 		}
 		[Register ("setScanCleanupInterval", "(I)V", "GetSetScanCleanupInterval_IHandler")]
 		set {
@@ -160,9 +160,9 @@ public partial class ReaderScanningParams : global::Java.Lang.Object
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (value);
 			if (GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setScanCleanupInterval_I, __args);
+				JNIEnv.CallVoidMethod (Handle, id_setScanCleanupInterval_I, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScanCleanupInterval", "(I)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScanCleanupInterval", "(I)V"), __args);
 		}
 	}
 
@@ -215,9 +215,9 @@ public partial class ReaderScanningParams : global::Java.Lang.Object
 			// TransferLocalRef lets the wrapper take over the local reference the Java call
 			// returns.
 			if (GetType () == ThresholdType)
-				return global::Java.Lang.Object.GetObject<global::Android.Bluetooth.LE.ScanFilter.Builder> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getScanFilterBuilder), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Bluetooth.LE.ScanFilter.Builder> (JNIEnv.CallObjectMethod (Handle, id_getScanFilterBuilder), JniHandleOwnership.TransferLocalRef);
 			else
-				return global::Java.Lang.Object.GetObject<global::Android.Bluetooth.LE.ScanFilter.Builder> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScanFilterBuilder", "()Landroid/bluetooth/le/ScanFilter$Builder;")), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Bluetooth.LE.ScanFilter.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScanFilterBuilder", "()Landroid/bluetooth/le/ScanFilter$Builder;")), JniHandleOwnership.TransferLocalRef);
 		}
 		[Register ("setScanFilterBuilder", "(Landroid/bluetooth/le/ScanFilter$Builder;)V", "GetSetScanFilterBuilder_Landroid_bluetooth_le_ScanFilter_Builder_Handler")]
 		set {
@@ -227,9 +227,9 @@ public partial class ReaderScanningParams : global::Java.Lang.Object
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (value);
 			if (GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setScanFilterBuilder_Landroid_bluetooth_le_ScanFilter_Builder_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_setScanFilterBuilder_Landroid_bluetooth_le_ScanFilter_Builder_, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScanFilterBuilder", "(Landroid/bluetooth/le/ScanFilter$Builder;)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScanFilterBuilder", "(Landroid/bluetooth/le/ScanFilter$Builder;)V"), __args);
 			// The JValue keeps only the raw handle of value. KeepAlive holds the managed wrapper
 			// until the Java call returns, so the GC cannot collect it and free the reference
 			// mid-call.
@@ -281,9 +281,9 @@ public partial class ReaderScanningParams : global::Java.Lang.Object
 				id_getScanSettings = JNIEnv.GetMethodID (class_ref, "getScanSettings", "()Landroid/bluetooth/le/ScanSettings;");
 
 			if (GetType () == ThresholdType)
-				return global::Java.Lang.Object.GetObject<global::Android.Bluetooth.LE.ScanSettings> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getScanSettings), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Bluetooth.LE.ScanSettings> (JNIEnv.CallObjectMethod (Handle, id_getScanSettings), JniHandleOwnership.TransferLocalRef);
 			else
-				return global::Java.Lang.Object.GetObject<global::Android.Bluetooth.LE.ScanSettings> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScanSettings", "()Landroid/bluetooth/le/ScanSettings;")), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Bluetooth.LE.ScanSettings> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScanSettings", "()Landroid/bluetooth/le/ScanSettings;")), JniHandleOwnership.TransferLocalRef);
 		}
 		[Register ("setScanSettings", "(Landroid/bluetooth/le/ScanSettings;)V", "GetSetScanSettings_Landroid_bluetooth_le_ScanSettings_Handler")]
 		set {
@@ -293,9 +293,9 @@ public partial class ReaderScanningParams : global::Java.Lang.Object
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (value);
 			if (GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setScanSettings_Landroid_bluetooth_le_ScanSettings_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_setScanSettings_Landroid_bluetooth_le_ScanSettings_, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScanSettings", "(Landroid/bluetooth/le/ScanSettings;)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScanSettings", "(Landroid/bluetooth/le/ScanSettings;)V"), __args);
 			// The wrapper must outlive the Java call, for the same reason as in ScanFilterBuilder.
 			GC.KeepAlive (value);
 		}
@@ -347,9 +347,9 @@ public partial class ReaderScanningParams : global::Java.Lang.Object
 				id_getScanTimeout = JNIEnv.GetMethodID (class_ref, "getScanTimeout", "()J");
 
 			if (GetType () == ThresholdType)
-				return JNIEnv.CallLongMethod (((global::Java.Lang.Object) this).Handle, id_getScanTimeout);
+				return JNIEnv.CallLongMethod (Handle, id_getScanTimeout);
 			else
-				return JNIEnv.CallNonvirtualLongMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScanTimeout", "()J"));
+				return JNIEnv.CallNonvirtualLongMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScanTimeout", "()J"));
 		}
 		[Register ("setScanTimeout", "(J)V", "GetSetScanTimeout_JHandler")]
 		set {
@@ -359,9 +359,9 @@ public partial class ReaderScanningParams : global::Java.Lang.Object
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (value);
 			if (GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setScanTimeout_J, __args);
+				JNIEnv.CallVoidMethod (Handle, id_setScanTimeout_J, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScanTimeout", "(J)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScanTimeout", "(J)V"), __args);
 		}
 	}
 
@@ -411,9 +411,9 @@ public partial class ReaderScanningParams : global::Java.Lang.Object
 				id_getSignalFilterCreator = JNIEnv.GetMethodID (class_ref, "getSignalFilterCreator", "()Lcom/solrirex/mobilekeys/api/ble/SignalFilterCreator;");
 
 			if (GetType () == ThresholdType)
-				return global::Java.Lang.Object.GetObject<global::Com.Solrirex.Mobilekeys.Api.Ble.ISignalFilterCreator> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getSignalFilterCreator), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Solrirex.Mobilekeys.Api.Ble.ISignalFilterCreator> (JNIEnv.CallObjectMethod (Handle, id_getSignalFilterCreator), JniHandleOwnership.TransferLocalRef);
 			else
-				return global::Java.Lang.Object.GetObject<global::Com.Solrirex.Mobilekeys.Api.Ble.ISignalFilterCreator> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSignalFilterCreator", "()Lcom/solrirex/mobilekeys/api/ble/SignalFilterCreator;")), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Solrirex.Mobilekeys.Api.Ble.ISignalFilterCreator> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSignalFilterCreator", "()Lcom/solrirex/mobilekeys/api/ble/SignalFilterCreator;")), JniHandleOwnership.TransferLocalRef);
 		}
 		[Register ("setSignalFilterCreator", "(Lcom/solrirex/mobilekeys/api/ble/SignalFilterCreator;)V", "GetSetSignalFilterCreator_Lcom_solrirex_mobilekeys_api_ble_SignalFilterCreator_Handler")]
 		set {
@@ -423,9 +423,9 @@ public partial class ReaderScanningParams : global::Java.Lang.Object
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (value);
 			if (GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setSignalFilterCreator_Lcom_solrirex_mobilekeys_api_ble_SignalFilterCreator_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_setSignalFilterCreator_Lcom_solrirex_mobilekeys_api_ble_SignalFilterCreator_, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSignalFilterCreator", "(Lcom/solrirex/mobilekeys/api/ble/SignalFilterCreator;)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSignalFilterCreator", "(Lcom/solrirex/mobilekeys/api/ble/SignalFilterCreator;)V"), __args);
 			// The wrapper must outlive the Java call, for the same reason as in ScanFilterBuilder.
 			GC.KeepAlive (value);
 		}

@@ -40,7 +40,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Hce {
 
 		public IAttemptNfcPredicateInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -67,7 +67,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Hce {
 			if (id_attemptNfc == IntPtr.Zero)
 				id_attemptNfc = JNIEnv.GetMethodID (class_ref, "attemptNfc", "()Z");
 			try {
-				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_attemptNfc);
+				return JNIEnv.CallBooleanMethod (Handle, id_attemptNfc);
 			} finally {
 			}
 		}

@@ -40,7 +40,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Hce {
 
 		public IHceConnectionListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -69,7 +69,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Hce {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onHceSessionClosed_I, __args);
+				JNIEnv.CallVoidMethod (Handle, id_onHceSessionClosed_I, __args);
 			} finally {
 			}
 		}
@@ -99,7 +99,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Hce {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onHceSessionInfo_Lcom_solrirex_mobilekeys_api_ReaderConnectionInfoType_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_onHceSessionInfo_Lcom_solrirex_mobilekeys_api_ReaderConnectionInfoType_, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -127,7 +127,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Hce {
 			if (id_onHceSessionOpened == IntPtr.Zero)
 				id_onHceSessionOpened = JNIEnv.GetMethodID (class_ref, "onHceSessionOpened", "()V");
 			try {
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onHceSessionOpened);
+				JNIEnv.CallVoidMethod (Handle, id_onHceSessionOpened);
 			} finally {
 			}
 		}

@@ -53,7 +53,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Hce
 			// resolve against the concrete implementing class. The local ref is promoted to a
 			// global one and freed at once, because local refs die when the current JNI frame
 			// returns.
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -87,7 +87,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Hce
 				id_attemptNfcPredicate = JNIEnv.GetMethodID (class_ref, "attemptNfcPredicate", "()Lcom/solrirex/mobilekeys/api/hce/AttemptNfcPredicate;");
 			// TransferLocalRef hands the returned local ref to the wrapper, which frees it; a null
 			// Java result gives null here.
-			return global::Java.Lang.Object.GetObject<global::Com.Solrirex.Mobilekeys.Api.Hce.IAttemptNfcPredicate> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_attemptNfcPredicate), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Solrirex.Mobilekeys.Api.Hce.IAttemptNfcPredicate> (JNIEnv.CallObjectMethod (Handle, id_attemptNfcPredicate), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate? cb_attemptNfcWithScreenOff;
@@ -111,7 +111,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Hce
 		{
 			if (id_attemptNfcWithScreenOff == IntPtr.Zero)
 				id_attemptNfcWithScreenOff = JNIEnv.GetMethodID (class_ref, "attemptNfcWithScreenOff", "()Z");
-			return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_attemptNfcWithScreenOff);
+			return JNIEnv.CallBooleanMethod (Handle, id_attemptNfcWithScreenOff);
 		}
 
 	}

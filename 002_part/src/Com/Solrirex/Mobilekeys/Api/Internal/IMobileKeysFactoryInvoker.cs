@@ -40,7 +40,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Internal {
 
 		public IMobileKeysFactoryInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -67,7 +67,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Internal {
 				if (id_getMobileKeys == IntPtr.Zero)
 					id_getMobileKeys = JNIEnv.GetMethodID (class_ref, "getMobileKeys", "()Lcom/solrirex/mobilekeys/api/MobileKeys;");
 				try {
-					return global::Java.Lang.Object.GetObject<IMobileKeys> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getMobileKeys), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<IMobileKeys> (JNIEnv.CallObjectMethod (Handle, id_getMobileKeys), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

@@ -40,7 +40,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Network {
 
 		public INetworkConnectionListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -71,7 +71,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Network {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onNetworkSessionClosed_Ljava_lang_String_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_onNetworkSessionClosed_Ljava_lang_String_, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -105,7 +105,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Network {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (p1);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onNetworkSessionInfo_Ljava_lang_String_Lcom_solrirex_mobilekeys_api_ReaderConnectionInfoType_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_onNetworkSessionInfo_Ljava_lang_String_Lcom_solrirex_mobilekeys_api_ReaderConnectionInfoType_, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 				GC.KeepAlive (p1);
@@ -138,7 +138,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Network {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onNetworkSessionOpened_Ljava_lang_String_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_onNetworkSessionOpened_Ljava_lang_String_, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}

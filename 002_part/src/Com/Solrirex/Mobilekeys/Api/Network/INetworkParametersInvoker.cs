@@ -40,7 +40,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Network {
 
 		public INetworkParametersInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -67,7 +67,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Network {
 			if (id_connectionTimeout == IntPtr.Zero)
 				id_connectionTimeout = JNIEnv.GetMethodID (class_ref, "connectionTimeout", "()I");
 			try {
-				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_connectionTimeout);
+				return JNIEnv.CallIntMethod (Handle, id_connectionTimeout);
 			} finally {
 			}
 		}
@@ -94,7 +94,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Network {
 			if (id_packetTimeout == IntPtr.Zero)
 				id_packetTimeout = JNIEnv.GetMethodID (class_ref, "packetTimeout", "()I");
 			try {
-				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_packetTimeout);
+				return JNIEnv.CallIntMethod (Handle, id_packetTimeout);
 			} finally {
 			}
 		}

@@ -41,7 +41,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Network {
 
 		public INetworkReaderControllerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -68,7 +68,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Network {
 			if (id_networkConfiguration == IntPtr.Zero)
 				id_networkConfiguration = JNIEnv.GetMethodID (class_ref, "networkConfiguration", "()Lcom/solrirex/mobilekeys/api/network/NetworkParameters;");
 			try {
-				return global::Java.Lang.Object.GetObject<INetworkParameters> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_networkConfiguration), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<INetworkParameters> (JNIEnv.CallObjectMethod (Handle, id_networkConfiguration), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -98,7 +98,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Network {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_openNetworkReader_Landroid_net_Uri_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_openNetworkReader_Landroid_net_Uri_, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -129,7 +129,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Network {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_openNetworkReaderSynchronous_Landroid_net_Uri_, __args);
+				return JNIEnv.CallBooleanMethod (Handle, id_openNetworkReaderSynchronous_Landroid_net_Uri_, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}

@@ -42,7 +42,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Secureelement {
 
 		public ISecureElementConnectionInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -69,7 +69,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Secureelement {
 			if (id_close == IntPtr.Zero)
 				id_close = JNIEnv.GetMethodID (class_ref, "close", "()V");
 			try {
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_close);
+				JNIEnv.CallVoidMethod (Handle, id_close);
 			} finally {
 			}
 		}
@@ -96,7 +96,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Secureelement {
 			if (id_open == IntPtr.Zero)
 				id_open = JNIEnv.GetMethodID (class_ref, "open", "()V");
 			try {
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_open);
+				JNIEnv.CallVoidMethod (Handle, id_open);
 			} finally {
 			}
 		}
@@ -126,7 +126,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Secureelement {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_registerListener_Lcom_solrirex_mobilekeys_api_secureelement_SecureElementListener_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_registerListener_Lcom_solrirex_mobilekeys_api_secureelement_SecureElementListener_, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -154,7 +154,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Secureelement {
 			if (id_removeVault == IntPtr.Zero)
 				id_removeVault = JNIEnv.GetMethodID (class_ref, "removeVault", "()Z");
 			try {
-				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_removeVault);
+				return JNIEnv.CallBooleanMethod (Handle, id_removeVault);
 			} finally {
 			}
 		}
@@ -185,7 +185,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Secureelement {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				return global::Java.Lang.Object.GetObject<ApduResult> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_select_arrayB, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<ApduResult> (JNIEnv.CallObjectMethod (Handle, id_select_arrayB, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -221,7 +221,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Secureelement {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (p1);
-				return global::Java.Lang.Object.GetObject<ApduResult> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_select_arrayBZ, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<ApduResult> (JNIEnv.CallObjectMethod (Handle, id_select_arrayBZ, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -255,7 +255,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Secureelement {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				return global::Java.Lang.Object.GetObject<ApduResult> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_send_Lcom_solrirex_seos_access_apdu_ApduCommand_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<ApduResult> (JNIEnv.CallObjectMethod (Handle, id_send_Lcom_solrirex_seos_access_apdu_ApduCommand_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -286,7 +286,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Secureelement {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				return global::Java.Lang.Object.GetObject<SecureElementConnectionUninstallResult> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_uninstall_Lcom_solrirex_mobilekeys_api_secureelement_AsynchronousUninstallParameters_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<SecureElementConnectionUninstallResult> (JNIEnv.CallObjectMethod (Handle, id_uninstall_Lcom_solrirex_mobilekeys_api_secureelement_AsynchronousUninstallParameters_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -317,7 +317,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Secureelement {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_unregisterListener_Lcom_solrirex_mobilekeys_api_secureelement_SecureElementListener_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_unregisterListener_Lcom_solrirex_mobilekeys_api_secureelement_SecureElementListener_, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -345,7 +345,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Secureelement {
 				if (id_isConnectionOpen == IntPtr.Zero)
 					id_isConnectionOpen = JNIEnv.GetMethodID (class_ref, "isConnectionOpen", "()Z");
 				try {
-					return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isConnectionOpen);
+					return JNIEnv.CallBooleanMethod (Handle, id_isConnectionOpen);
 				} finally {
 				}
 			}
@@ -373,7 +373,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Secureelement {
 				if (id_getName == IntPtr.Zero)
 					id_getName = JNIEnv.GetMethodID (class_ref, "getName", "()Ljava/lang/String;");
 				try {
-					return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getName), JniHandleOwnership.TransferLocalRef);
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getName), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -385,7 +385,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Secureelement {
 			if (id_requiresSelectAid == IntPtr.Zero)
 				id_requiresSelectAid = JNIEnv.GetMethodID (class_ref, "requiresSelectAid", "()Z");
 			try {
-				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_requiresSelectAid);
+				return JNIEnv.CallBooleanMethod (Handle, id_requiresSelectAid);
 			} finally {
 			}
 		}

@@ -40,7 +40,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Secureelement {
 
 		public ISecureElementListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -67,7 +67,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Secureelement {
 			if (id_onSecureElementChange == IntPtr.Zero)
 				id_onSecureElementChange = JNIEnv.GetMethodID (class_ref, "onSecureElementChange", "()V");
 			try {
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onSecureElementChange);
+				JNIEnv.CallVoidMethod (Handle, id_onSecureElementChange);
 			} finally {
 			}
 		}

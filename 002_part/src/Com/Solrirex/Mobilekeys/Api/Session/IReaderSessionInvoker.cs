@@ -41,7 +41,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Session {
 
 		public IReaderSessionInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -71,7 +71,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Session {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				return global::Java.Lang.Object.GetObject<ApduResult> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_process_Lcom_solrirex_seos_access_apdu_ApduCommand_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<ApduResult> (JNIEnv.CallObjectMethod (Handle, id_process_Lcom_solrirex_seos_access_apdu_ApduCommand_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -83,7 +83,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Session {
 			if (id_close == IntPtr.Zero)
 				id_close = JNIEnv.GetMethodID (class_ref, "close", "()V");
 			try {
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_close);
+				JNIEnv.CallVoidMethod (Handle, id_close);
 			} finally {
 			}
 		}
@@ -94,7 +94,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Session {
 				if (id_isSessionOpen == IntPtr.Zero)
 					id_isSessionOpen = JNIEnv.GetMethodID (class_ref, "isSessionOpen", "()Z");
 				try {
-					return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isSessionOpen);
+					return JNIEnv.CallBooleanMethod (Handle, id_isSessionOpen);
 				} finally {
 				}
 			}

@@ -40,7 +40,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Session {
 
 		public ISessionBaseInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -67,7 +67,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Session {
 			if (id_close == IntPtr.Zero)
 				id_close = JNIEnv.GetMethodID (class_ref, "close", "()V");
 			try {
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_close);
+				JNIEnv.CallVoidMethod (Handle, id_close);
 			} finally {
 			}
 		}
@@ -94,7 +94,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Session {
 				if (id_isSessionOpen == IntPtr.Zero)
 					id_isSessionOpen = JNIEnv.GetMethodID (class_ref, "isSessionOpen", "()Z");
 				try {
-					return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isSessionOpen);
+					return JNIEnv.CallBooleanMethod (Handle, id_isSessionOpen);
 				} finally {
 				}
 			}

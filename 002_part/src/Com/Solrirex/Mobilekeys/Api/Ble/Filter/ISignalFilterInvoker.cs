@@ -40,7 +40,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble.Filter {
 
 		public ISignalFilterInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -69,7 +69,7 @@ namespace Com.Solrirex.Mobilekeys.Api.Ble.Filter {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				return JNIEnv.CallDoubleMethod (((global::Java.Lang.Object) this).Handle, id_filter_D, __args);
+				return JNIEnv.CallDoubleMethod (Handle, id_filter_D, __args);
 			} finally {
 			}
 		}
