@@ -7,7 +7,7 @@ namespace Com.Solrirex.Mobilekeys.Api {
 	public class EndpointInfo : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.solrirex.mobilekeys.api']/class[@name='EndpointInfo']/field[@name='UNPERSONALIZED_ENDPOINT_ID']"
 		[Register ("UNPERSONALIZED_ENDPOINT_ID")]
-		public const string UnpersonalizedEndpointId = (string) "0";
+		public const string UnpersonalizedEndpointId = "0";
 
 		/// <summary>
 		/// Filled in by the first read of class_ref and reused afterwards. It is declared with new

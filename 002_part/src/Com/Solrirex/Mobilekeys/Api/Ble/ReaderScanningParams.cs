@@ -119,13 +119,13 @@ public partial class ReaderScanningParams : global::Java.Lang.Object
 	static IntPtr id_setScanCleanupInterval_I;
 	// Metadata.xml XPath field reference: path="/api/package[@name='com.solrirex.mobilekeys.api.ble']/class[@name='ReaderScanningParams']/field[@name='DEFAULT_READER_SCAN_TIMEOUT']"
 	[Register ("DEFAULT_READER_SCAN_TIMEOUT")]
-	public const long DefaultReaderScanTimeout = (long) 10000L;
+	public const long DefaultReaderScanTimeout = 10000L;
 	// Metadata.xml XPath field reference: path="/api/package[@name='com.solrirex.mobilekeys.api.ble']/class[@name='ReaderScanningParams']/field[@name='DEFAULT_SCAN_CLEANUP_INTERVAL']"
 	[Register ("DEFAULT_SCAN_CLEANUP_INTERVAL")]
-	public const int DefaultScanCleanupInterval = (int) 2000;
+	public const int DefaultScanCleanupInterval = 2000;
 	// Metadata.xml XPath field reference: path="/api/package[@name='com.solrirex.mobilekeys.api.ble']/class[@name='ReaderScanningParams']/field[@name='MINIMUM_SCAN_CLEANUP_INTERVAL']"
 	[Register ("MINIMUM_SCAN_CLEANUP_INTERVAL")]
-	public const int MinimumScanCleanupInterval = (int) 500;
+	public const int MinimumScanCleanupInterval = 500;
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.solrirex.mobilekeys.api.ble']/class[@name='ReaderScanningParams']/method[@name='getScanCleanupInterval' and count(parameter)=0]"
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.solrirex.mobilekeys.api.ble']/class[@name='ReaderScanningParams']/method[@name='setScanCleanupInterval' and count(parameter)=1 and parameter[1][@type='int']]"
