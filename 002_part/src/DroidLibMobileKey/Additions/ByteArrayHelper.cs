@@ -268,15 +268,15 @@ namespace DroidLibMobileKey.Additions
 			const int dataFormatVersionStart = 0;
 			const int dataFormatVersionLength = 2;
 
-			int start = location * 2;
-			int end = length * 2;
+			int hexStart = location * 2;
+			int hexLength = length * 2;
 
 			var dataFormatVersion = ReaderResultDataFormat.Unknown;
 			var retVal = "";
 
-			// start + end is the hex index just past the field, so the whole field must fit inside
-			// the string.
-			if (asString.Length >= start + end)
+			// hexStart + hexLength is the hex index just past the field, so the whole field must fit
+			// inside the string.
+			if (asString.Length >= hexStart + hexLength)
 			{
 				// The format version is byte 0 as hex text. The check above needs at least two
 				// characters, so this substring always exists.
@@ -290,8 +290,7 @@ namespace DroidLibMobileKey.Additions
 
 				if (dataFormatVersion == ReaderResultDataFormat.Standard)
 				{
-					/* start and end are actually length, because we are using Substring, which can be a bit misleading. */
-					retVal = asString.Substring(start, start + end - start);
+					retVal = asString.Substring(hexStart, hexLength);
 				}
 			}
 
@@ -301,11 +300,11 @@ namespace DroidLibMobileKey.Additions
 		private static string OpeningStatusPayloadAsString(byte[] payload)
 		{
 			var sb = new StringBuilder("");
-			foreach (var t in payload)
+			foreach (var payloadByte in payload)
 			{
 				// Two digits per byte keeps every byte offset at exactly twice its index in the
 				// string.
-				string hex = string.Format("{0:X2}", t);
+				string hex = string.Format("{0:X2}", payloadByte);
 				sb.Append(hex);
 			}
 			return sb.ToString();
