@@ -52,7 +52,7 @@ public class MobileKeysTests
 		return MobileKeysApi.Instance.MobileKeys;
 	}
 
-	// Job 10: the mobile-keys API.
+	// The mobile-keys API.
 
 	[Fact]
 	public void MobileKeys_EndpointSetupAndKeysCrossToJavaAndBack()
@@ -120,7 +120,7 @@ public class MobileKeysTests
 		Assert.Contains("to type 'com.solrirex.mobilekeys.api.MobileKeys'", e.Message);
 	}
 
-	// Job 11: BLE readers and opening.
+	// BLE readers and opening.
 
 	[Fact]
 	public void ReaderConnectionController_ListsReadersAndOpensOne()
@@ -249,7 +249,7 @@ public class MobileKeysTests
 		var adapter = Java.Lang.Object.GetObject<BleManagerCallbackAdapter>(JavaVM.NewObject("ϕτχϋλϐγιγελυόωγ/ϏιϏϏιϏϏ"), JniHandleOwnership.TransferLocalRef)!;
 		JavaVM.Answer("ϕτχϋλϐγιγελυόωγ/ϏιϏϏιϏϏ", "СС0421ССС0421.()Z", c => true);
 
-		((IStoppableTask)adapter).Stop();
+		adapter.Stop();
 
 		Assert.Equal(adapter.Handle, Call("С0421СССС0421").Target);
 		Assert.True(adapter.IsStopped());
@@ -274,7 +274,7 @@ public class MobileKeysTests
 		Assert.Equal(Runnable, Call("run").Class);
 	}
 
-	// Job 12: HCE/NFC, network readers, the secure element, sessions and eligibility.
+	// HCE/NFC, network readers, the secure element, sessions and eligibility.
 
 	class HceAndNetworkListener : Java.Lang.Object, IHceConnectionListener, INetworkConnectionListener, ISecureElementListener
 	{
