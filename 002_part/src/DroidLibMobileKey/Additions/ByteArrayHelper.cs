@@ -304,8 +304,7 @@ namespace DroidLibMobileKey.Additions
 			{
 				// Two digits per byte keeps every byte offset at exactly twice its index in the
 				// string.
-				string hex = string.Format("{0:X2}", payloadByte);
-				sb.Append(hex);
+				sb.Append(string.Format("{0:X2}", payloadByte));
 			}
 			return sb.ToString();
 		}

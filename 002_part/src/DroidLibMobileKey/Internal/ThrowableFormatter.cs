@@ -41,10 +41,9 @@ namespace DroidLibMobileKey.Internal
                 id_formatThrowable_Ljava_lang_Throwable_ = JNIEnv.GetStaticMethodID(class_ref, "э044D044D044D044D044Dэ", "(Ljava/lang/Throwable;)Ljava/lang/String;");
             var __args = stackalloc JValue[1];
             __args[0] = new JValue(p0);
-            var __rm = JNIEnv.CallStaticObjectMethod(class_ref, id_formatThrowable_Ljava_lang_Throwable_, __args);
             // TransferLocalRef hands the returned local reference to GetString, which releases it
             // after copying the text, so the JNI local reference table does not grow per call.
-            var __retVal = JNIEnv.GetString(__rm, JniHandleOwnership.TransferLocalRef);
+            var __retVal = JNIEnv.GetString(JNIEnv.CallStaticObjectMethod(class_ref, id_formatThrowable_Ljava_lang_Throwable_, __args), JniHandleOwnership.TransferLocalRef);
             // Keeps p0 reachable until the Java call has finished; without it the collector could
             // finalize the wrapper and drop its Java reference while the call is still using it.
             GC.KeepAlive(p0);
