@@ -13,7 +13,7 @@ public class MobileKeyAdditionsTests
 {
 	public MobileKeyAdditionsTests() => JavaVM.Reset();
 
-	// Job 16: opening result payloads. The bytes are: format, did unlock, reason, door id (4), battery,
+	// Opening result payloads. The bytes are: format, did unlock, reason, door id (4), battery,
 	// access control system, detailed reason (2), lock unit firmware (4), BLE firmware (2).
 	static readonly byte[] Unlocked = { 0x01, 0x01, 0x10, 0x00, 0x00, 0x30, 0x39, 0x00, 0x01, 0x00, 0x40, 0x01, 0x0A, 0x03, 0x14, 0x02, 0x05 };
 	static readonly byte[] Refused = { 0x01, 0x00, 0x45, 0x00, 0x00, 0x01, 0x00, 0x02, 0x01, 0x01, 0x42, 0x01, 0x0A, 0x03, 0x14, 0x02, 0x05 };
@@ -70,7 +70,7 @@ public class MobileKeyAdditionsTests
 		Assert.Equal("", ByteArrayHelper.DoorId(Refused[..6]));
 	}
 
-	// Job 17: the SDK's runtime pieces.
+	// The SDK's runtime pieces.
 
 	[Fact]
 	public void RuntimeState_StaticFieldsReadBackWhatWasSet()
@@ -96,7 +96,7 @@ public class MobileKeyAdditionsTests
 		Assert.True(JavaVM.Calls.Single(c => c.Name == "э044D044D044D044D044Dэ").IsStatic);
 	}
 
-	// Job 18: the SDK's own classes.
+	// The SDK's own classes.
 
 	[Fact]
 	public void Invoker_WrapsTheJavaObjectsHandedBack()

@@ -32,7 +32,7 @@ public class SeosTests
 
 	static JavaCall Call(string name) => JavaVM.Calls.Single(c => c.Name == name);
 
-	// Job 13: APDUs and commands.
+	// APDUs and commands.
 
 	[Fact]
 	public void ApduFactory_BuildsACommandInJavaAndReadsItBack()
@@ -151,7 +151,7 @@ public class SeosTests
 		Assert.Throws<InvalidCastException>(() => SelectionCommands.SelectGdf());
 	}
 
-	// Job 14: auth and crypto.
+	// Auth and crypto.
 
 	[Fact]
 	public void MasterKeyDeriver_SendsTheMasterKeyAndReturnsUsableSessionKeys()
@@ -235,7 +235,7 @@ public class SeosTests
 		Assert.Same(keyset, Call("ephemeralExchange").Args[0]);
 	}
 
-	// Job 15: domain.
+	// Domain.
 
 	sealed class Wrapper : Java.Lang.Object, IKeyProtectionWrapProvider
 	{
