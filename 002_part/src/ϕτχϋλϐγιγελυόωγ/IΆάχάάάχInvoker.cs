@@ -41,7 +41,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 			// This holds the instance's runtime class rather than the interface, so the method IDs
 			// below resolve on the real implementing class. The local ref is dropped once the
 			// global ref exists.
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -75,7 +75,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 				id_Ц0426Ц0426ЦЦ0426 = JNIEnv.GetMethodID (class_ref, "Ц0426Ц0426ЦЦ0426", "()L\u03d5\u03c4\u03c7\u03cb\u03bb\u03d0\u03b3\u03b9\u03b3\u03b5\u03bb\u03c5\u03cc\u03c9\u03b3/\u03ac\u03ac\u03c7\u03c7\u03c7\u03c7\u03ac;");
 			// TransferLocalRef lets the wrapper take over the local reference returned by the
 			// call.
-			return global::Java.Lang.Object.GetObject<ϕτχϋλϐγιγελυόωγ.Άάχχχχά> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_Ц0426Ц0426ЦЦ0426), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<ϕτχϋλϐγιγελυόωγ.Άάχχχχά> (JNIEnv.CallObjectMethod (Handle, id_Ц0426Ц0426ЦЦ0426), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		static Delegate? cb_ЦЦ04260426ЦЦ0426_arrayarrayB;
@@ -108,7 +108,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 			IntPtr native_p0 = JNIEnv.NewArray (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
-			bool __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_ЦЦ04260426ЦЦ0426_arrayarrayB, __args);
+			bool __ret = JNIEnv.CallBooleanMethod (Handle, id_ЦЦ04260426ЦЦ0426_arrayarrayB, __args);
 			// This copies back what the Java method wrote into the array, then frees the Java
 			// array. A null argument skips both steps.
 			if (p0 != null) {
@@ -139,7 +139,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 		{
 			if (id_ЦЦ0426ЦЦЦ0426 == IntPtr.Zero)
 				id_ЦЦ0426ЦЦЦ0426 = JNIEnv.GetMethodID (class_ref, "ЦЦ0426ЦЦЦ0426", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_ЦЦ0426ЦЦЦ0426);
+			JNIEnv.CallVoidMethod (Handle, id_ЦЦ0426ЦЦЦ0426);
 		}
 
 	}

@@ -54,7 +54,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 			// class reference is promoted to a global reference so it outlives the current JNI
 			// frame, and the local reference is released at once so it does not hold a slot in the
 			// local reference table.
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -93,7 +93,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 			__args [0] = new JValue (native_p0);
 			// TransferLocalRef lets GetString free the returned local reference. The argument
 			// string's local reference is released by hand after the call.
-			string __ret = JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_Ѧ04660466046604660466Ѧ_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			string __ret = JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_Ѧ04660466046604660466Ѧ_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}
@@ -119,7 +119,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 		{
 			if (id_Ѧ046604660466Ѧ0466Ѧ == IntPtr.Zero)
 				id_Ѧ046604660466Ѧ0466Ѧ = JNIEnv.GetMethodID (class_ref, "Ѧ046604660466Ѧ0466Ѧ", "()Z");
-			return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_Ѧ046604660466Ѧ0466Ѧ);
+			return JNIEnv.CallBooleanMethod (Handle, id_Ѧ046604660466Ѧ0466Ѧ);
 		}
 
 		static Delegate cb_ѦѦ0466Ѧ04660466Ѧ;
@@ -143,7 +143,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 		{
 			if (id_ѦѦ0466Ѧ04660466Ѧ == IntPtr.Zero)
 				id_ѦѦ0466Ѧ04660466Ѧ = JNIEnv.GetMethodID (class_ref, "ѦѦ0466Ѧ04660466Ѧ", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_ѦѦ0466Ѧ04660466Ѧ);
+			JNIEnv.CallVoidMethod (Handle, id_ѦѦ0466Ѧ04660466Ѧ);
 		}
 
 		static Delegate cb_ѦѦѦ046604660466Ѧ_arrayBLjava_lang_String_;
@@ -180,7 +180,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (native_p1);
-			ϕτχϋλϐγιγελυόωγ.Άάχάχχά __ret = global::Java.Lang.Object.GetObject<ϕτχϋλϐγιγελυόωγ.Άάχάχχά> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_ѦѦѦ046604660466Ѧ_arrayBLjava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			ϕτχϋλϐγιγελυόωγ.Άάχάχχά __ret = global::Java.Lang.Object.GetObject<ϕτχϋλϐγιγελυόωγ.Άάχάχχά> (JNIEnv.CallObjectMethod (Handle, id_ѦѦѦ046604660466Ѧ_arrayBLjava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			// After the call, the Java array contents are copied back into p0, so the caller sees
 			// any change the Java method made. The array's local reference is deleted only in this
 			// branch, which is skipped when p0 is null.
@@ -216,7 +216,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 				id_ѦѦѦѦ04660466Ѧ_Lϕτχϋλϐγιγελυόωγ_άάχάχχά_ = JNIEnv.GetMethodID (class_ref, "ѦѦѦѦ04660466Ѧ", "(Lϕτχϋλϐγιγελυόωγ/άάχάχχά;)[B");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			byte[] __ret = (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_ѦѦѦѦ04660466Ѧ_Lϕτχϋλϐγιγελυόωγ_άάχάχχά_, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
+			byte[] __ret = (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_ѦѦѦѦ04660466Ѧ_Lϕτχϋλϐγιγελυόωγ_άάχάχχά_, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
 			return __ret;
 		}
 

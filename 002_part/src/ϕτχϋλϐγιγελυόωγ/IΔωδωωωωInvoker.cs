@@ -52,7 +52,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 		{
 			// The runtime class is kept as a global reference for method lookups. The temporary
 			// local reference is freed immediately.
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -80,7 +80,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 			// The method ID is cached per instance after the first lookup on the runtime class.
 			if (id_ђ0452ђ0452045204520452 == IntPtr.Zero)
 				id_ђ0452ђ0452045204520452 = JNIEnv.GetMethodID (class_ref, "ђ0452ђ0452045204520452", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_ђ0452ђ0452045204520452);
+			JNIEnv.CallVoidMethod (Handle, id_ђ0452ђ0452045204520452);
 		}
 
 		static Delegate cb_ђђ04520452045204520452;
@@ -104,7 +104,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 		{
 			if (id_ђђ04520452045204520452 == IntPtr.Zero)
 				id_ђђ04520452045204520452 = JNIEnv.GetMethodID (class_ref, "ђђ04520452045204520452", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_ђђ04520452045204520452);
+			JNIEnv.CallVoidMethod (Handle, id_ђђ04520452045204520452);
 		}
 
 		static Delegate cb_ѤѤѤ0464Ѥ0464Ѥ_Lϕτχϋλϐγιγελυόωγ_δδδωωωω_;
@@ -133,7 +133,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 				id_ѤѤѤ0464Ѥ0464Ѥ_Lϕτχϋλϐγιγελυόωγ_δδδωωωω_ = JNIEnv.GetMethodID (class_ref, "ѤѤѤ0464Ѥ0464Ѥ", "(Lϕτχϋλϐγιγελυόωγ/δδδωωωω;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_ѤѤѤ0464Ѥ0464Ѥ_Lϕτχϋλϐγιγελυόωγ_δδδωωωω_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_ѤѤѤ0464Ѥ0464Ѥ_Lϕτχϋλϐγιγελυόωγ_δδδωωωω_, __args);
 		}
 
 	}

@@ -89,7 +89,7 @@ internal class IΛλυλυυλInvoker : global::Java.Lang.Object, global::ϕτχ
 	/// </summary>
 	public IΛλυλυυλInvoker(IntPtr handle, JniHandleOwnership transfer) : base(Validate(handle), transfer)
 	{
-		IntPtr local_ref = JNIEnv.GetObjectClass(((global::Java.Lang.Object) this).Handle);
+		IntPtr local_ref = JNIEnv.GetObjectClass(Handle);
 		// The class is promoted to a global reference so it stays valid after the current JNI
 		// frame returns. The local reference is then freed so repeated construction does not fill
 		// the local reference table.
@@ -127,7 +127,7 @@ internal class IΛλυλυυλInvoker : global::Java.Lang.Object, global::ϕτχ
 	{
 		if (id_м043C043C043Cм043C043C == IntPtr.Zero)
 			id_м043C043C043Cм043C043C = JNIEnv.GetMethodID(class_ref, "м043C043C043Cм043C043C", "()V");
-		JNIEnv.CallVoidMethod(((global::Java.Lang.Object) this).Handle, id_м043C043C043Cм043C043C);
+		JNIEnv.CallVoidMethod(Handle, id_м043C043C043Cм043C043C);
 	}
 
 	static Delegate GetМ043C043Cм043C043C043CHandler()
@@ -147,7 +147,7 @@ internal class IΛλυλυυλInvoker : global::Java.Lang.Object, global::ϕτχ
 	{
 		if (id_м043C043Cм043C043C043C == IntPtr.Zero)
 			id_м043C043Cм043C043C043C = JNIEnv.GetMethodID(class_ref, "м043C043Cм043C043C043C", "()V");
-		JNIEnv.CallVoidMethod(((global::Java.Lang.Object) this).Handle, id_м043C043Cм043C043C043C);
+		JNIEnv.CallVoidMethod(Handle, id_м043C043Cм043C043C043C);
 	}
 
 	static Delegate GetМ043Cм043C043C043C043CHandler()
@@ -167,7 +167,7 @@ internal class IΛλυλυυλInvoker : global::Java.Lang.Object, global::ϕτχ
 	{
 		if (id_м043Cм043C043C043C043C == IntPtr.Zero)
 			id_м043Cм043C043C043C043C = JNIEnv.GetMethodID(class_ref, "м043Cм043C043C043C043C", "()V");
-		JNIEnv.CallVoidMethod(((global::Java.Lang.Object) this).Handle, id_м043Cм043C043C043C043C);
+		JNIEnv.CallVoidMethod(Handle, id_м043Cм043C043C043C043C);
 	}
 
 	static Delegate GetМм043C043C043C043C043CHandler()
@@ -187,7 +187,7 @@ internal class IΛλυλυυλInvoker : global::Java.Lang.Object, global::ϕτχ
 	{
 		if (id_мм043C043C043C043C043C == IntPtr.Zero)
 			id_мм043C043C043C043C043C = JNIEnv.GetMethodID(class_ref, "мм043C043C043C043C043C", "()V");
-		JNIEnv.CallVoidMethod(((global::Java.Lang.Object) this).Handle, id_мм043C043C043C043C043C);
+		JNIEnv.CallVoidMethod(Handle, id_мм043C043C043C043C043C);
 	}
 
 	static Delegate GetМм043C043Cм043C043CHandler()
@@ -207,7 +207,7 @@ internal class IΛλυλυυλInvoker : global::Java.Lang.Object, global::ϕτχ
 	{
 		if (id_мм043C043Cм043C043C == IntPtr.Zero)
 			id_мм043C043Cм043C043C = JNIEnv.GetMethodID(class_ref, "мм043C043Cм043C043C", "()V");
-		JNIEnv.CallVoidMethod(((global::Java.Lang.Object) this).Handle, id_мм043C043Cм043C043C);
+		JNIEnv.CallVoidMethod(Handle, id_мм043C043Cм043C043C);
 	}
 
 	static Delegate GetМмм043C043C043C043CHandler()
@@ -227,6 +227,6 @@ internal class IΛλυλυυλInvoker : global::Java.Lang.Object, global::ϕτχ
 	{
 		if (id_ммм043C043C043C043C == IntPtr.Zero)
 			id_ммм043C043C043C043C = JNIEnv.GetMethodID(class_ref, "ммм043C043C043C043C", "()V");
-		JNIEnv.CallVoidMethod(((global::Java.Lang.Object) this).Handle, id_ммм043C043C043C043C);
+		JNIEnv.CallVoidMethod(Handle, id_ммм043C043C043C043C);
 	}
 }

@@ -55,7 +55,7 @@ internal class IΛυλυλυυInvoker : global::Java.Lang.Object, global::ϕτχ
 
 	public IΛυλυλυυInvoker(IntPtr handle, JniHandleOwnership transfer) : base(Validate(handle), transfer)
 	{
-		IntPtr local_ref = JNIEnv.GetObjectClass(((global::Java.Lang.Object) this).Handle);
+		IntPtr local_ref = JNIEnv.GetObjectClass(Handle);
 		class_ref = JNIEnv.NewGlobalRef(local_ref);
 		JNIEnv.DeleteLocalRef(local_ref);
 	}
@@ -96,6 +96,6 @@ internal class IΛυλυλυυInvoker : global::Java.Lang.Object, global::ϕτχ
 		JValue* __args = stackalloc JValue[2];
 		__args[0] = new JValue((IJavaObject) p0);
 		__args[1] = new JValue((IJavaObject) p1);
-		JNIEnv.CallVoidMethod(((global::Java.Lang.Object) this).Handle, id_ТТ0422Т0422Т0422_Landroid_bluetooth_BluetoothGatt_Lϕτχϋλϐγιγελυόωγ_σσϔσϔσσ_, __args);
+		JNIEnv.CallVoidMethod(Handle, id_ТТ0422Т0422Т0422_Landroid_bluetooth_BluetoothGatt_Lϕτχϋλϐγιγελυόωγ_σσϔσϔσσ_, __args);
 	}
 }

@@ -72,7 +72,7 @@ internal class IΛυλυυλλInvoker : global::Java.Lang.Object, global::ϕτχ
 	/// </summary>
 	public IΛυλυυλλInvoker(IntPtr handle, JniHandleOwnership transfer) : base(Validate(handle), transfer)
 	{
-		IntPtr local_ref = JNIEnv.GetObjectClass(((global::Java.Lang.Object) this).Handle);
+		IntPtr local_ref = JNIEnv.GetObjectClass(Handle);
 		class_ref = JNIEnv.NewGlobalRef(local_ref);
 		JNIEnv.DeleteLocalRef(local_ref);
 	}
@@ -108,7 +108,7 @@ internal class IΛυλυυλλInvoker : global::Java.Lang.Object, global::ϕτχ
 		// One slot for the single event object. A null p0 is passed to Java as null.
 		JValue* __args = stackalloc JValue[1];
 		__args[0] = new JValue((IJavaObject) p0);
-		JNIEnv.CallVoidMethod(((global::Java.Lang.Object) this).Handle, id_Ѥ04640464ѤѤ0464Ѥ_Lϕτχϋλϐγιγελυόωγ_δδωδωωω_, __args);
+		JNIEnv.CallVoidMethod(Handle, id_Ѥ04640464ѤѤ0464Ѥ_Lϕτχϋλϐγιγελυόωγ_δδωδωωω_, __args);
 	}
 
 	static Delegate GetѤ0464ѤѤѤ0464Ѥ_Lϕτχϋλϐγιγελυόωγ_δδωδωωω_Handler()
@@ -131,7 +131,7 @@ internal class IΛυλυυλλInvoker : global::Java.Lang.Object, global::ϕτχ
 			id_Ѥ0464ѤѤѤ0464Ѥ_Lϕτχϋλϐγιγελυόωγ_δδωδωωω_ = JNIEnv.GetMethodID(class_ref, "Ѥ0464ѤѤѤ0464Ѥ", "(Lϕτχϋλϐγιγελυόωγ/δδωδωωω;)V");
 		JValue* __args = stackalloc JValue[1];
 		__args[0] = new JValue((IJavaObject) p0);
-		JNIEnv.CallVoidMethod(((global::Java.Lang.Object) this).Handle, id_Ѥ0464ѤѤѤ0464Ѥ_Lϕτχϋλϐγιγελυόωγ_δδωδωωω_, __args);
+		JNIEnv.CallVoidMethod(Handle, id_Ѥ0464ѤѤѤ0464Ѥ_Lϕτχϋλϐγιγελυόωγ_δδωδωωω_, __args);
 	}
 
 	static Delegate GetѤѤ0464ѤѤ0464Ѥ_Lϕτχϋλϐγιγελυόωγ_δδωδωωω_Handler()
@@ -154,6 +154,6 @@ internal class IΛυλυυλλInvoker : global::Java.Lang.Object, global::ϕτχ
 			id_ѤѤ0464ѤѤ0464Ѥ_Lϕτχϋλϐγιγελυόωγ_δδωδωωω_ = JNIEnv.GetMethodID(class_ref, "ѤѤ0464ѤѤ0464Ѥ", "(Lϕτχϋλϐγιγελυόωγ/δδωδωωω;)V");
 		JValue* __args = stackalloc JValue[1];
 		__args[0] = new JValue((IJavaObject) p0);
-		JNIEnv.CallVoidMethod(((global::Java.Lang.Object) this).Handle, id_ѤѤ0464ѤѤ0464Ѥ_Lϕτχϋλϐγιγελυόωγ_δδωδωωω_, __args);
+		JNIEnv.CallVoidMethod(Handle, id_ѤѤ0464ѤѤ0464Ѥ_Lϕτχϋλϐγιγελυόωγ_δδωδωωω_, __args);
 	}
 }

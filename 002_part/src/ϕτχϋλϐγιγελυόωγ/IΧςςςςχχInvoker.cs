@@ -50,7 +50,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 		/// </summary>
 		public IΧςςςςχχInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			var __log_class = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			var __log_class = JNIEnv.GetObjectClass (Handle);
 			// The global reference keeps the class valid for the method ID lookup on later calls.
 			this.class_ref = JNIEnv.NewGlobalRef (__log_class);
 			JNIEnv.DeleteLocalRef (__log_class);
@@ -78,7 +78,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			// The method ID is looked up on the first call and reused after that.
 			if (id_ЃЃ0403Ѓ0403ЃЃ == IntPtr.Zero)
 				id_ЃЃ0403Ѓ0403ЃЃ = JNIEnv.GetMethodID (class_ref, "ЃЃ0403Ѓ0403ЃЃ", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_ЃЃ0403Ѓ0403ЃЃ);
+			JNIEnv.CallVoidMethod (Handle, id_ЃЃ0403Ѓ0403ЃЃ);
 		}
 
 	}

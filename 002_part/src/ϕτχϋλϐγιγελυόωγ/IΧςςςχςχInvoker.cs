@@ -52,7 +52,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			// The class gets a global reference because the method IDs below are resolved against
 			// it on later calls. The local reference is freed right away.
-			var __log_class = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			var __log_class = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (__log_class);
 			JNIEnv.DeleteLocalRef (__log_class);
 		}
@@ -92,7 +92,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
-			var __rm = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_З041704170417ЗЗЗ_arrayBSB, __args);
+			var __rm = JNIEnv.CallBooleanMethod (Handle, id_З041704170417ЗЗЗ_arrayBSB, __args);
 			// Writes made on the Java side to the temporary array are copied back into p0 before
 			// its local reference is released.
 			if (p0 != null) {
@@ -123,7 +123,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			if (id_З04170417З0417ЗЗ == IntPtr.Zero)
 				id_З04170417З0417ЗЗ = JNIEnv.GetMethodID (class_ref, "З04170417З0417ЗЗ", "()Z");
-			return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_З04170417З0417ЗЗ);
+			return JNIEnv.CallBooleanMethod (Handle, id_З04170417З0417ЗЗ);
 		}
 
 		static Delegate? cb_З0417ЗЗ0417ЗЗ;
@@ -148,7 +148,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			if (id_З0417ЗЗ0417ЗЗ == IntPtr.Zero)
 				id_З0417ЗЗ0417ЗЗ = JNIEnv.GetMethodID (class_ref, "З0417ЗЗ0417ЗЗ", "()B");
 			// A Java byte is signed, which is why the result is sbyte.
-			return JNIEnv.CallByteMethod (((global::Java.Lang.Object) this).Handle, id_З0417ЗЗ0417ЗЗ);
+			return JNIEnv.CallByteMethod (Handle, id_З0417ЗЗ0417ЗЗ);
 		}
 
 		static Delegate? cb_ЗЗЗ04170417ЗЗ;
@@ -172,7 +172,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			if (id_ЗЗЗ04170417ЗЗ == IntPtr.Zero)
 				id_ЗЗЗ04170417ЗЗ = JNIEnv.GetMethodID (class_ref, "ЗЗЗ04170417ЗЗ", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_ЗЗЗ04170417ЗЗ);
+			JNIEnv.CallVoidMethod (Handle, id_ЗЗЗ04170417ЗЗ);
 		}
 
 	}

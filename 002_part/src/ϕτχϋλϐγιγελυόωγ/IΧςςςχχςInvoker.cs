@@ -75,7 +75,7 @@ internal class IΧςςςχχςInvoker : global::Java.Lang.Object, global::ϕτχ
 		// GetObjectClass yields the concrete class of the wrapped object, which may be any
 		// implementer of the interface. It comes back as a local reference that is valid only in
 		// the current native frame.
-		IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+		IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 		// The class is promoted to a global reference because it is used for method lookups for as
 		// long as this wrapper lives.
 		this.class_ref = JNIEnv.NewGlobalRef (local_ref);
@@ -136,7 +136,7 @@ internal class IΧςςςχχςInvoker : global::Java.Lang.Object, global::ϕτχ
 		JValue* __args = stackalloc JValue [2];
 		__args [0] = new JValue (native_p0);
 		__args [1] = new JValue (p1);
-		var __ret = JNIEnv.CallShortMethod (((global::Java.Lang.Object) this).Handle, id_ў045E045Eў045E045Eў_arrayBS, __args);
+		var __ret = JNIEnv.CallShortMethod (Handle, id_ў045E045Eў045E045Eў_arrayBS, __args);
 		// Copy back before deleting the local reference, because the handle is unusable
 		// afterwards. With a null buffer there is nothing to copy into.
 		if (p0 != null) {
@@ -183,7 +183,7 @@ internal class IΧςςςχχςInvoker : global::Java.Lang.Object, global::ϕτχ
 		__args [1] = new JValue (p1);
 		__args [2] = new JValue (p2);
 		// The buffer copy-back below is the only result this call produces.
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_ўўў045E045E045Eў_arrayBSS, __args);
+		JNIEnv.CallVoidMethod (Handle, id_ўўў045E045E045Eў_arrayBSS, __args);
 		if (p0 != null) {
 			JNIEnv.CopyArray (native_p0, p0);
 			JNIEnv.DeleteLocalRef (native_p0);
@@ -221,7 +221,7 @@ internal class IΧςςςχχςInvoker : global::Java.Lang.Object, global::ϕτχ
 			id_ў045E045E045Eў045Eў_S = JNIEnv.GetMethodID (class_ref, "ў045E045E045Eў045Eў", "(S)V");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (p0);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_ў045E045E045Eў045Eў_S, __args);
+		JNIEnv.CallVoidMethod (Handle, id_ў045E045E045Eў045Eў_S, __args);
 	}
 
 	static Delegate? cb_ў045E045E045Eўўў_arrayBS;
@@ -253,7 +253,7 @@ internal class IΧςςςχχςInvoker : global::Java.Lang.Object, global::ϕτχ
 		JValue* __args = stackalloc JValue [2];
 		__args [0] = new JValue (native_p0);
 		__args [1] = new JValue (p1);
-		var __ret = JNIEnv.CallShortMethod (((global::Java.Lang.Object) this).Handle, id_ў045E045E045Eўўў_arrayBS, __args);
+		var __ret = JNIEnv.CallShortMethod (Handle, id_ў045E045E045Eўўў_arrayBS, __args);
 		if (p0 != null) {
 			JNIEnv.CopyArray (native_p0, p0);
 			JNIEnv.DeleteLocalRef (native_p0);
@@ -290,7 +290,7 @@ internal class IΧςςςχχςInvoker : global::Java.Lang.Object, global::ϕτχ
 		JValue* __args = stackalloc JValue [2];
 		__args [0] = new JValue (native_p0);
 		__args [1] = new JValue (p1);
-		var __ret = JNIEnv.CallShortMethod (((global::Java.Lang.Object) this).Handle, id_ў045E045Eў045Eўў_arrayBS, __args);
+		var __ret = JNIEnv.CallShortMethod (Handle, id_ў045E045Eў045Eўў_arrayBS, __args);
 		if (p0 != null) {
 			JNIEnv.CopyArray (native_p0, p0);
 			JNIEnv.DeleteLocalRef (native_p0);
@@ -321,7 +321,7 @@ internal class IΧςςςχχςInvoker : global::Java.Lang.Object, global::ϕτχ
 			id_ў045E045Eўў045Eў_S = JNIEnv.GetMethodID (class_ref, "ў045E045Eўў045Eў", "(S)V");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (p0);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_ў045E045Eўў045Eў_S, __args);
+		JNIEnv.CallVoidMethod (Handle, id_ў045E045Eўў045Eў_S, __args);
 	}
 
 	static Delegate? cb_ў045Eў045E045Eўў;
@@ -348,7 +348,7 @@ internal class IΧςςςχχςInvoker : global::Java.Lang.Object, global::ϕτχ
 		if (id_ў045Eў045E045Eўў == IntPtr.Zero)
 			id_ў045Eў045E045Eўў = JNIEnv.GetMethodID (class_ref, "ў045Eў045E045Eўў", "()S");
 		// No argument array is built when the signature takes no arguments.
-		return JNIEnv.CallShortMethod (((global::Java.Lang.Object) this).Handle, id_ў045Eў045E045Eўў);
+		return JNIEnv.CallShortMethod (Handle, id_ў045Eў045E045Eўў);
 	}
 
 	static Delegate? cb_ў045Eў045Eў045Eў_arrayBSS;
@@ -380,7 +380,7 @@ internal class IΧςςςχχςInvoker : global::Java.Lang.Object, global::ϕτχ
 		__args [0] = new JValue (native_p0);
 		__args [1] = new JValue (p1);
 		__args [2] = new JValue (p2);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_ў045Eў045Eў045Eў_arrayBSS, __args);
+		JNIEnv.CallVoidMethod (Handle, id_ў045Eў045Eў045Eў_arrayBSS, __args);
 		if (p0 != null) {
 			JNIEnv.CopyArray (native_p0, p0);
 			JNIEnv.DeleteLocalRef (native_p0);
@@ -416,7 +416,7 @@ internal class IΧςςςχχςInvoker : global::Java.Lang.Object, global::ϕτχ
 		__args [0] = new JValue (native_p0);
 		__args [1] = new JValue (p1);
 		__args [2] = new JValue (p2);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_ў045Eўўў045Eў_arrayBSS, __args);
+		JNIEnv.CallVoidMethod (Handle, id_ў045Eўўў045Eў_arrayBSS, __args);
 		if (p0 != null) {
 			JNIEnv.CopyArray (native_p0, p0);
 			JNIEnv.DeleteLocalRef (native_p0);
@@ -452,7 +452,7 @@ internal class IΧςςςχχςInvoker : global::Java.Lang.Object, global::ϕτχ
 		JValue* __args = stackalloc JValue [2];
 		__args [0] = new JValue (native_p0);
 		__args [1] = new JValue (p1);
-		var __ret = JNIEnv.CallShortMethod (((global::Java.Lang.Object) this).Handle, id_ўў045E045E045Eўў_arrayBS, __args);
+		var __ret = JNIEnv.CallShortMethod (Handle, id_ўў045E045E045Eўў_arrayBS, __args);
 		if (p0 != null) {
 			JNIEnv.CopyArray (native_p0, p0);
 			JNIEnv.DeleteLocalRef (native_p0);
@@ -489,7 +489,7 @@ internal class IΧςςςχχςInvoker : global::Java.Lang.Object, global::ϕτχ
 		__args [0] = new JValue (native_p0);
 		__args [1] = new JValue (p1);
 		__args [2] = new JValue (p2);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_ўў045E045Eў045Eў_arrayBSS, __args);
+		JNIEnv.CallVoidMethod (Handle, id_ўў045E045Eў045Eў_arrayBSS, __args);
 		if (p0 != null) {
 			JNIEnv.CopyArray (native_p0, p0);
 			JNIEnv.DeleteLocalRef (native_p0);
@@ -525,7 +525,7 @@ internal class IΧςςςχχςInvoker : global::Java.Lang.Object, global::ϕτχ
 		JValue* __args = stackalloc JValue [2];
 		__args [0] = new JValue (native_p0);
 		__args [1] = new JValue (p1);
-		var __ret = JNIEnv.CallShortMethod (((global::Java.Lang.Object) this).Handle, id_ўў045E045Eўўў_arrayBS, __args);
+		var __ret = JNIEnv.CallShortMethod (Handle, id_ўў045E045Eўўў_arrayBS, __args);
 		if (p0 != null) {
 			JNIEnv.CopyArray (native_p0, p0);
 			JNIEnv.DeleteLocalRef (native_p0);
@@ -562,7 +562,7 @@ internal class IΧςςςχχςInvoker : global::Java.Lang.Object, global::ϕτχ
 		JValue* __args = stackalloc JValue [2];
 		__args [0] = new JValue (native_p0);
 		__args [1] = new JValue (p1);
-		var __ret = JNIEnv.CallShortMethod (((global::Java.Lang.Object) this).Handle, id_ўўў045E045Eўў_arrayBS, __args);
+		var __ret = JNIEnv.CallShortMethod (Handle, id_ўўў045E045Eўў_arrayBS, __args);
 		if (p0 != null) {
 			JNIEnv.CopyArray (native_p0, p0);
 			JNIEnv.DeleteLocalRef (native_p0);
@@ -601,7 +601,7 @@ internal class IΧςςςχχςInvoker : global::Java.Lang.Object, global::ϕτχ
 		__args [0] = new JValue (p0);
 		__args [1] = new JValue (p1);
 		__args [2] = new JValue (p2);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_ўўў045Eў045Eў_SSS, __args);
+		JNIEnv.CallVoidMethod (Handle, id_ўўў045Eў045Eў_SSS, __args);
 	}
 
 	static Delegate? cb_ўўўў045E045Eў_arrayBSS;
@@ -633,7 +633,7 @@ internal class IΧςςςχχςInvoker : global::Java.Lang.Object, global::ϕτχ
 		__args [0] = new JValue (native_p0);
 		__args [1] = new JValue (p1);
 		__args [2] = new JValue (p2);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_ўўўў045E045Eў_arrayBSS, __args);
+		JNIEnv.CallVoidMethod (Handle, id_ўўўў045E045Eў_arrayBSS, __args);
 		if (p0 != null) {
 			JNIEnv.CopyArray (native_p0, p0);
 			JNIEnv.DeleteLocalRef (native_p0);
@@ -669,7 +669,7 @@ internal class IΧςςςχχςInvoker : global::Java.Lang.Object, global::ϕτχ
 		__args [0] = new JValue (native_p0);
 		__args [1] = new JValue (p1);
 		__args [2] = new JValue (p2);
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_ўўўўў045Eў_arrayBSS, __args);
+		JNIEnv.CallVoidMethod (Handle, id_ўўўўў045Eў_arrayBSS, __args);
 		if (p0 != null) {
 			JNIEnv.CopyArray (native_p0, p0);
 			JNIEnv.DeleteLocalRef (native_p0);
@@ -705,7 +705,7 @@ internal class IΧςςςχχςInvoker : global::Java.Lang.Object, global::ϕτχ
 	{
 		if (id_ў045Eўўўў045E == IntPtr.Zero)
 			id_ў045Eўўўў045E = JNIEnv.GetMethodID (class_ref, "ў045Eўўўў045E", "()B");
-		return JNIEnv.CallByteMethod (((global::Java.Lang.Object) this).Handle, id_ў045Eўўўў045E);
+		return JNIEnv.CallByteMethod (Handle, id_ў045Eўўўў045E);
 	}
 
 	static Delegate? cb_ўўўўўў045E;
@@ -729,7 +729,7 @@ internal class IΧςςςχχςInvoker : global::Java.Lang.Object, global::ϕτχ
 	{
 		if (id_ўўўўўў045E == IntPtr.Zero)
 			id_ўўўўўў045E = JNIEnv.GetMethodID (class_ref, "ўўўўўў045E", "()S");
-		return JNIEnv.CallShortMethod (((global::Java.Lang.Object) this).Handle, id_ўўўўўў045E);
+		return JNIEnv.CallShortMethod (Handle, id_ўўўўўў045E);
 	}
 
 	static Delegate? cb_Ѩ04680468Ѩ046804680468;
@@ -756,7 +756,7 @@ internal class IΧςςςχχςInvoker : global::Java.Lang.Object, global::ϕτχ
 	{
 		if (id_Ѩ04680468Ѩ046804680468 == IntPtr.Zero)
 			id_Ѩ04680468Ѩ046804680468 = JNIEnv.GetMethodID (class_ref, "Ѩ04680468Ѩ046804680468", "()Z");
-		return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_Ѩ04680468Ѩ046804680468);
+		return JNIEnv.CallBooleanMethod (Handle, id_Ѩ04680468Ѩ046804680468);
 	}
 
 	static Delegate? cb_ѨѨѨ0468Ѩ04680468;
@@ -782,6 +782,6 @@ internal class IΧςςςχχςInvoker : global::Java.Lang.Object, global::ϕτχ
 			id_ѨѨѨ0468Ѩ04680468 = JNIEnv.GetMethodID (class_ref, "ѨѨѨ0468Ѩ04680468", "()V");
 		// This no-argument void call passes no argument array and returns nothing, so only the
 		// cached method ID is involved.
-		JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_ѨѨѨ0468Ѩ04680468);
+		JNIEnv.CallVoidMethod (Handle, id_ѨѨѨ0468Ѩ04680468);
 	}
 }

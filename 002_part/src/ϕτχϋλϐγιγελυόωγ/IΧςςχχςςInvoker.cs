@@ -43,7 +43,7 @@ namespace ϕτχϋλϐγιγελυόωγ
             // every GetMethodID below resolves against the concrete implementation. The local
             // reference is promoted to a global one and freed at once, which keeps the JNI local
             // reference table from filling.
-            IntPtr local_ref = JNIEnv.GetObjectClass(((global::Java.Lang.Object)this).Handle);
+            IntPtr local_ref = JNIEnv.GetObjectClass(Handle);
             class_ref = global::Android.Runtime.JNIEnv.NewGlobalRef(local_ref);
             global::Android.Runtime.JNIEnv.DeleteLocalRef(local_ref);
         }
@@ -80,7 +80,7 @@ namespace ϕτχϋλϐγιγελυόωγ
             // to sbyte in the range -128 to 127.
             if (id_ў045Eўўўў045E == IntPtr.Zero)
                 id_ў045Eўўўў045E = JNIEnv.GetMethodID (class_ref, "ў045Eўўўў045E", "()B");
-            return JNIEnv.CallByteMethod (((global::Java.Lang.Object) this).Handle, id_ў045Eўўўў045E);
+            return JNIEnv.CallByteMethod (Handle, id_ў045Eўўўў045E);
         }
 
         static global::System.Delegate cb_ўўўўўў045E;
@@ -103,7 +103,7 @@ namespace ϕτχϋλϐγιγελυόωγ
         {
             if (id_ўўўўўў045E == IntPtr.Zero)
                 id_ўўўўўў045E = JNIEnv.GetMethodID (class_ref, "ўўўўўў045E", "()S");
-            return JNIEnv.CallShortMethod (((global::Java.Lang.Object) this).Handle, id_ўўўўўў045E);
+            return JNIEnv.CallShortMethod (Handle, id_ўўўўўў045E);
         }
 
         static global::System.Delegate cb_Ѩ04680468Ѩ046804680468;
@@ -126,7 +126,7 @@ namespace ϕτχϋλϐγιγελυόωγ
         {
             if (id_Ѩ04680468Ѩ046804680468 == IntPtr.Zero)
                 id_Ѩ04680468Ѩ046804680468 = JNIEnv.GetMethodID (class_ref, "Ѩ04680468Ѩ046804680468", "()Z");
-            return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_Ѩ04680468Ѩ046804680468);
+            return JNIEnv.CallBooleanMethod (Handle, id_Ѩ04680468Ѩ046804680468);
         }
 
         static global::System.Delegate cb_ѨѨѨ0468Ѩ04680468;
@@ -149,7 +149,7 @@ namespace ϕτχϋλϐγιγελυόωγ
         {
             if (id_ѨѨѨ0468Ѩ04680468 == IntPtr.Zero)
                 id_ѨѨѨ0468Ѩ04680468 = JNIEnv.GetMethodID (class_ref, "ѨѨѨ0468Ѩ04680468", "()V");
-            JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_ѨѨѨ0468Ѩ04680468);
+            JNIEnv.CallVoidMethod (Handle, id_ѨѨѨ0468Ѩ04680468);
         }
 
     }

@@ -102,7 +102,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
-			var __ret = JNIEnv.CallShortMethod  (((global::Java.Lang.Object) this).Handle, id_ў045E045E045E045Eў045E_arrayBS, __args);
+			var __ret = JNIEnv.CallShortMethod  (Handle, id_ў045E045E045E045Eў045E_arrayBS, __args);
 			// The copy-back comes first, then the local reference is released. A null p0 skips
 			// both.
 			if (p0 != null) {
@@ -148,7 +148,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_ў045Eўўў045E045E_arrayBSS, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_ў045Eўўў045E045E_arrayBSS, __args);
 			// Writes made by the Java method become visible in p0 only through this copy. The
 			// local reference is freed afterwards.
 			if (p0 != null) {
@@ -186,7 +186,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
-			var __ret = JNIEnv.CallShortMethod  (((global::Java.Lang.Object) this).Handle, id_ўў045E045E045Eў045E_arrayBS, __args);
+			var __ret = JNIEnv.CallShortMethod  (Handle, id_ўў045E045E045Eў045E_arrayBS, __args);
 			if (p0 != null) {
 				JNIEnv.CopyArray (native_p0, p0);
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -223,7 +223,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_ўўўўў045E045E_arrayBSS, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_ўўўўў045E045E_arrayBSS, __args);
 			if (p0 != null) {
 				JNIEnv.CopyArray (native_p0, p0);
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -252,7 +252,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 			if (id_ў045Eўўўў045E == IntPtr.Zero)
 				id_ў045Eўўўў045E = JNIEnv.GetMethodID (class_ref, "ў045Eўўўў045E", "()B");
 			// Java byte is signed, so the result is an sbyte from -128 to 127.
-			return JNIEnv.CallByteMethod  (((global::Java.Lang.Object) this).Handle, id_ў045Eўўўў045E);
+			return JNIEnv.CallByteMethod  (Handle, id_ў045Eўўўў045E);
 		}
 
 		static Delegate? cb_ўўўўўў045E;
@@ -276,7 +276,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 		{
 			if (id_ўўўўўў045E == IntPtr.Zero)
 				id_ўўўўўў045E = JNIEnv.GetMethodID (class_ref, "ўўўўўў045E", "()S");
-			return JNIEnv.CallShortMethod  (((global::Java.Lang.Object) this).Handle, id_ўўўўўў045E);
+			return JNIEnv.CallShortMethod  (Handle, id_ўўўўўў045E);
 		}
 
 		static Delegate? cb_Ѩ04680468Ѩ046804680468;
@@ -301,7 +301,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 			if (id_Ѩ04680468Ѩ046804680468 == IntPtr.Zero)
 				id_Ѩ04680468Ѩ046804680468 = JNIEnv.GetMethodID (class_ref, "Ѩ04680468Ѩ046804680468", "()Z");
 			// "()Z" means no arguments and a boolean result.
-			return JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_Ѩ04680468Ѩ046804680468);
+			return JNIEnv.CallBooleanMethod  (Handle, id_Ѩ04680468Ѩ046804680468);
 		}
 
 		static Delegate? cb_ѨѨѨ0468Ѩ04680468;
@@ -325,7 +325,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 		{
 			if (id_ѨѨѨ0468Ѩ04680468 == IntPtr.Zero)
 				id_ѨѨѨ0468Ѩ04680468 = JNIEnv.GetMethodID (class_ref, "ѨѨѨ0468Ѩ04680468", "()V");
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_ѨѨѨ0468Ѩ04680468);
+			JNIEnv.CallVoidMethod  (Handle, id_ѨѨѨ0468Ѩ04680468);
 		}
 
 		/// <summary>

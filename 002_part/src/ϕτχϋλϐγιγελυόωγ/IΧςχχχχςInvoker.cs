@@ -106,7 +106,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_Ў040E040EЎЎЎЎ_arrayBS, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_Ў040E040EЎЎЎЎ_arrayBS, __args);
 			// Copies back so writes made by the Java method into the buffer show up in p0, then
 			// frees the local reference. With a null p0 nothing is copied back or freed.
 			if (p0 != null) {
@@ -146,7 +146,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 			__args [1] = new JValue (p1);
 			// Java bytes are signed, so the result is an sbyte from -128 to 127; a Java byte with
 			// all bits set arrives as -1.
-			var __ret = JNIEnv.CallByteMethod  (((global::Java.Lang.Object) this).Handle, id_ЎЎ040EЎЎЎЎ_arrayBS, __args);
+			var __ret = JNIEnv.CallByteMethod  (Handle, id_ЎЎ040EЎЎЎЎ_arrayBS, __args);
 			if (p0 != null) {
 				JNIEnv.CopyArray (native_p0, p0);
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -175,7 +175,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 		{
 			if (id_ў045Eўўўў045E == IntPtr.Zero)
 				id_ў045Eўўўў045E = JNIEnv.GetMethodID (class_ref, "ў045Eўўўў045E", "()B");
-			return JNIEnv.CallByteMethod  (((global::Java.Lang.Object) this).Handle, id_ў045Eўўўў045E);
+			return JNIEnv.CallByteMethod  (Handle, id_ў045Eўўўў045E);
 		}
 
 		static Delegate? cb_ўўўўўў045E;
@@ -200,7 +200,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 			if (id_ўўўўўў045E == IntPtr.Zero)
 				id_ўўўўўў045E = JNIEnv.GetMethodID (class_ref, "ўўўўўў045E", "()S");
 			// Java shorts are signed 16-bit, so the result ranges from -32768 to 32767.
-			return JNIEnv.CallShortMethod  (((global::Java.Lang.Object) this).Handle, id_ўўўўўў045E);
+			return JNIEnv.CallShortMethod  (Handle, id_ўўўўўў045E);
 		}
 
 		static Delegate? cb_Ѩ04680468Ѩ046804680468;
@@ -225,7 +225,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 			if (id_Ѩ04680468Ѩ046804680468 == IntPtr.Zero)
 				id_Ѩ04680468Ѩ046804680468 = JNIEnv.GetMethodID (class_ref, "Ѩ04680468Ѩ046804680468", "()Z");
 			// "()Z" means no arguments and a boolean result.
-			return JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_Ѩ04680468Ѩ046804680468);
+			return JNIEnv.CallBooleanMethod  (Handle, id_Ѩ04680468Ѩ046804680468);
 		}
 
 		static Delegate? cb_ѨѨѨ0468Ѩ04680468;
@@ -249,7 +249,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 		{
 			if (id_ѨѨѨ0468Ѩ04680468 == IntPtr.Zero)
 				id_ѨѨѨ0468Ѩ04680468 = JNIEnv.GetMethodID (class_ref, "ѨѨѨ0468Ѩ04680468", "()V");
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_ѨѨѨ0468Ѩ04680468);
+			JNIEnv.CallVoidMethod  (Handle, id_ѨѨѨ0468Ѩ04680468);
 		}
 
 		/// <summary>

@@ -53,7 +53,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			// Keep a global reference to the concrete runtime class, not the interface class, so
 			// that method IDs resolve against the real implementation. The local reference is
 			// released at once because local references are capped per native frame.
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -102,7 +102,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_ў045Eўўўўў_arrayBSS, __args);
+			JNIEnv.CallVoidMethod (Handle, id_ў045Eўўўўў_arrayBSS, __args);
 			// Copy back before deleting the local reference, because the Java array is unreachable
 			// once the reference is gone. Without the copy-back, in-place writes by the Java side
 			// are lost to the caller.
@@ -145,7 +145,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_Ѩ0468Ѩ0468046804680468_arrayBSS, __args);
+			JNIEnv.CallVoidMethod (Handle, id_Ѩ0468Ѩ0468046804680468_arrayBSS, __args);
 			if (p0 != null) {
 				JNIEnv.CopyArray (native_p0, p0);
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -187,7 +187,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			__args [1] = new JValue (p1);
 			// The short result is read before the copy-back and the reference cleanup, and is
 			// returned unchanged.
-			short __ret = JNIEnv.CallShortMethod (((global::Java.Lang.Object) this).Handle, id_ѨѨ04680468Ѩ04680468_arrayBS, __args);
+			short __ret = JNIEnv.CallShortMethod (Handle, id_ѨѨ04680468Ѩ04680468_arrayBS, __args);
 			if (p0 != null) {
 				JNIEnv.CopyArray (native_p0, p0);
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -224,7 +224,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
-			short __ret = JNIEnv.CallShortMethod (((global::Java.Lang.Object) this).Handle, id_ѨѨ0468Ѩ046804680468_arrayBS, __args);
+			short __ret = JNIEnv.CallShortMethod (Handle, id_ѨѨ0468Ѩ046804680468_arrayBS, __args);
 			if (p0 != null) {
 				JNIEnv.CopyArray (native_p0, p0);
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -264,7 +264,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_ѨѨѨ0468046804680468_arrayBSS, __args);
+			JNIEnv.CallVoidMethod (Handle, id_ѨѨѨ0468046804680468_arrayBSS, __args);
 			if (p0 != null) {
 				JNIEnv.CopyArray (native_p0, p0);
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -303,7 +303,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
-			short __ret = JNIEnv.CallShortMethod (((global::Java.Lang.Object) this).Handle, id_ѨѨѨѨ046804680468_arrayBS, __args);
+			short __ret = JNIEnv.CallShortMethod (Handle, id_ѨѨѨѨ046804680468_arrayBS, __args);
 			if (p0 != null) {
 				JNIEnv.CopyArray (native_p0, p0);
 				JNIEnv.DeleteLocalRef (native_p0);

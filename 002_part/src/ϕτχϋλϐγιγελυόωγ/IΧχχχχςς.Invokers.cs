@@ -128,7 +128,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
-			short __ret = JNIEnv.CallShortMethod  (((global::Java.Lang.Object) this).Handle, id_ў045E045E045E045Eў045E_arrayBS, __args);
+			short __ret = JNIEnv.CallShortMethod  (Handle, id_ў045E045E045E045Eў045E_arrayBS, __args);
 			// Copies any changes the Java method made back into p0, then frees the local array
 			// reference. With a null p0 there is nothing to copy or free.
 			if (p0 != null) {
@@ -171,7 +171,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_ў045Eўўў045E045E_arrayBSS, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_ў045Eўўў045E045E_arrayBSS, __args);
 			if (p0 != null) {
 				JNIEnv.CopyArray (native_p0, p0);
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -207,7 +207,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
-			short __ret = JNIEnv.CallShortMethod  (((global::Java.Lang.Object) this).Handle, id_ўў045E045E045Eў045E_arrayBS, __args);
+			short __ret = JNIEnv.CallShortMethod  (Handle, id_ўў045E045E045Eў045E_arrayBS, __args);
 			if (p0 != null) {
 				JNIEnv.CopyArray (native_p0, p0);
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -244,7 +244,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_ўўўўў045E045E_arrayBSS, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_ўўўўў045E045E_arrayBSS, __args);
 			if (p0 != null) {
 				JNIEnv.CopyArray (native_p0, p0);
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -277,7 +277,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			if (id_ў045Eўўўў045E == IntPtr.Zero)
 				id_ў045Eўўўў045E = JNIEnv.GetMethodID (class_ref, "ў045Eўўўў045E", "()B");
-			return JNIEnv.CallByteMethod  (((global::Java.Lang.Object) this).Handle, id_ў045Eўўўў045E);
+			return JNIEnv.CallByteMethod  (Handle, id_ў045Eўўўў045E);
 		}
 
 		static Delegate cb_ўўўўўў045E;
@@ -300,7 +300,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			if (id_ўўўўўў045E == IntPtr.Zero)
 				id_ўўўўўў045E = JNIEnv.GetMethodID (class_ref, "ўўўўўў045E", "()S");
-			return JNIEnv.CallShortMethod  (((global::Java.Lang.Object) this).Handle, id_ўўўўўў045E);
+			return JNIEnv.CallShortMethod  (Handle, id_ўўўўўў045E);
 		}
 
 		static Delegate cb_Ѩ04680468Ѩ046804680468;
@@ -323,7 +323,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			if (id_Ѩ04680468Ѩ046804680468 == IntPtr.Zero)
 				id_Ѩ04680468Ѩ046804680468 = JNIEnv.GetMethodID (class_ref, "Ѩ04680468Ѩ046804680468", "()Z");
-			return JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_Ѩ04680468Ѩ046804680468);
+			return JNIEnv.CallBooleanMethod  (Handle, id_Ѩ04680468Ѩ046804680468);
 		}
 
 		static Delegate cb_ѨѨѨ0468Ѩ04680468;
@@ -346,7 +346,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			if (id_ѨѨѨ0468Ѩ04680468 == IntPtr.Zero)
 				id_ѨѨѨ0468Ѩ04680468 = JNIEnv.GetMethodID (class_ref, "ѨѨѨ0468Ѩ04680468", "()V");
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_ѨѨѨ0468Ѩ04680468);
+			JNIEnv.CallVoidMethod  (Handle, id_ѨѨѨ0468Ѩ04680468);
 		}
 
 		/// <summary>
@@ -423,7 +423,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			if (id_ў045Eўўўў045E == IntPtr.Zero)
 				id_ў045Eўўўў045E = JNIEnv.GetMethodID (class_ref, "ў045Eўўўў045E", "()B");
-			return JNIEnv.CallByteMethod  (((global::Java.Lang.Object) this).Handle, id_ў045Eўўўў045E);
+			return JNIEnv.CallByteMethod  (Handle, id_ў045Eўўўў045E);
 		}
 
 		static Delegate cb_ўўўўўў045E;
@@ -446,7 +446,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			if (id_ўўўўўў045E == IntPtr.Zero)
 				id_ўўўўўў045E = JNIEnv.GetMethodID (class_ref, "ўўўўўў045E", "()S");
-			return JNIEnv.CallShortMethod  (((global::Java.Lang.Object) this).Handle, id_ўўўўўў045E);
+			return JNIEnv.CallShortMethod  (Handle, id_ўўўўўў045E);
 		}
 
 		static Delegate cb_Ѩ04680468Ѩ046804680468;
@@ -469,7 +469,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			if (id_Ѩ04680468Ѩ046804680468 == IntPtr.Zero)
 				id_Ѩ04680468Ѩ046804680468 = JNIEnv.GetMethodID (class_ref, "Ѩ04680468Ѩ046804680468", "()Z");
-			return JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_Ѩ04680468Ѩ046804680468);
+			return JNIEnv.CallBooleanMethod  (Handle, id_Ѩ04680468Ѩ046804680468);
 		}
 
 		static Delegate cb_ѨѨѨ0468Ѩ04680468;
@@ -492,7 +492,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			if (id_ѨѨѨ0468Ѩ04680468 == IntPtr.Zero)
 				id_ѨѨѨ0468Ѩ04680468 = JNIEnv.GetMethodID (class_ref, "ѨѨѨ0468Ѩ04680468", "()V");
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_ѨѨѨ0468Ѩ04680468);
+			JNIEnv.CallVoidMethod  (Handle, id_ѨѨѨ0468Ѩ04680468);
 		}
 
 		/// <summary>

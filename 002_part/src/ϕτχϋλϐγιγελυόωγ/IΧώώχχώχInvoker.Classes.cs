@@ -59,7 +59,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			// The class is taken from the object's own runtime class, not the static
 			// java_class_ref, so method IDs are resolved on the class that actually implements
 			// them.
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			// A global reference keeps the class handle valid after this JNI frame ends. It is
 			// released only in Dispose.
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
@@ -101,7 +101,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 				id_ѥ0465ѥѥѥ0465ѥ = JNIEnv.GetMethodID (class_ref, "ѥ0465ѥѥѥ0465ѥ", "()Lϕτχϋλϐγιγελυόωγ/χώώχχώχ$χχχώχώχ;");
 			// TransferLocalRef hands the returned local reference to the wrapper, which releases
 			// it, so none builds up across repeated calls.
-			return global::Java.Lang.Object.GetObject<global::ϕτχϋλϐγιγελυόωγ.ΧώώχχώχΧχχώχώχ> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_ѥ0465ѥѥѥ0465ѥ), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::ϕτχϋλϐγιγελυόωγ.ΧώώχχώχΧχχώχώχ> (JNIEnv.CallObjectMethod (Handle, id_ѥ0465ѥѥѥ0465ѥ), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_ѥѥѥѥѥ0465ѥ;
@@ -128,7 +128,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 				id_ѥѥѥѥѥ0465ѥ = JNIEnv.GetMethodID (class_ref, "ѥѥѥѥѥ0465ѥ", "()[B");
 			// The Java byte[] becomes a managed byte[]. TransferLocalRef releases the Java array's
 			// local reference once it has been read.
-			return (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_ѥѥѥѥѥ0465ѥ), JniHandleOwnership.TransferLocalRef, typeof (byte));
+			return (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_ѥѥѥѥѥ0465ѥ), JniHandleOwnership.TransferLocalRef, typeof (byte));
 		}
 
 	}
@@ -172,7 +172,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 
 		public IΧχώώχώχInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -202,7 +202,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			if (id_Ѓ04030403040304030403Ѓ == IntPtr.Zero)
 				id_Ѓ04030403040304030403Ѓ = JNIEnv.GetMethodID (class_ref, "Ѓ04030403040304030403Ѓ", "()B");
-			return JNIEnv.CallByteMethod (((global::Java.Lang.Object) this).Handle, id_Ѓ04030403040304030403Ѓ);
+			return JNIEnv.CallByteMethod (Handle, id_Ѓ04030403040304030403Ѓ);
 		}
 
 		static Delegate cb_Ѓ04030403Ѓ04030403Ѓ;
@@ -226,7 +226,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			if (id_Ѓ04030403Ѓ04030403Ѓ == IntPtr.Zero)
 				id_Ѓ04030403Ѓ04030403Ѓ = JNIEnv.GetMethodID (class_ref, "Ѓ04030403Ѓ04030403Ѓ", "()[B");
-			return (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_Ѓ04030403Ѓ04030403Ѓ), JniHandleOwnership.TransferLocalRef, typeof (byte));
+			return (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_Ѓ04030403Ѓ04030403Ѓ), JniHandleOwnership.TransferLocalRef, typeof (byte));
 		}
 
 		static Delegate cb_Ѓ0403Ѓ040304030403Ѓ;
@@ -251,7 +251,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			if (id_Ѓ0403Ѓ040304030403Ѓ == IntPtr.Zero)
 				id_Ѓ0403Ѓ040304030403Ѓ = JNIEnv.GetMethodID (class_ref, "Ѓ0403Ѓ040304030403Ѓ", "()I");
 			// Returns a Java int, a signed 32-bit value passed through unchanged.
-			return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_Ѓ0403Ѓ040304030403Ѓ);
+			return JNIEnv.CallIntMethod (Handle, id_Ѓ0403Ѓ040304030403Ѓ);
 		}
 
 		static Delegate cb_ЃЃ0403040304030403Ѓ;
@@ -278,7 +278,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			if (id_ЃЃ0403040304030403Ѓ == IntPtr.Zero)
 				id_ЃЃ0403040304030403Ѓ = JNIEnv.GetMethodID (class_ref, "ЃЃ0403040304030403Ѓ", "()S");
-			return JNIEnv.CallShortMethod (((global::Java.Lang.Object) this).Handle, id_ЃЃ0403040304030403Ѓ);
+			return JNIEnv.CallShortMethod (Handle, id_ЃЃ0403040304030403Ѓ);
 		}
 
 		static Delegate cb_ЃЃ0403Ѓ04030403Ѓ;
@@ -302,7 +302,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			if (id_ЃЃ0403Ѓ04030403Ѓ == IntPtr.Zero)
 				id_ЃЃ0403Ѓ04030403Ѓ = JNIEnv.GetMethodID (class_ref, "ЃЃ0403Ѓ04030403Ѓ", "()B");
-			return JNIEnv.CallByteMethod (((global::Java.Lang.Object) this).Handle, id_ЃЃ0403Ѓ04030403Ѓ);
+			return JNIEnv.CallByteMethod (Handle, id_ЃЃ0403Ѓ04030403Ѓ);
 		}
 
 		static Delegate cb_ЃЃЃ040304030403Ѓ;
@@ -326,7 +326,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			if (id_ЃЃЃ040304030403Ѓ == IntPtr.Zero)
 				id_ЃЃЃ040304030403Ѓ = JNIEnv.GetMethodID (class_ref, "ЃЃЃ040304030403Ѓ", "()B");
-			return JNIEnv.CallByteMethod (((global::Java.Lang.Object) this).Handle, id_ЃЃЃ040304030403Ѓ);
+			return JNIEnv.CallByteMethod (Handle, id_ЃЃЃ040304030403Ѓ);
 		}
 
 		static Delegate cb_ЃЃЃЃЃЃ0403;
@@ -350,7 +350,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			if (id_ЃЃЃЃЃЃ0403 == IntPtr.Zero)
 				id_ЃЃЃЃЃЃ0403 = JNIEnv.GetMethodID (class_ref, "ЃЃЃЃЃЃ0403", "()B");
-			return JNIEnv.CallByteMethod (((global::Java.Lang.Object) this).Handle, id_ЃЃЃЃЃЃ0403);
+			return JNIEnv.CallByteMethod (Handle, id_ЃЃЃЃЃЃ0403);
 		}
 
 	}

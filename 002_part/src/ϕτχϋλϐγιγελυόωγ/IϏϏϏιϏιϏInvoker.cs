@@ -117,7 +117,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 			__args [0] = new JValue (p0);
 			// The call goes through the Java object's handle, so the Java method's result is
 			// returned as is.
-			var __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_С04210421С042104210421_Ljava_lang_Runnable_, __args);
+			var __ret = JNIEnv.CallBooleanMethod (Handle, id_С04210421С042104210421_Ljava_lang_Runnable_, __args);
 			return __ret;
 		}
 
@@ -143,7 +143,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 		{
 			if (id_С0421С0421042104210421 == IntPtr.Zero)
 				id_С0421С0421042104210421 = JNIEnv.GetMethodID (class_ref, "С0421С0421042104210421", "()Z");
-			var __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_С0421С0421042104210421);
+			var __ret = JNIEnv.CallBooleanMethod (Handle, id_С0421С0421042104210421);
 			return __ret;
 		}
 
@@ -169,7 +169,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 		{
 			if (id_С0421СС042104210421 == IntPtr.Zero)
 				id_С0421СС042104210421 = JNIEnv.GetMethodID (class_ref, "С0421СС042104210421", "()Z");
-			var __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_С0421СС042104210421);
+			var __ret = JNIEnv.CallBooleanMethod (Handle, id_С0421СС042104210421);
 			return __ret;
 		}
 
@@ -198,7 +198,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 				id_СС04210421042104210421_Ljava_lang_Runnable_ = JNIEnv.GetMethodID (class_ref, "СС04210421042104210421", "(Ljava/lang/Runnable;)Z");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			var __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_СС04210421042104210421_Ljava_lang_Runnable_, __args);
+			var __ret = JNIEnv.CallBooleanMethod (Handle, id_СС04210421042104210421_Ljava_lang_Runnable_, __args);
 			return __ret;
 		}
 
@@ -227,7 +227,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 				id_СС0421С042104210421_Ljava_lang_Runnable_ = JNIEnv.GetMethodID (class_ref, "СС0421С042104210421", "(Ljava/lang/Runnable;)Z");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			var __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_СС0421С042104210421_Ljava_lang_Runnable_, __args);
+			var __ret = JNIEnv.CallBooleanMethod (Handle, id_СС0421С042104210421_Ljava_lang_Runnable_, __args);
 			return __ret;
 		}
 
@@ -266,7 +266,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 			// J in the signature is a 64-bit Java long, so p1 is passed without narrowing. For
 			// example, 5000 reaches Java as 5000L.
 			__args [1] = new JValue (p1);
-			var __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_ССС0421042104210421_Ljava_lang_Runnable_J, __args);
+			var __ret = JNIEnv.CallBooleanMethod (Handle, id_ССС0421042104210421_Ljava_lang_Runnable_J, __args);
 			return __ret;
 		}
 
@@ -292,7 +292,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 		{
 			if (id_СССС042104210421 == IntPtr.Zero)
 				id_СССС042104210421 = JNIEnv.GetMethodID (class_ref, "СССС042104210421", "()Z");
-			var __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_СССС042104210421);
+			var __ret = JNIEnv.CallBooleanMethod (Handle, id_СССС042104210421);
 			return __ret;
 		}
 
@@ -322,7 +322,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			var __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_Ѯ046E046EѮѮѮѮ_Ljava_lang_Runnable_J, __args);
+			var __ret = JNIEnv.CallBooleanMethod (Handle, id_Ѯ046E046EѮѮѮѮ_Ljava_lang_Runnable_J, __args);
 			return __ret;
 		}
 
@@ -351,7 +351,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 				id_Ѯ046EѮѮѮѮѮ_Ljava_lang_Runnable_ = JNIEnv.GetMethodID (class_ref, "Ѯ046EѮѮѮѮѮ", "(Ljava/lang/Runnable;)Z");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			var __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_Ѯ046EѮѮѮѮѮ_Ljava_lang_Runnable_, __args);
+			var __ret = JNIEnv.CallBooleanMethod (Handle, id_Ѯ046EѮѮѮѮѮ_Ljava_lang_Runnable_, __args);
 			return __ret;
 		}
 
@@ -380,7 +380,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 				id_ѮѮ046EѮѮѮѮ_Ljava_lang_Runnable_ = JNIEnv.GetMethodID (class_ref, "ѮѮ046EѮѮѮѮ", "(Ljava/lang/Runnable;)Z");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			var __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_ѮѮ046EѮѮѮѮ_Ljava_lang_Runnable_, __args);
+			var __ret = JNIEnv.CallBooleanMethod (Handle, id_ѮѮ046EѮѮѮѮ_Ljava_lang_Runnable_, __args);
 			return __ret;
 		}
 
@@ -409,7 +409,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 				id_ѮѮѮ046EѮѮѮ_Ljava_lang_Runnable_ = JNIEnv.GetMethodID (class_ref, "ѮѮѮ046EѮѮѮ", "(Ljava/lang/Runnable;)Z");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			var __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_ѮѮѮ046EѮѮѮ_Ljava_lang_Runnable_, __args);
+			var __ret = JNIEnv.CallBooleanMethod (Handle, id_ѮѮѮ046EѮѮѮ_Ljava_lang_Runnable_, __args);
 			return __ret;
 		}
 

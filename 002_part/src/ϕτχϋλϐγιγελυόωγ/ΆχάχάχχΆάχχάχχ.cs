@@ -136,7 +136,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			// handle, unlike the static lookups around it.
 			if (id_Ѧ0466Ѧ0466046604660466 == IntPtr.Zero)
 				id_Ѧ0466Ѧ0466046604660466 = JNIEnv.GetMethodID (class_ref, "Ѧ0466Ѧ0466046604660466", "()L\u03d5\u03c4\u03c7\u03cb\u03bb\u03d0\u03b3\u03b9\u03b3\u03b5\u03bb\u03c5\u03cc\u03c9\u03b3/\u03ac\u03c7\u03ac\u03c7\u03ac\u03c7\u03c7$\u03ac\u03ac\u03c7\u03c7\u03ac\u03c7\u03c7;");
-			return global::Java.Lang.Object.GetObject<ϕτχϋλϐγιγελυόωγ.ΆχάχάχχΆάχχάχχ> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_Ѧ0466Ѧ0466046604660466), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<ϕτχϋλϐγιγελυόωγ.ΆχάχάχχΆάχχάχχ> (JNIEnv.CallObjectMethod (Handle, id_Ѧ0466Ѧ0466046604660466), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		static IntPtr id_Ѧ0466Ѧ0466046604660466;
@@ -146,7 +146,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			if (id_ѦѦ04660466046604660466 == IntPtr.Zero)
 				id_ѦѦ04660466046604660466 = JNIEnv.GetMethodID (class_ref, "ѦѦ04660466046604660466", "()L\u03d5\u03c4\u03c7\u03cb\u03bb\u03d0\u03b3\u03b9\u03b3\u03b5\u03bb\u03c5\u03cc\u03c9\u03b3/\u03ac\u03c7\u03ac\u03c7\u03ac\u03c7\u03c7$\u03ac\u03ac\u03c7\u03c7\u03ac\u03c7\u03c7;");
-			return global::Java.Lang.Object.GetObject<ϕτχϋλϐγιγελυόωγ.ΆχάχάχχΆάχχάχχ> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_ѦѦ04660466046604660466), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<ϕτχϋλϐγιγελυόωγ.ΆχάχάχχΆάχχάχχ> (JNIEnv.CallObjectMethod (Handle, id_ѦѦ04660466046604660466), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		static IntPtr id_ѦѦ04660466046604660466;

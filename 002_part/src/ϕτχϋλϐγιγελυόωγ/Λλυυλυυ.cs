@@ -52,9 +52,9 @@ namespace ϕτχϋλϐγιγελυόωγ
 
                 // A .NET subclass needs an instance of its own generated Java class, so that Java
                 // calls to its overrides reach .NET.
-                if (((object) this).GetType () != typeof (Λλυυλυυ)) {
+                if (GetType () != typeof (Λλυυλυυ)) {
                     SetHandle (
-                        global::Android.Runtime.JNIEnv.StartCreateInstance (((object) this).GetType (), __id, __args),
+                        global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), __id, __args),
                         JniHandleOwnership.TransferLocalRef);
                     global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, __id, __args);
                     return;
@@ -102,7 +102,7 @@ namespace ϕτχϋλϐγιγελυόωγ
             // For a subclass, a non-virtual call reaches the Java implementation. A virtual call
             // would dispatch back into the .NET override, and an override that calls base.Run
             // would recurse without end.
-            if (((object) this).GetType () == ThresholdType)
+            if (GetType () == ThresholdType)
                 JNIEnv.CallVoidMethod (Handle, id_run);
             else
                 JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "run", "()V"));

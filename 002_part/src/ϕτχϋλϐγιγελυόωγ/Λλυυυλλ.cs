@@ -49,9 +49,9 @@ namespace ϕτχϋλϐγιγελυόωγ
             try {
                 var __args = Array.Empty<JValue>();
 
-                if (((object) this).GetType () != typeof (Λλυυυλλ)) {
+                if (GetType () != typeof (Λλυυυλλ)) {
                     SetHandle (
-                        global::Android.Runtime.JNIEnv.StartCreateInstance (((object) this).GetType (), __id, __args),
+                        global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), __id, __args),
                         JniHandleOwnership.TransferLocalRef);
                     global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, __id, __args);
                     return;
@@ -81,9 +81,9 @@ namespace ϕτχϋλϐγιγελυόωγ
                 JValue* __args = stackalloc JValue [1];
                 __args [0] = new JValue (p0);
 
-                if (((object) this).GetType () != typeof (Λλυυυλλ)) {
+                if (GetType () != typeof (Λλυυυλλ)) {
                     SetHandle (
-                        global::Android.Runtime.JNIEnv.StartCreateInstance (((object) this).GetType (), __id, __args),
+                        global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), __id, __args),
                         JniHandleOwnership.TransferLocalRef);
                     global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, __id, __args);
                     return;

@@ -53,9 +53,9 @@ namespace ϕτχϋλϐγιγελυόωγ
             try {
                 var __args = Array.Empty<JValue>();
 
-                if (((object) this).GetType () != typeof (Λυλλλλυ)) {
+                if (GetType () != typeof (Λυλλλλυ)) {
                     SetHandle (
-                        global::Android.Runtime.JNIEnv.StartCreateInstance (((object) this).GetType (), __id, __args),
+                        global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), __id, __args),
                         JniHandleOwnership.TransferLocalRef);
                     global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, __id, __args);
                     return;

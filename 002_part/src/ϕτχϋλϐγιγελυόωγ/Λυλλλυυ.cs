@@ -125,9 +125,9 @@ namespace ϕτχϋλϐγιγελυόωγ
 			// would route back through Java into that override and recurse. The nonvirtual call on
 			// ThresholdClass reaches this class's Java body directly.
 			if (GetType () == ThresholdType)
-				__ret = JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_Т0422Т04220422Т0422_Landroid_bluetooth_BluetoothGatt_, __args);
+				__ret = JNIEnv.CallBooleanMethod  (Handle, id_Т0422Т04220422Т0422_Landroid_bluetooth_BluetoothGatt_, __args);
 			else
-				__ret = JNIEnv.CallNonvirtualBooleanMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "Т0422Т04220422Т0422", "(Landroid/bluetooth/BluetoothGatt;)Z"), __args);
+				__ret = JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "Т0422Т04220422Т0422", "(Landroid/bluetooth/BluetoothGatt;)Z"), __args);
 			// This keeps the managed wrapper of p0 reachable until the JNI call returns. Otherwise
 			// its Java reference could be released while the call is still using it.
 			global::System.GC.KeepAlive (p0);
@@ -165,9 +165,9 @@ namespace ϕτχϋλϐγιγελυόωγ
 			// Dispatch follows the same rule as in Т0422Т04220422. Subclasses take the nonvirtual
 			// path to avoid calling back into their own override.
 			if (GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_ТТ042204220422Т0422_I, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_ТТ042204220422Т0422_I, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ТТ042204220422Т0422", "(I)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ТТ042204220422Т0422", "(I)V"), __args);
 		}
 
 		static Delegate? cb_ТТТ042204220422Т_Landroid_bluetooth_BluetoothDevice_Lϕτχϋλϐγιγελυόωγ_λυυλυλυ_;
@@ -208,9 +208,9 @@ namespace ϕτχϋλϐγιγελυόωγ
 			// TransferLocalRef hands the returned local reference to the wrapper. The wrapper then
 			// frees it, so no separate DeleteLocalRef is needed.
 			if (GetType () == ThresholdType)
-				__ret = global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothGatt> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_ТТТ042204220422Т_Landroid_bluetooth_BluetoothDevice_Lϕτχϋλϐγιγελυόωγ_λυυλυλυ_, __args), JniHandleOwnership.TransferLocalRef);
+				__ret = global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothGatt> (JNIEnv.CallObjectMethod  (Handle, id_ТТТ042204220422Т_Landroid_bluetooth_BluetoothDevice_Lϕτχϋλϐγιγελυόωγ_λυυλυλυ_, __args), JniHandleOwnership.TransferLocalRef);
 			else
-				__ret = global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothGatt> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ТТТ042204220422Т", "(Landroid/bluetooth/BluetoothDevice;Lϕτχϋλϐγιγελυόωγ/λυυλυλυ;)Landroid/bluetooth/BluetoothGatt;"), __args), JniHandleOwnership.TransferLocalRef);
+				__ret = global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothGatt> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ТТТ042204220422Т", "(Landroid/bluetooth/BluetoothDevice;Lϕτχϋλϐγιγελυόωγ/λυυλυλυ;)Landroid/bluetooth/BluetoothGatt;"), __args), JniHandleOwnership.TransferLocalRef);
 			// Both arguments stay reachable until after the call, so their Java references remain
 			// valid while Java uses them.
 			global::System.GC.KeepAlive (p0);
@@ -252,9 +252,9 @@ namespace ϕτχϋλϐγιγελυόωγ
 			// Same dispatch rule as the other overrides: virtual for this exact type, nonvirtual
 			// for subclasses.
 			if (GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_ТТТ0422Т04220422_Landroid_bluetooth_BluetoothGatt_I, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_ТТТ0422Т04220422_Landroid_bluetooth_BluetoothGatt_I, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ТТТ0422Т04220422", "(Landroid/bluetooth/BluetoothGatt;I)V"), __args);
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ТТТ0422Т04220422", "(Landroid/bluetooth/BluetoothGatt;I)V"), __args);
 			global::System.GC.KeepAlive (p0);
 		}
 

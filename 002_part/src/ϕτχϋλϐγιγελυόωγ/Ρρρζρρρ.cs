@@ -138,7 +138,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			// A nonzero handle means the Java object already exists, for example because Java
 			// constructed it and activated this wrapper. Making a second one would orphan it.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			// For a managed subclass, the Java object must be created from the subclass's own Java
@@ -148,7 +148,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 				SetHandle (
 						JNIEnv.StartCreateInstance (GetType (), "()V"),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+				JNIEnv.FinishCreateInstance (Handle, "()V");
 				return;
 			}
 
@@ -161,7 +161,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			SetHandle (
 					JNIEnv.StartCreateInstance (class_ref, id_ctor),
 					JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 		}
 
 		static IntPtr id_З0417041704170417З0417_I;
@@ -178,7 +178,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			// on the stack only for the length of the call.
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			int __ret = JNIEnv.CallIntMethod(((global::Java.Lang.Object) this).Handle, id_З0417041704170417З0417_I, __args);
+			int __ret = JNIEnv.CallIntMethod(Handle, id_З0417041704170417З0417_I, __args);
 			return __ret;
 		}
 		static IntPtr id_З0417З04170417З0417_I;
@@ -190,7 +190,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 				id_З0417З04170417З0417_I = JNIEnv.GetMethodID (class_ref, "З0417З04170417З0417", "(I)I");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			int __ret = JNIEnv.CallIntMethod(((global::Java.Lang.Object) this).Handle, id_З0417З04170417З0417_I, __args);
+			int __ret = JNIEnv.CallIntMethod(Handle, id_З0417З04170417З0417_I, __args);
 			return __ret;
 		}
 		static IntPtr id_ЗЗ041704170417З0417;
@@ -201,7 +201,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			// With no arguments, the call passes no argument block.
 			if (id_ЗЗ041704170417З0417 == IntPtr.Zero)
 				id_ЗЗ041704170417З0417 = JNIEnv.GetMethodID (class_ref, "ЗЗ041704170417З0417", "()I");
-			return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_ЗЗ041704170417З0417);
+			return JNIEnv.CallIntMethod (Handle, id_ЗЗ041704170417З0417);
 		}
 
 		static IntPtr id_ЗЗЗЗЗ04170417_I;
@@ -215,7 +215,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 				id_ЗЗЗЗЗ04170417_I = JNIEnv.GetMethodID (class_ref, "ЗЗЗЗЗ04170417", "(I)Z");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			bool __ret = JNIEnv.CallBooleanMethod(((global::Java.Lang.Object) this).Handle, id_ЗЗЗЗЗ04170417_I, __args);
+			bool __ret = JNIEnv.CallBooleanMethod(Handle, id_ЗЗЗЗЗ04170417_I, __args);
 			return __ret;
 		}
 

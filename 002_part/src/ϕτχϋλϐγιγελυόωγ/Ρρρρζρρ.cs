@@ -147,7 +147,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			// The handle is already set when Java created the object first, so no second Java
 			// instance is made.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			// A managed subclass gets a Java instance of its own registered type so that its
@@ -156,7 +156,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 				SetHandle (
 						JNIEnv.StartCreateInstance (GetType (), "()V"),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+				JNIEnv.FinishCreateInstance (Handle, "()V");
 				return;
 			}
 
@@ -165,7 +165,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			SetHandle (
 					JNIEnv.StartCreateInstance (class_ref, id_ctor),
 					JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 		}
 
 		static IntPtr id_Г04130413ГГГГ;

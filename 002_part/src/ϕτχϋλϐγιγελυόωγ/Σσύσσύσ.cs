@@ -208,10 +208,10 @@ namespace ϕτχϋλϐγιγελυόωγ
                 __args [1] = new JValue (native_p1);
                 // Only an exact instance of this class may call virtually; a managed subclass
                 // calls non-virtually so an override does not call itself back without end.
-                if (((object) this).GetType () == ThresholdType)
-                    JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_Ѣ046204620462Ѣ04620462_Lϕτχϋλϐγιγελυόωγ_σσσσσύσ_arrayLjava_lang_Object_, __args);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod  (Handle, id_Ѣ046204620462Ѣ04620462_Lϕτχϋλϐγιγελυόωγ_σσσσσύσ_arrayLjava_lang_Object_, __args);
                 else
-                    JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "Ѣ046204620462Ѣ04620462", "(Lϕτχϋλϐγιγελυόωγ/σσσσσύσ;[Ljava/lang/Object;)V"), __args);
+                    JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "Ѣ046204620462Ѣ04620462", "(Lϕτχϋλϐγιγελυόωγ/σσσσσύσ;[Ljava/lang/Object;)V"), __args);
             } finally {
                 // Copies back changes the Java method made to the array elements, then frees the
                 // local reference; with a null array both steps are skipped.
@@ -265,10 +265,10 @@ namespace ϕτχϋλϐγιγελυόωγ
             __args [1] = new JValue (p1);
             // Same routing as the array overload: virtual for this exact type, non-virtual for
             // subclasses.
-            if (((object) this).GetType () == ThresholdType)
-                JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_ѢѢ04620462Ѣ04620462_Lϕτχϋλϐγιγελυόωγ_σσσσσύσ_Ljava_lang_Object_, __args);
+            if (GetType () == ThresholdType)
+                JNIEnv.CallVoidMethod  (Handle, id_ѢѢ04620462Ѣ04620462_Lϕτχϋλϐγιγελυόωγ_σσσσσύσ_Ljava_lang_Object_, __args);
             else
-                JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ѢѢ04620462Ѣ04620462", "(Lϕτχϋλϐγιγελυόωγ/σσσσσύσ;Ljava/lang/Object;)V"), __args);
+                JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ѢѢ04620462Ѣ04620462", "(Lϕτχϋλϐγιγελυόωγ/σσσσσύσ;Ljava/lang/Object;)V"), __args);
             GC.KeepAlive (p0);
             GC.KeepAlive (p1);
         }

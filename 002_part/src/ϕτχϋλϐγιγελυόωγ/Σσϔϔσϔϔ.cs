@@ -71,7 +71,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			// A non-zero handle means the object is being wrapped around an existing Java
 			// instance, so no new Java object may be created.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			IntPtr native_p1 = JNIEnv.NewString (p1);
@@ -87,7 +87,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 					SetHandle (
 							JNIEnv.StartCreateInstance (GetType (), "(ILjava/lang/String;I)V", __args),
 							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "(ILjava/lang/String;I)V", __args);
+					JNIEnv.FinishCreateInstance (Handle, "(ILjava/lang/String;I)V", __args);
 					return;
 				}
 
@@ -96,7 +96,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 				SetHandle (
 						JNIEnv.StartCreateInstance (class_ref, id_ctor_ILjava_lang_String_I, __args),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor_ILjava_lang_String_I, __args);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_ILjava_lang_String_I, __args);
 			} finally {
 				// The local reference to the Java string is released on every path, including when
 				// the Java constructor throws.
@@ -137,10 +137,10 @@ namespace ϕτχϋλϐγιγελυόωγ
 			// An exact type match dispatches virtually; a managed subclass calls this class's Java
 			// implementation non-virtually, so an override that calls base does not loop back into
 			// itself.
-			if (((object) this).GetType () == ThresholdType)
-				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_firstInt);
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallIntMethod (Handle, id_firstInt);
 			else
-				return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "С04210421042104210421С", "()I"));
+				return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "С04210421042104210421С", "()I"));
 		}
 
 		static Delegate cb_secondInt;
@@ -165,10 +165,10 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			if (id_secondInt == IntPtr.Zero)
 				id_secondInt = JNIEnv.GetMethodID (class_ref, "С04210421С04210421С", "()I");
-			if (((object) this).GetType () == ThresholdType)
-				return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_secondInt);
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallIntMethod (Handle, id_secondInt);
 			else
-				return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "С04210421С04210421С", "()I"));
+				return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "С04210421С04210421С", "()I"));
 		}
 
 		static IntPtr id_fromBytes_arrayB;
@@ -220,10 +220,10 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			if (id_text == IntPtr.Zero)
 				id_text = JNIEnv.GetMethodID (class_ref, "СС0421042104210421С", "()Ljava/lang/String;");
-			if (((object) this).GetType () == ThresholdType)
-				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_text), JniHandleOwnership.TransferLocalRef);
+			if (GetType () == ThresholdType)
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_text), JniHandleOwnership.TransferLocalRef);
 			else
-				return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "СС0421042104210421С", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "СС0421042104210421С", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_flag;
@@ -248,10 +248,10 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			if (id_flag == IntPtr.Zero)
 				id_flag = JNIEnv.GetMethodID (class_ref, "ССС042104210421С", "()Z");
-			if (((object) this).GetType () == ThresholdType)
-				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_flag);
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallBooleanMethod (Handle, id_flag);
 			else
-				return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ССС042104210421С", "()Z"));
+				return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ССС042104210421С", "()Z"));
 		}
 	}
 }

@@ -31,7 +31,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 				}
 				// The field is read through this instance's handle, so the object must still be
 				// alive on the Java side.
-				return JNIEnv.GetString (JNIEnv.GetObjectField (((global::Java.Lang.Object) this).Handle, ы044B044Bыы044Bы_jfieldId), JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (JNIEnv.GetObjectField (Handle, ы044B044Bыы044Bы_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (ы044B044Bыы044Bы_jfieldId == System.IntPtr.Zero) {
@@ -41,7 +41,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 				// ref is deleted in finally so it never leaks even when SetField throws.
 				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					JNIEnv.SetField (((global::Java.Lang.Object) this).Handle, ы044B044Bыы044Bы_jfieldId, native_value);
+					JNIEnv.SetField (Handle, ы044B044Bыы044Bы_jfieldId, native_value);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}

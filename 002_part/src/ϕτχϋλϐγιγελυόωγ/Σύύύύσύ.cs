@@ -57,9 +57,9 @@ namespace ϕτχϋλϐγιγελυόωγ
 				// is found from the runtime type instead of the cached one. Using the cached
 				// method ID here would create a plain base-class Java object under a derived
 				// managed wrapper.
-				if (((object) this).GetType () != typeof (Σύύύύσύ)) {
+				if (GetType () != typeof (Σύύύύσύ)) {
 					SetHandle (
-							global::Android.Runtime.JNIEnv.StartCreateInstance (((object) this).GetType (), "(Ljava/util/List;)V", __args),
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Ljava/util/List;)V", __args),
 							JniHandleOwnership.TransferLocalRef);
 					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Ljava/util/List;)V", __args);
 					return;

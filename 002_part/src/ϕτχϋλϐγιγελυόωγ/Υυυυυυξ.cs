@@ -55,7 +55,7 @@ public sealed partial class Υυυυυυξ : global::Java.Lang.Object {
 	{
 		// A Java peer already exists when the runtime builds this wrapper around an existing
 		// object, so no second Java instance is created.
-		if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+		if (Handle != global::System.IntPtr.Zero)
 			return;
 
 		// One JNI argument slot on the stack; it is only valid for the duration of this
@@ -68,7 +68,7 @@ public sealed partial class Υυυυυυξ : global::Java.Lang.Object {
 			SetHandle (
 					global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lϕτχϋλϐγιγελυόωγ/οαοααοο;)V", __args),
 					JniHandleOwnership.TransferLocalRef);
-			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "(Lϕτχϋλϐγιγελυόωγ/οαοααοο;)V", __args);
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Lϕτχϋλϐγιγελυόωγ/οαοααοο;)V", __args);
 			global::System.GC.KeepAlive (p0);
 			return;
 		}
@@ -77,7 +77,7 @@ public sealed partial class Υυυυυυξ : global::Java.Lang.Object {
 		SetHandle (
 				global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Lϕτχϋλϐγιγελυόωγ_οαοααοο_, __args),
 				JniHandleOwnership.TransferLocalRef);
-		global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor_Lϕτχϋλϐγιγελυόωγ_οαοααοο_, __args);
+		global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lϕτχϋλϐγιγελυόωγ_οαοααοο_, __args);
 		// Keeps the argument's managed wrapper alive until the Java constructor has returned, so
 		// its handle stays valid during the call.
 		global::System.GC.KeepAlive (p0);
@@ -94,7 +94,7 @@ public sealed partial class Υυυυυυξ : global::Java.Lang.Object {
 		global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [2];
 		__args [0] = new JValue (p0);
 		__args [1] = new JValue (p1);
-		global::Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_э044D044Dэээ044D_Lcom_solrirex_mobilekeys_api_ble_BleSessionReport_J, __args);
+		global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_э044D044Dэээ044D_Lcom_solrirex_mobilekeys_api_ble_BleSessionReport_J, __args);
 		// Keeps the report's wrapper alive until the Java call has returned, so its handle is not
 		// collected mid-call.
 		global::System.GC.KeepAlive (p0);
@@ -107,7 +107,7 @@ public sealed partial class Υυυυυυξ : global::Java.Lang.Object {
 		if (id_э044Dэ044Dээ044D == IntPtr.Zero)
 			id_э044Dэ044Dээ044D = JNIEnv.GetMethodID (class_ref, "э044Dэ044Dээ044D", "()V");
 		// Calls through this object's handle, so the object must not have been disposed.
-		global::Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_э044Dэ044Dээ044D);
+		global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_э044Dэ044Dээ044D);
 	}
 
 	static IntPtr id_ээ044D044Dээ044D;
@@ -116,7 +116,7 @@ public sealed partial class Υυυυυυξ : global::Java.Lang.Object {
 	{
 		if (id_ээ044D044Dээ044D == IntPtr.Zero)
 			id_ээ044D044Dээ044D = JNIEnv.GetMethodID (class_ref, "ээ044D044Dээ044D", "()V");
-		global::Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_ээ044D044Dээ044D);
+		global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_ээ044D044Dээ044D);
 	}
 
 	static IntPtr id_ээээ044Dэ044D;
@@ -125,7 +125,7 @@ public sealed partial class Υυυυυυξ : global::Java.Lang.Object {
 	{
 		if (id_ээээ044Dэ044D == IntPtr.Zero)
 			id_ээээ044Dэ044D = JNIEnv.GetMethodID (class_ref, "ээээ044Dэ044D", "()V");
-		global::Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_ээээ044Dэ044D);
+		global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_ээээ044Dэ044D);
 	}
 
 	[global::Android.Runtime.Register ("ϕτχϋλϐγιγελυόωγ/υυυυυυξ$υξξυυυξ", DoNotGenerateAcw=true)]
@@ -339,7 +339,7 @@ public sealed partial class Υυυυυυξ : global::Java.Lang.Object {
 				__args [1] = new JValue (p1);
 				// The second argument is passed unchanged as a Java long, and the Java method's
 				// long result is returned as is.
-				__rm = global::Android.Runtime.JNIEnv.CallLongMethod (((global::Java.Lang.Object) this).Handle, id_ээ044Dэээ044D_Ljava_util_Collection_J, __args);
+				__rm = global::Android.Runtime.JNIEnv.CallLongMethod (Handle, id_ээ044Dэээ044D_Ljava_util_Collection_J, __args);
 			} finally {
 				// Frees the temporary Java collection whether or not the call succeeded.
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);

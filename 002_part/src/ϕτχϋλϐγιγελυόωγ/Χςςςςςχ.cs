@@ -43,7 +43,7 @@ public abstract class Χςςςςςχ : global::Java.Lang.Object {
 	[Register (".ctor", "()V", "")]
 	public unsafe Χςςςςςχ () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
-		if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+		if (Handle != IntPtr.Zero)
 			return;
 
 		try {
@@ -51,7 +51,7 @@ public abstract class Χςςςςςχ : global::Java.Lang.Object {
 				SetHandle (
 						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "()V"),
 						JniHandleOwnership.TransferLocalRef);
-				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 				return;
 			}
 
@@ -60,7 +60,7 @@ public abstract class Χςςςςςχ : global::Java.Lang.Object {
 			SetHandle (
 					global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor),
 					JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 		} finally {
 		}
 	}

@@ -20,7 +20,7 @@ internal class ΧςςςςςχInvoker : Χςςςςςχ {
 	{
 		if (id_Ѩ0468046804680468Ѩ0468 == IntPtr.Zero)
 			id_Ѩ0468046804680468Ѩ0468 = JNIEnv.GetMethodID (class_ref, "Ѩ0468046804680468Ѩ0468", "()B");
-		var __rm = JNIEnv.CallByteMethod  (((global::Java.Lang.Object) this).Handle, id_Ѩ0468046804680468Ѩ0468);
+		var __rm = JNIEnv.CallByteMethod  (Handle, id_Ѩ0468046804680468Ѩ0468);
 		return __rm;
 	}
 
@@ -37,7 +37,7 @@ internal class ΧςςςςςχInvoker : Χςςςςςχ {
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_Ѩ0468ѨѨѨ04680468_arrayBSS, __args);
+			JNIEnv.CallVoidMethod (Handle, id_Ѩ0468ѨѨѨ04680468_arrayBSS, __args);
 		} finally {
 			// This also runs when the Java call throws. Java's writes are copied into p0 first,
 			// and then the local reference is freed so repeated calls don't fill the local
@@ -64,7 +64,7 @@ internal class ΧςςςςςχInvoker : Χςςςςςχ {
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (native_p3);
 			__args [4] = new JValue (p4);
-			var __rm = JNIEnv.CallShortMethod  (((global::Java.Lang.Object) this).Handle, id_ѨѨ046804680468Ѩ0468_arrayBSSarrayBS, __args);
+			var __rm = JNIEnv.CallShortMethod  (Handle, id_ѨѨ046804680468Ѩ0468_arrayBSSarrayBS, __args);
 			// Returning from inside try still runs finally, so both buffers are updated before the
 			// caller sees the result.
 			return __rm;
@@ -93,7 +93,7 @@ internal class ΧςςςςςχInvoker : Χςςςςςχ {
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_ѨѨѨѨѨ04680468_arrayBSS, __args);
+			JNIEnv.CallVoidMethod (Handle, id_ѨѨѨѨѨ04680468_arrayBSS, __args);
 		} finally {
 			if (p0 != null) {
 				JNIEnv.CopyArray (native_p0, p0);

@@ -34,7 +34,7 @@ public class Χςςςχςς : global::Java.Lang.Object {
 	{
 		// A non-zero handle means a Java instance is already bound to this object, so creating
 		// another one here would leave the first one orphaned.
-		if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+		if (Handle != IntPtr.Zero)
 			return;
 
 		try {
@@ -44,7 +44,7 @@ public class Χςςςχςς : global::Java.Lang.Object {
 				SetHandle (
 						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "()V"),
 						JniHandleOwnership.TransferLocalRef);
-				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 				return;
 			}
 
@@ -53,7 +53,7 @@ public class Χςςςχςς : global::Java.Lang.Object {
 			SetHandle (
 					global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor),
 					JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 		} finally {
 		}
 	}

@@ -32,14 +32,14 @@ namespace ϕτχϋλϐγιγελυόωγ
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
 		public unsafe Χςςςχχχ () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
-			if (((object) this).GetType () != typeof (Χςςςχχχ)) {
+			if (GetType () != typeof (Χςςςχχχ)) {
 				SetHandle (
-						JNIEnv.StartCreateInstance (((object) this).GetType (), "()V", new JValue[0]),
+						JNIEnv.StartCreateInstance (GetType (), "()V", new JValue[0]),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V", new JValue [0]);
+				JNIEnv.FinishCreateInstance (Handle, "()V", new JValue [0]);
 				return;
 			}
 
@@ -48,7 +48,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			SetHandle (
 					JNIEnv.StartCreateInstance (class_ref, id_ctor, new JValue[0]),
 					JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor, new JValue [0]);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor, new JValue [0]);
 		}
 
 		static IntPtr id_ў045Eў045E045E045E045E_arrayBSS;
@@ -100,10 +100,10 @@ namespace ϕτχϋλϐγιγελυόωγ
 				// For the exact type, a normal virtual call is used. For a managed subclass, a
 				// nonvirtual call to this class's Java method is used, so calling base from an
 				// override does not loop back into the managed override.
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_ў045Eў045E045E045E045E_arrayBSS, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_ў045Eў045E045E045E045E_arrayBSS, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ў045Eў045E045E045E045E", "([BSS)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ў045Eў045E045E045E045E", "([BSS)V"), __args);
 			} finally {
 				// Java's changes to its array are copied back into p0, so the caller sees in-place
 				// edits. The local reference is then freed, so repeated calls do not fill the
@@ -155,10 +155,10 @@ namespace ϕτχϋλϐγιγελυόωγ
 			try {
 				// A managed subclass goes through the nonvirtual path so that calling base does
 				// not recurse.
-				if (((object) this).GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_ўўў045E045E045E045E_arrayBSS, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_ўўў045E045E045E045E_arrayBSS, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ўўў045E045E045E045E", "([BSS)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ўўў045E045E045E045E", "([BSS)V"), __args);
 			} finally {
 				// If p0 is null, no Java array was filled, so there is nothing to copy back or
 				// free.

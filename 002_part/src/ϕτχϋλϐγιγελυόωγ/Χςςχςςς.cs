@@ -115,14 +115,14 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			// An already-bound peer means the Java object exists, so the constructor returns
 			// without creating another.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
-			if (((object) this).GetType () != typeof (Χςςχςςς)) {
+			if (GetType () != typeof (Χςςχςςς)) {
 				SetHandle (
-						JNIEnv.StartCreateInstance (((object) this).GetType (), "()V", new JValue[0]),
+						JNIEnv.StartCreateInstance (GetType (), "()V", new JValue[0]),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V", new JValue [0]);
+				JNIEnv.FinishCreateInstance (Handle, "()V", new JValue [0]);
 				return;
 			}
 
@@ -131,7 +131,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			SetHandle (
 					JNIEnv.StartCreateInstance (class_ref, id_ctor, new JValue[0]),
 					JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor, new JValue [0]);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor, new JValue [0]);
 		}
 
 		static IntPtr id_З0417041704170417З0417_I;
@@ -145,7 +145,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 				id_З0417041704170417З0417_I = JNIEnv.GetMethodID (class_ref, "З0417041704170417З0417", "(I)I");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_З0417041704170417З0417_I, __args);
+			return JNIEnv.CallIntMethod (Handle, id_З0417041704170417З0417_I, __args);
 		}
 
 		static IntPtr id_З0417З04170417З0417_I;
@@ -159,7 +159,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 				id_З0417З04170417З0417_I = JNIEnv.GetMethodID (class_ref, "З0417З04170417З0417", "(I)I");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_З0417З04170417З0417_I, __args);
+			return JNIEnv.CallIntMethod (Handle, id_З0417З04170417З0417_I, __args);
 		}
 
 		static IntPtr id_ЗЗ041704170417З0417;
@@ -172,7 +172,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			if (id_ЗЗ041704170417З0417 == IntPtr.Zero)
 				id_ЗЗ041704170417З0417 = JNIEnv.GetMethodID (class_ref, "ЗЗ041704170417З0417", "()I");
 			// Called on the bound Java object, so the result reflects that object's state.
-			return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_ЗЗ041704170417З0417);
+			return JNIEnv.CallIntMethod (Handle, id_ЗЗ041704170417З0417);
 		}
 
 		static IntPtr id_ЗЗЗЗЗ04170417_I;
@@ -186,7 +186,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 				id_ЗЗЗЗЗ04170417_I = JNIEnv.GetMethodID (class_ref, "ЗЗЗЗЗ04170417", "(I)Z");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_ЗЗЗЗЗ04170417_I, __args);
+			return JNIEnv.CallBooleanMethod (Handle, id_ЗЗЗЗЗ04170417_I, __args);
 		}
 
 		static IntPtr id_Ѫ046AѪ046A046AѪѪ;

@@ -37,18 +37,18 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			// Returns early when a Java peer is already bound, so no second Java object is
 			// created.
-			if (((global::Java.Lang.Throwable) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
 			// Subclasses go through their own Java type so that Java-side overrides reach the
 			// managed code.
-			if (((object) this).GetType () != typeof (Χςςχςςχ)) {
+			if (GetType () != typeof (Χςςχςςχ)) {
 				SetHandle (
-						JNIEnv.StartCreateInstance (((object) this).GetType (), "(S)V", __args),
+						JNIEnv.StartCreateInstance (GetType (), "(S)V", __args),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (((global::Java.Lang.Throwable) this).Handle, "(S)V", __args);
+				JNIEnv.FinishCreateInstance (Handle, "(S)V", __args);
 				return;
 			}
 
@@ -57,7 +57,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			SetHandle (
 					JNIEnv.StartCreateInstance (class_ref, id_ctor_S, __args),
 					JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (((global::Java.Lang.Throwable) this).Handle, class_ref, id_ctor_S, __args);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_S, __args);
 		}
 
 		static IntPtr id_З04170417ЗЗ0417З_S;

@@ -45,7 +45,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			// A non-zero handle means a Java peer is already bound, for example when Java created
 			// the object and this constructor runs only to attach it. Creating a second one would
 			// orphan the first.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			JValue* __args = stackalloc JValue [2];
@@ -54,11 +54,11 @@ namespace ϕτχϋλϐγιγελυόωγ
 			// A managed subclass must be created through its own registered Java type, so the
 			// subclass's Java class is built by type and signature rather than by this class's
 			// cached constructor.
-			if (((object) this).GetType () != typeof (Χςςχςχς)) {
+			if (GetType () != typeof (Χςςχςχς)) {
 				SetHandle (
-						JNIEnv.StartCreateInstance (((object) this).GetType (), "(BS)V", __args),
+						JNIEnv.StartCreateInstance (GetType (), "(BS)V", __args),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "(BS)V", __args);
+				JNIEnv.FinishCreateInstance (Handle, "(BS)V", __args);
 				return;
 			}
 
@@ -69,7 +69,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			SetHandle (
 					JNIEnv.StartCreateInstance (class_ref, id_ctor_BS, __args),
 					JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor_BS, __args);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_BS, __args);
 		}
 
 
@@ -80,17 +80,17 @@ namespace ϕτχϋλϐγιγελυόωγ
 		[global::Android.Runtime.Register (".ctor", "(Lϕτχϋλϐγιγελυόωγ/χχςςςχς;Lϕτχϋλϐγιγελυόωγ/χςχςςχς;)V", "")]
 		public unsafe Χςςχςχς (global::ϕτχϋλϐγιγελυόωγ.IΧχςςςχς p0, global::ϕτχϋλϐγιγελυόωγ.IΧςχςςχς p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			if (((object) this).GetType () != typeof (Χςςχςχς)) {
+			if (GetType () != typeof (Χςςχςχς)) {
 				SetHandle (
-						JNIEnv.StartCreateInstance (((object) this).GetType (), "(Lϕτχϋλϐγιγελυόωγ/χχςςςχς;Lϕτχϋλϐγιγελυόωγ/χςχςςχς;)V", __args),
+						JNIEnv.StartCreateInstance (GetType (), "(Lϕτχϋλϐγιγελυόωγ/χχςςςχς;Lϕτχϋλϐγιγελυόωγ/χςχςςχς;)V", __args),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "(Lϕτχϋλϐγιγελυόωγ/χχςςςχς;Lϕτχϋλϐγιγελυόωγ/χςχςςχς;)V", __args);
+				JNIEnv.FinishCreateInstance (Handle, "(Lϕτχϋλϐγιγελυόωγ/χχςςςχς;Lϕτχϋλϐγιγελυόωγ/χςχςςχς;)V", __args);
 				GC.KeepAlive (p0);
 				GC.KeepAlive (p1);
 				return;
@@ -101,7 +101,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			SetHandle (
 					JNIEnv.StartCreateInstance (class_ref, id_ctor_Lϕτχϋλϐγιγελυόωγ_χχςςςχς_Lϕτχϋλϐγιγελυόωγ_χςχςςχς_, __args),
 					JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor_Lϕτχϋλϐγιγελυόωγ_χχςςςχς_Lϕτχϋλϐγιγελυόωγ_χςχςςχς_, __args);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lϕτχϋλϐγιγελυόωγ_χχςςςχς_Lϕτχϋλϐγιγελυόωγ_χςχςςχς_, __args);
 			// Keeps both argument wrappers reachable until the Java constructor has returned, so
 			// their handles stay valid while Java reads them.
 			GC.KeepAlive (p0);
@@ -119,7 +119,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 				id_З0417ЗЗЗЗ0417 = JNIEnv.GetMethodID (class_ref, "З0417ЗЗЗЗ0417", "()Lϕτχϋλϐγιγελυόωγ/χςχςςχς;");
 			// The returned local reference is handed to the result wrapper. A Java null comes back
 			// as a null interface.
-			return global::Java.Lang.Object.GetObject<global::ϕτχϋλϐγιγελυόωγ.IΧςχςςχς> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_З0417ЗЗЗЗ0417), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::ϕτχϋλϐγιγελυόωγ.IΧςχςςχς> (JNIEnv.CallObjectMethod (Handle, id_З0417ЗЗЗЗ0417), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr id_ЗЗ0417ЗЗЗ0417;
@@ -131,7 +131,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			if (id_ЗЗ0417ЗЗЗ0417 == IntPtr.Zero)
 				id_ЗЗ0417ЗЗЗ0417 = JNIEnv.GetMethodID (class_ref, "ЗЗ0417ЗЗЗ0417", "()Lϕτχϋλϐγιγελυόωγ/χχςςςχς;");
-			return global::Java.Lang.Object.GetObject<global::ϕτχϋλϐγιγελυόωγ.IΧχςςςχς> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_ЗЗ0417ЗЗЗ0417), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::ϕτχϋλϐγιγελυόωγ.IΧχςςςχς> (JNIEnv.CallObjectMethod (Handle, id_ЗЗ0417ЗЗЗ0417), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr id_ЗЗЗЗЗЗ0417;
@@ -144,7 +144,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			if (id_ЗЗЗЗЗЗ0417 == IntPtr.Zero)
 				id_ЗЗЗЗЗЗ0417 = JNIEnv.GetMethodID (class_ref, "ЗЗЗЗЗЗ0417", "()V");
 			// Only the method ID is cached; the call itself always crosses the bridge.
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_ЗЗЗЗЗЗ0417);
+			JNIEnv.CallVoidMethod (Handle, id_ЗЗЗЗЗЗ0417);
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='ϕτχϋλϐγιγελυόωγ']/class[@name='χςςχςχς']/field[@name='Ѝ040d040d040dѝ040dѝ']"

@@ -593,7 +593,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 		            џ045F045F045F045F045Fџ_jfieldId = global::Android.Runtime.JNIEnv.GetFieldID(class_ref, "џ045F045F045F045F045Fџ", "Lϕτχϋλϐγιγελυόωγ/χχχώχώώ;");
 		        // TransferLocalRef hands the new local reference to the returned wrapper. A null
 		        // field gives a null result.
-		        return global::Java.Lang.Object.GetObject<global::ϕτχϋλϐγιγελυόωγ.Χχχώχώώ>(global::Android.Runtime.JNIEnv.GetObjectField(base.Handle, џ045F045F045F045F045Fџ_jfieldId), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+		        return global::Java.Lang.Object.GetObject<global::ϕτχϋλϐγιγελυόωγ.Χχχώχώώ>(global::Android.Runtime.JNIEnv.GetObjectField(Handle, џ045F045F045F045F045Fџ_jfieldId), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		    }
 		    set {
 		        if (џ045F045F045F045F045Fџ_jfieldId == System.IntPtr.Zero)
@@ -603,7 +603,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 		        // clear the field.
 		        nint native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 		        try {
-		    		global::Android.Runtime.JNIEnv.SetField (base.Handle, џ045F045F045F045F045Fџ_jfieldId, native_value);
+		    		global::Android.Runtime.JNIEnv.SetField (Handle, џ045F045F045F045F045Fџ_jfieldId, native_value);
 		        } finally {
 		    		global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 		        }
@@ -619,14 +619,14 @@ namespace ϕτχϋλϐγιγελυόωγ
 		    get {
 		        if (џ045Fџ045F045F045Fџ_jfieldId == System.IntPtr.Zero)
 		            џ045Fџ045F045F045Fџ_jfieldId = global::Android.Runtime.JNIEnv.GetFieldID(class_ref, "џ045Fџ045F045F045Fџ", "Lϕτχϋλϐγιγελυόωγ/χχχώχώώ;");
-		        return global::Java.Lang.Object.GetObject<global::ϕτχϋλϐγιγελυόωγ.Χχχώχώώ>(global::Android.Runtime.JNIEnv.GetObjectField(base.Handle, џ045Fџ045F045F045Fџ_jfieldId), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+		        return global::Java.Lang.Object.GetObject<global::ϕτχϋλϐγιγελυόωγ.Χχχώχώώ>(global::Android.Runtime.JNIEnv.GetObjectField(Handle, џ045Fџ045F045F045Fџ_jfieldId), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		    }
 		    set {
 		        if (џ045Fџ045F045F045Fџ_jfieldId == System.IntPtr.Zero)
 		            џ045Fџ045F045F045Fџ_jfieldId = global::Android.Runtime.JNIEnv.GetFieldID(class_ref, "џ045Fџ045F045F045Fџ", "Lϕτχϋλϐγιγελυόωγ/χχχώχώώ;");
 		        nint native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 		        try {
-		    		global::Android.Runtime.JNIEnv.SetField (base.Handle, џ045Fџ045F045F045Fџ_jfieldId, native_value);
+		    		global::Android.Runtime.JNIEnv.SetField (Handle, џ045Fџ045F045F045Fџ_jfieldId, native_value);
 		        } finally {
 		    		global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 		        }
@@ -641,14 +641,14 @@ namespace ϕτχϋλϐγιγελυόωγ
 		    get {
 		        if (џ045Fџџџџ045F_jfieldId == System.IntPtr.Zero)
 		            џ045Fџџџџ045F_jfieldId = global::Android.Runtime.JNIEnv.GetFieldID(class_ref, "џ045Fџџџџ045F", "Lϕτχϋλϐγιγελυόωγ/χχχώχώώ;");
-		        return global::Java.Lang.Object.GetObject<global::ϕτχϋλϐγιγελυόωγ.Χχχώχώώ>(global::Android.Runtime.JNIEnv.GetObjectField(base.Handle, џ045Fџџџџ045F_jfieldId), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+		        return global::Java.Lang.Object.GetObject<global::ϕτχϋλϐγιγελυόωγ.Χχχώχώώ>(global::Android.Runtime.JNIEnv.GetObjectField(Handle, џ045Fџџџџ045F_jfieldId), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		    }
 		    set {
 		        if (џ045Fџџџџ045F_jfieldId == System.IntPtr.Zero)
 		            џ045Fџџџџ045F_jfieldId = global::Android.Runtime.JNIEnv.GetFieldID(class_ref, "џ045Fџџџџ045F", "Lϕτχϋλϐγιγελυόωγ/χχχώχώώ;");
 		        nint native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 		        try {
-		    		global::Android.Runtime.JNIEnv.SetField (base.Handle, џ045Fџџџџ045F_jfieldId, native_value);
+		    		global::Android.Runtime.JNIEnv.SetField (Handle, џ045Fџџџџ045F_jfieldId, native_value);
 		        } finally {
 		    		global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 		        }
@@ -663,14 +663,14 @@ namespace ϕτχϋλϐγιγελυόωγ
 		    get {
 		        if (џџ045F045F045F045Fџ_jfieldId == System.IntPtr.Zero)
 		            џџ045F045F045F045Fџ_jfieldId = global::Android.Runtime.JNIEnv.GetFieldID(class_ref, "џџ045F045F045F045Fџ", "Lϕτχϋλϐγιγελυόωγ/χχχώχώώ;");
-		        return global::Java.Lang.Object.GetObject<global::ϕτχϋλϐγιγελυόωγ.Χχχώχώώ>(global::Android.Runtime.JNIEnv.GetObjectField(base.Handle, џџ045F045F045F045Fџ_jfieldId), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+		        return global::Java.Lang.Object.GetObject<global::ϕτχϋλϐγιγελυόωγ.Χχχώχώώ>(global::Android.Runtime.JNIEnv.GetObjectField(Handle, џџ045F045F045F045Fџ_jfieldId), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		    }
 		    set {
 		        if (џџ045F045F045F045Fџ_jfieldId == System.IntPtr.Zero)
 		            џџ045F045F045F045Fџ_jfieldId = global::Android.Runtime.JNIEnv.GetFieldID(class_ref, "џџ045F045F045F045Fџ", "Lϕτχϋλϐγιγελυόωγ/χχχώχώώ;");
 		        nint native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 		        try {
-		    		global::Android.Runtime.JNIEnv.SetField (base.Handle, џџ045F045F045F045Fџ_jfieldId, native_value);
+		    		global::Android.Runtime.JNIEnv.SetField (Handle, џџ045F045F045F045Fџ_jfieldId, native_value);
 		        } finally {
 		    		global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 		        }
@@ -685,14 +685,14 @@ namespace ϕτχϋλϐγιγελυόωγ
 		    get {
 		        if (џџџџџџ045F_jfieldId == System.IntPtr.Zero)
 		            џџџџџџ045F_jfieldId = global::Android.Runtime.JNIEnv.GetFieldID(class_ref, "џџџџџџ045F", "Lϕτχϋλϐγιγελυόωγ/χχχώχώώ;");
-		        return global::Java.Lang.Object.GetObject<global::ϕτχϋλϐγιγελυόωγ.Χχχώχώώ>(global::Android.Runtime.JNIEnv.GetObjectField(base.Handle, џџџџџџ045F_jfieldId), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+		        return global::Java.Lang.Object.GetObject<global::ϕτχϋλϐγιγελυόωγ.Χχχώχώώ>(global::Android.Runtime.JNIEnv.GetObjectField(Handle, џџџџџџ045F_jfieldId), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		    }
 		    set {
 		        if (џџџџџџ045F_jfieldId == System.IntPtr.Zero)
 		            џџџџџџ045F_jfieldId = global::Android.Runtime.JNIEnv.GetFieldID(class_ref, "џџџџџџ045F", "Lϕτχϋλϐγιγελυόωγ/χχχώχώώ;");
 		        nint native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 		        try {
-		    		global::Android.Runtime.JNIEnv.SetField (base.Handle, џџџџџџ045F_jfieldId, native_value);
+		    		global::Android.Runtime.JNIEnv.SetField (Handle, џџџџџџ045F_jfieldId, native_value);
 		        } finally {
 		    		global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 		        }

@@ -397,7 +397,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 				__args [3] = new JValue (native_p3);
 				__args [4] = new JValue (p4);
 				// The cast picks the base Handle, which is the Java object the call is made on.
-				__ret = JNIEnv.CallShortMethod  (((global::Java.Lang.Object) this).Handle, id_Ѩ04680468046804680468Ѩ_arrayBSSarrayBS, __args);
+				__ret = JNIEnv.CallShortMethod  (Handle, id_Ѩ04680468046804680468Ѩ_arrayBSSarrayBS, __args);
 			} finally {
 				// This runs in finally, so changes the Java method made to the arrays reach the
 				// managed arrays even when the call throws. The local reference is also freed on
@@ -424,7 +424,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			if (id_Ѩ04680468Ѩ04680468Ѩ == IntPtr.Zero)
 				id_Ѩ04680468Ѩ04680468Ѩ = JNIEnv.GetMethodID (class_ref, "Ѩ04680468Ѩ04680468Ѩ", "()S");
-			return JNIEnv.CallShortMethod  (((global::Java.Lang.Object) this).Handle, id_Ѩ04680468Ѩ04680468Ѩ);
+			return JNIEnv.CallShortMethod  (Handle, id_Ѩ04680468Ѩ04680468Ѩ);
 		}
 
 		static IntPtr id_Ѩ0468Ѩ046804680468Ѩ_Lϕτχϋλϐγιγελυόωγ_χχχχςχς_BarrayBSS;
@@ -441,7 +441,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 				__args [2] = new JValue (native_p2);
 				__args [3] = new JValue (p3);
 				__args [4] = new JValue (p4);
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_Ѩ0468Ѩ046804680468Ѩ_Lϕτχϋλϐγιγελυόωγ_χχχχςχς_BarrayBSS, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_Ѩ0468Ѩ046804680468Ѩ_Lϕτχϋλϐγιγελυόωγ_χχχχςχς_BarrayBSS, __args);
 			} finally {
 				if (p2 != null) {
 					JNIEnv.CopyArray (native_p2, p2);
@@ -458,7 +458,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			if (id_ѨѨ0468Ѩ04680468Ѩ == IntPtr.Zero)
 				id_ѨѨ0468Ѩ04680468Ѩ = JNIEnv.GetMethodID (class_ref, "ѨѨ0468Ѩ04680468Ѩ", "()B");
-			return JNIEnv.CallByteMethod  (((global::Java.Lang.Object) this).Handle, id_ѨѨ0468Ѩ04680468Ѩ);
+			return JNIEnv.CallByteMethod  (Handle, id_ѨѨ0468Ѩ04680468Ѩ);
 		}
 
 		static IntPtr id_ѨѨ0468ѨѨѨ0468_arrayBSS;
@@ -473,7 +473,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (p1);
 				__args [2] = new JValue (p2);
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_ѨѨ0468ѨѨѨ0468_arrayBSS, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_ѨѨ0468ѨѨѨ0468_arrayBSS, __args);
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -493,7 +493,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_ѨѨѨ046804680468Ѩ_Lϕτχϋλϐγιγελυόωγ_χχχχςχς_B, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_ѨѨѨ046804680468Ѩ_Lϕτχϋλϐγιγελυόωγ_χχχχςχς_B, __args);
 			// Keeps p0 and its Java peer alive until the call returns, since only its handle was
 			// placed in the argument block.
 			GC.KeepAlive (p0);
@@ -516,7 +516,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 				__args [3] = new JValue (native_p3);
 				__args [4] = new JValue (p4);
 				__args [5] = new JValue (p5);
-				__ret = JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_ѨѨѨ0468ѨѨ0468_arrayBSSarrayBSS, __args);
+				__ret = JNIEnv.CallBooleanMethod  (Handle, id_ѨѨѨ0468ѨѨ0468_arrayBSSarrayBSS, __args);
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);

@@ -1431,7 +1431,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 				id_ЃЃ0403Ѓ0403ЃЃ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "ЃЃ0403Ѓ0403ЃЃ", "()V");
 			// The call goes through this instance's Java handle. After the object has been
 			// disposed, the handle is no longer valid for the call.
-			global::Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_ЃЃ0403Ѓ0403ЃЃ);
+			global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_ЃЃ0403Ѓ0403ЃЃ);
 		}
 		
 		/// <summary>
@@ -1464,7 +1464,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			__args [0] = new global::Android.Runtime.JValue (p0);
 			// This is a virtual JNI call on this object's Java peer, so whatever implementation
 			// the Java class has for this signature is the one that runs.
-			global::Android.Runtime.JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_уу044304430443уу_Lϕτχϋλϐγιγελυόωγ_χχχςςχχ_, __args);
+			global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_уу044304430443уу_Lϕτχϋλϐγιγελυόωγ_χχχςςχχ_, __args);
 			// p0 is kept alive until the call returns, so its Java peer stays valid for the
 			// duration of the call.
 			global::System.GC.KeepAlive (p0);

@@ -22,7 +22,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 		{
 			if (id_query == IntPtr.Zero)
 				id_query = JNIEnv.GetMethodID (class_ref, "Ѩ04680468Ѩ046804680468", "()Z");
-			return JNIEnv.CallBooleanMethod (base.Handle, id_query);
+			return JNIEnv.CallBooleanMethod (Handle, id_query);
 		}
 	}
 }

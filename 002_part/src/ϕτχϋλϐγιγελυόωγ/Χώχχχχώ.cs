@@ -44,7 +44,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
         {
             // The handle is already set when Java created the object and only a managed wrapper is
             // being made, so no second Java instance is built.
-            if ((base.Handle != IntPtr.Zero))
+            if (Handle != IntPtr.Zero)
                 return;
 
             // A managed subclass has its own Java peer class, so that class is constructed by

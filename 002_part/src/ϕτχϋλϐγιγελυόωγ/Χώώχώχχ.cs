@@ -79,7 +79,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			// TransferLocalRef hands the local reference from the call to the wrapper, which
 			// releases it. If the result is null, no wrapper is created and the method returns
 			// null.
-			return global::Java.Lang.Object.GetObject<global::Com.Solrirex.Seos.Access.Crypto.SessionEstablishmentResult> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_й04390439043904390439й), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Solrirex.Seos.Access.Crypto.SessionEstablishmentResult> (JNIEnv.CallObjectMethod (Handle, id_й04390439043904390439й), JniHandleOwnership.TransferLocalRef);
 		}
 
 		[global::Android.Runtime.Register ("й0439043904390439й0439", "(J)[B", "")]
@@ -107,7 +107,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 				id_й043904390439йй0439_Lϕτχϋλϐγιγελυόωγ_χώώχώχχ_χώχώώχχ_ = JNIEnv.GetMethodID (class_ref, "й043904390439йй0439", "(Lϕτχϋλϐγιγελυόωγ/χώώχώχχ$χώχώώχχ;)I");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			var __rm = JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_й043904390439йй0439_Lϕτχϋλϐγιγελυόωγ_χώώχώχχ_χώχώώχχ_, __args);
+			var __rm = JNIEnv.CallIntMethod (Handle, id_й043904390439йй0439_Lϕτχϋλϐγιγελυόωγ_χώώχώχχ_χώχώώχχ_, __args);
 			// KeepAlive keeps the managed peer of the argument reachable until the JNI call has
 			// returned. Without it the collector could finalize the peer while Java is still using
 			// its handle.
@@ -145,7 +145,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_й04390439ййй0439_Lϕτχϋλϐγιγελυόωγ_χχώώχχχ_Lcom_solrirex_seos_access_apdu_StatusWord_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_й04390439ййй0439_Lϕτχϋλϐγιγελυόωγ_χχώώχχχ_Lcom_solrirex_seos_access_apdu_StatusWord_, __args);
 			GC.KeepAlive (p0);
 			GC.KeepAlive (p1);
 		}
@@ -163,7 +163,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				__rm = (byte[]) global::Android.Runtime.JNIEnv.GetArray (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_й0439й043904390439й_arrayB, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
+				__rm = (byte[]) global::Android.Runtime.JNIEnv.GetArray (JNIEnv.CallObjectMethod  (Handle, id_й0439й043904390439й_arrayB, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
 			} finally {
 				if (p0 != null) {
 					// Java may have written into the array during the call, so its contents are
@@ -182,7 +182,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			if (id_й0439й04390439й0439 == IntPtr.Zero)
 				id_й0439й04390439й0439 = JNIEnv.GetMethodID (class_ref, "й0439й04390439й0439", "()Lϕτχϋλϐγιγελυόωγ/χώώχώχχ$χώχώώχχ;");
-			return global::Java.Lang.Object.GetObject<global::ϕτχϋλϐγιγελυόωγ.Χώώχώχχ.Χώχώώχχ> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_й0439й04390439й0439), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::ϕτχϋλϐγιγελυόωγ.Χώώχώχχ.Χώχώώχχ> (JNIEnv.CallObjectMethod (Handle, id_й0439й04390439й0439), JniHandleOwnership.TransferLocalRef);
 		}
 
 		[global::Android.Runtime.Register ("й0439йй0439й0439", "(Lcom/solrirex/seos/access/crypto/EncryptionAlgorithm;Lcom/solrirex/seos/access/crypto/HashAlgorithm;Lϕτχϋλϐγιγελυόωγ/υυξυξξξ;)Lcom/solrirex/seos/access/crypto/KeyDerivationResult;", "")]
@@ -208,7 +208,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 				id_й0439ййй04390439_Lϕτχϋλϐγιγελυόωγ_χώώχώχχ_χώχώώχχ_ = JNIEnv.GetMethodID (class_ref, "й0439ййй04390439", "(Lϕτχϋλϐγιγελυόωγ/χώώχώχχ$χώχώώχχ;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_й0439ййй04390439_Lϕτχϋλϐγιγελυόωγ_χώώχώχχ_χώχώώχχ_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_й0439ййй04390439_Lϕτχϋλϐγιγελυόωγ_χώώχώχχ_χώχώώχχ_, __args);
 			GC.KeepAlive (p0);
 		}
 
@@ -218,7 +218,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			if (id_й0439йййй0439 == IntPtr.Zero)
 				id_й0439йййй0439 = JNIEnv.GetMethodID (class_ref, "й0439йййй0439", "()V");
 			// With no arguments, the call passes no argument block and has nothing to keep alive.
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_й0439йййй0439);
+			JNIEnv.CallVoidMethod (Handle, id_й0439йййй0439);
 		}
 
 		[global::Android.Runtime.Register ("йй0439043904390439й", "(Lcom/solrirex/seos/access/apdu/ApduCommand;[BLjava/lang/Byte;)Lϕτχϋλϐγιγελυόωγ/χχώώχχχ;", "")]
@@ -233,7 +233,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (native_p1);
 				__args [2] = new JValue (p2);
-				__rm = global::Java.Lang.Object.GetObject<global::ϕτχϋλϐγιγελυόωγ.Χχώώχχχ> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_йй0439043904390439й_Lcom_solrirex_seos_access_apdu_ApduCommand_arrayBLjava_lang_Byte_, __args), JniHandleOwnership.TransferLocalRef);
+				__rm = global::Java.Lang.Object.GetObject<global::ϕτχϋλϐγιγελυόωγ.Χχώώχχχ> (JNIEnv.CallObjectMethod  (Handle, id_йй0439043904390439й_Lcom_solrirex_seos_access_apdu_ApduCommand_arrayBLjava_lang_Byte_, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (p1 != null) {
 					// The copy back into the managed array happens before DeleteLocalRef, because
@@ -259,7 +259,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			// An int argument is a plain value, so unlike reference arguments it needs no
 			// KeepAlive.
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_йй043904390439й0439_I, __args);
+			JNIEnv.CallVoidMethod (Handle, id_йй043904390439й0439_I, __args);
 		}
 
 		[global::Android.Runtime.Register ("йй04390439йй0439", "([B)J", "")]
@@ -292,7 +292,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 				id_йй0439ййй0439_Lcom_solrirex_seos_access_crypto_SymmetricKeyPair_ = JNIEnv.GetMethodID (class_ref, "йй0439ййй0439", "(Lcom/solrirex/seos/access/crypto/SymmetricKeyPair;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_йй0439ййй0439_Lcom_solrirex_seos_access_crypto_SymmetricKeyPair_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_йй0439ййй0439_Lcom_solrirex_seos_access_crypto_SymmetricKeyPair_, __args);
 			GC.KeepAlive (p0);
 		}
 
@@ -308,7 +308,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (native_p0);
 				__args [1] = new JValue (native_p1);
-				__rm = (byte[]) global::Android.Runtime.JNIEnv.GetArray (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_ййй043904390439й_arrayBarrayB, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
+				__rm = (byte[]) global::Android.Runtime.JNIEnv.GetArray (JNIEnv.CallObjectMethod  (Handle, id_ййй043904390439й_arrayBarrayB, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
 			} finally {
 				// The two arrays are copied back and released one after the other, each under its
 				// own null check, so one null argument does not stop the other array from being
@@ -334,7 +334,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 				id_ййй04390439й0439 = JNIEnv.GetMethodID (class_ref, "ййй04390439й0439", "()[B");
 			// The returned Java array becomes a new managed copy, so changes to the result do not
 			// reach the Java side.
-			return (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_ййй04390439й0439), JniHandleOwnership.TransferLocalRef, typeof (byte));
+			return (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_ййй04390439й0439), JniHandleOwnership.TransferLocalRef, typeof (byte));
 		}
 
 		[global::Android.Runtime.Register ("йййй0439й0439", "([B[BI)[B", "")]
@@ -377,7 +377,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_ййййй04390439_arrayB, __args);
+				JNIEnv.CallVoidMethod (Handle, id_ййййй04390439_arrayB, __args);
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -394,7 +394,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 				id_йййййй0439_Lcom_solrirex_seos_access_commands_KekProtected_ = JNIEnv.GetMethodID (class_ref, "йййййй0439", "(Lcom/solrirex/seos/access/commands/KekProtected;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_йййййй0439_Lcom_solrirex_seos_access_commands_KekProtected_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_йййййй0439_Lcom_solrirex_seos_access_commands_KekProtected_, __args);
 			GC.KeepAlive (p0);
 		}
 

@@ -131,7 +131,7 @@ public class ςςύςςςς : global::Java.Lang.Object {
 	{
 		// The handle check avoids a second Java instance when one is already bound. Subclasses are
 		// created from their own Java type so their overrides are reached.
-		if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+		if (Handle != IntPtr.Zero)
 			return;
 
 		try {
@@ -139,7 +139,7 @@ public class ςςύςςςς : global::Java.Lang.Object {
 				SetHandle (
 						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "()V"),
 						JniHandleOwnership.TransferLocalRef);
-				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 				return;
 			}
 
@@ -148,7 +148,7 @@ public class ςςύςςςς : global::Java.Lang.Object {
 			SetHandle (
 					global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor),
 					JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 		} finally {
 		}
 	}
