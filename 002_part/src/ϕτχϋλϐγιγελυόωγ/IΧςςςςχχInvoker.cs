@@ -50,10 +50,10 @@ namespace ϕτχϋλϐγιγελυόωγ
 		/// </summary>
 		public IΧςςςςχχInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			var __log_class = JNIEnv.GetObjectClass (Handle);
+			var local_ref = JNIEnv.GetObjectClass (Handle);
 			// The global reference keeps the class valid for the method ID lookup on later calls.
-			this.class_ref = JNIEnv.NewGlobalRef (__log_class);
-			JNIEnv.DeleteLocalRef (__log_class);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		static Delegate? cb_ЃЃ0403Ѓ0403ЃЃ;

@@ -52,9 +52,9 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			// The class gets a global reference because the method IDs below are resolved against
 			// it on later calls. The local reference is freed right away.
-			var __log_class = JNIEnv.GetObjectClass (Handle);
-			this.class_ref = JNIEnv.NewGlobalRef (__log_class);
-			JNIEnv.DeleteLocalRef (__log_class);
+			var local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		static Delegate? cb_З041704170417ЗЗЗ_arrayBSB;

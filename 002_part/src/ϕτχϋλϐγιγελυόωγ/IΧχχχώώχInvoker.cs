@@ -37,9 +37,9 @@ namespace ϕτχϋλϐγιγελυόωγ {
 		{
 			// The instance's own class is promoted to a global reference so it outlives this call;
 			// Dispose releases it.
-			var h = JNIEnv.GetObjectClass (Handle);
-			class_ref = JNIEnv.NewGlobalRef (h);
-			JNIEnv.DeleteLocalRef (h);
+			var local_ref = JNIEnv.GetObjectClass (Handle);
+			class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		protected override IntPtr ThresholdClass {

@@ -10,40 +10,40 @@ namespace ϕτχϋλϐγιγελυόωγ {
 	/// </summary>
 	[global::Android.Runtime.Register ("ϕτχϋλϐγιγελυόωγ/σσϔσσσϔ", DoNotGenerateAcw=true)]
 	public sealed class MobileKeyEnum : global::Java.Lang.Enum {
-		static IntPtr first_jfieldId;
+		static IntPtr ы044B044B044B044Bы044B_jfieldId;
 
 		[Register ("ы044B044B044B044Bы044B")]
 		public static global::ϕτχϋλϐγιγελυόωγ.MobileKeyEnum First {
 			get {
 				// The field ID is looked up once and cached; a zero value means it has not been
 				// looked up yet.
-				if (first_jfieldId == IntPtr.Zero)
-					first_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ы044B044B044B044Bы044B", "Lϕτχϋλϐγιγελυόωγ/σσϔσσσϔ;");
+				if (ы044B044B044B044Bы044B_jfieldId == IntPtr.Zero)
+					ы044B044B044B044Bы044B_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ы044B044B044B044Bы044B", "Lϕτχϋλϐγιγελυόωγ/σσϔσσσϔ;");
 				// Each call reads the Java static field again and hands its local reference to the
 				// returned wrapper.
-				return global::Java.Lang.Object.GetObject<global::ϕτχϋλϐγιγελυόωγ.MobileKeyEnum>(JNIEnv.GetStaticObjectField(class_ref, first_jfieldId), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::ϕτχϋλϐγιγελυόωγ.MobileKeyEnum>(JNIEnv.GetStaticObjectField(class_ref, ы044B044B044B044Bы044B_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
-		static IntPtr second_jfieldId;
+		static IntPtr ы044Bы044B044Bы044B_jfieldId;
 
 		[Register ("ы044Bы044B044Bы044B")]
 		public static global::ϕτχϋλϐγιγελυόωγ.MobileKeyEnum Second {
 			get {
-				if (second_jfieldId == IntPtr.Zero)
-					second_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ы044Bы044B044Bы044B", "Lϕτχϋλϐγιγελυόωγ/σσϔσσσϔ;");
-				return global::Java.Lang.Object.GetObject<global::ϕτχϋλϐγιγελυόωγ.MobileKeyEnum>(JNIEnv.GetStaticObjectField(class_ref, second_jfieldId), JniHandleOwnership.TransferLocalRef);
+				if (ы044Bы044B044Bы044B_jfieldId == IntPtr.Zero)
+					ы044Bы044B044Bы044B_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ы044Bы044B044Bы044B", "Lϕτχϋλϐγιγελυόωγ/σσϔσσσϔ;");
+				return global::Java.Lang.Object.GetObject<global::ϕτχϋλϐγιγελυόωγ.MobileKeyEnum>(JNIEnv.GetStaticObjectField(class_ref, ы044Bы044B044Bы044B_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
-		static IntPtr third_jfieldId;
+		static IntPtr ыы044B044B044Bы044B_jfieldId;
 
 		[Register ("ыы044B044B044Bы044B")]
 		public static global::ϕτχϋλϐγιγελυόωγ.MobileKeyEnum Third {
 			get {
-				if (third_jfieldId == IntPtr.Zero)
-					third_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ыы044B044B044Bы044B", "Lϕτχϋλϐγιγελυόωγ/σσϔσσσϔ;");
-				return global::Java.Lang.Object.GetObject<global::ϕτχϋλϐγιγελυόωγ.MobileKeyEnum>(JNIEnv.GetStaticObjectField(class_ref, third_jfieldId), JniHandleOwnership.TransferLocalRef);
+				if (ыы044B044B044Bы044B_jfieldId == IntPtr.Zero)
+					ыы044B044B044Bы044B_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ыы044B044B044Bы044B", "Lϕτχϋλϐγιγελυόωγ/σσϔσσσϔ;");
+				return global::Java.Lang.Object.GetObject<global::ϕτχϋλϐγιγελυόωγ.MobileKeyEnum>(JNIEnv.GetStaticObjectField(class_ref, ыы044B044B044Bы044B_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

@@ -17,77 +17,77 @@ public class Άάχχχχά : global::Java.Lang.Object {
 			return JNIEnv.FindClass ("ϕτχϋλϐγιγελυόωγ/άάχχχχά", ref java_class_handle);
 		}
 	}
-	static IntPtr intField1_jfieldId;
+	static IntPtr Р0420РР042004200420_jfieldId;
 	[Register ("Р0420РР042004200420")]
 	public static int Р0420рр042004200420 {
 		get {
 			// Field IDs are looked up on first use and cached. Two threads racing here just fetch
 			// the same ID twice.
-			if (intField1_jfieldId == IntPtr.Zero)
-				intField1_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Р0420РР042004200420", "I");
-			return JNIEnv.GetStaticIntField (class_ref, intField1_jfieldId);
+			if (Р0420РР042004200420_jfieldId == IntPtr.Zero)
+				Р0420РР042004200420_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Р0420РР042004200420", "I");
+			return JNIEnv.GetStaticIntField (class_ref, Р0420РР042004200420_jfieldId);
 		}
 		set {
-			if (intField1_jfieldId == IntPtr.Zero)
-				intField1_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Р0420РР042004200420", "I");
+			if (Р0420РР042004200420_jfieldId == IntPtr.Zero)
+				Р0420РР042004200420_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Р0420РР042004200420", "I");
 			try {
 				// This writes the Java static field directly, so every Java caller sees the new
 				// value at once.
-				JNIEnv.SetStaticField (class_ref, intField1_jfieldId, value);
+				JNIEnv.SetStaticField (class_ref, Р0420РР042004200420_jfieldId, value);
 			} finally {
 			}
 		}
 	}
 
-	static IntPtr intField2_jfieldId;
+	static IntPtr РР04200420042004200420_jfieldId;
 	[Register ("РР04200420042004200420")]
 	public static int Рр04200420042004200420 {
 		get {
-			if (intField2_jfieldId == IntPtr.Zero)
-				intField2_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "РР04200420042004200420", "I");
-			return JNIEnv.GetStaticIntField (class_ref, intField2_jfieldId);
+			if (РР04200420042004200420_jfieldId == IntPtr.Zero)
+				РР04200420042004200420_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "РР04200420042004200420", "I");
+			return JNIEnv.GetStaticIntField (class_ref, РР04200420042004200420_jfieldId);
 		}
 		set {
-			if (intField2_jfieldId == IntPtr.Zero)
-				intField2_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "РР04200420042004200420", "I");
+			if (РР04200420042004200420_jfieldId == IntPtr.Zero)
+				РР04200420042004200420_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "РР04200420042004200420", "I");
 			try {
-				JNIEnv.SetStaticField (class_ref, intField2_jfieldId, value);
+				JNIEnv.SetStaticField (class_ref, РР04200420042004200420_jfieldId, value);
 			} finally {
 			}
 		}
 	}
 
-	static IntPtr intField3_jfieldId;
+	static IntPtr РР0420Р042004200420_jfieldId;
 	[Register ("РР0420Р042004200420")]
 	public static int Рр0420р042004200420 {
 		get {
-			if (intField3_jfieldId == IntPtr.Zero)
-				intField3_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "РР0420Р042004200420", "I");
-			return JNIEnv.GetStaticIntField (class_ref, intField3_jfieldId);
+			if (РР0420Р042004200420_jfieldId == IntPtr.Zero)
+				РР0420Р042004200420_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "РР0420Р042004200420", "I");
+			return JNIEnv.GetStaticIntField (class_ref, РР0420Р042004200420_jfieldId);
 		}
 		set {
-			if (intField3_jfieldId == IntPtr.Zero)
-				intField3_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "РР0420Р042004200420", "I");
+			if (РР0420Р042004200420_jfieldId == IntPtr.Zero)
+				РР0420Р042004200420_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "РР0420Р042004200420", "I");
 			try {
-				JNIEnv.SetStaticField (class_ref, intField3_jfieldId, value);
+				JNIEnv.SetStaticField (class_ref, РР0420Р042004200420_jfieldId, value);
 			} finally {
 			}
 		}
 	}
 
-	static IntPtr intField4_jfieldId;
+	static IntPtr РРРР042004200420_jfieldId;
 	[Register ("РРРР042004200420")]
 	public static int Рррр042004200420 {
 		get {
-			if (intField4_jfieldId == IntPtr.Zero)
-				intField4_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "РРРР042004200420", "I");
-			return JNIEnv.GetStaticIntField (class_ref, intField4_jfieldId);
+			if (РРРР042004200420_jfieldId == IntPtr.Zero)
+				РРРР042004200420_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "РРРР042004200420", "I");
+			return JNIEnv.GetStaticIntField (class_ref, РРРР042004200420_jfieldId);
 		}
 		set {
-			if (intField4_jfieldId == IntPtr.Zero)
-				intField4_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "РРРР042004200420", "I");
+			if (РРРР042004200420_jfieldId == IntPtr.Zero)
+				РРРР042004200420_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "РРРР042004200420", "I");
 			try {
-				JNIEnv.SetStaticField (class_ref, intField4_jfieldId, value);
+				JNIEnv.SetStaticField (class_ref, РРРР042004200420_jfieldId, value);
 			} finally {
 			}
 		}

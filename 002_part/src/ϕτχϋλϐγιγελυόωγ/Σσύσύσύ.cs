@@ -14,80 +14,80 @@ namespace ϕτχϋλϐγιγελυόωγ
         /// Field IDs are resolved on the first get or set and cached; IntPtr.Zero means not yet
         /// resolved.
         /// </summary>
-        static IntPtr intField1_jfieldId;
+        static IntPtr Е0415041504150415ЕЕ_jfieldId;
         [Register("Е0415041504150415ЕЕ")]
         public static int Е0415041504150415ее {
             get {
-                if (intField1_jfieldId == IntPtr.Zero) {
-                    intField1_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Е0415041504150415ЕЕ", "I");
+                if (Е0415041504150415ЕЕ_jfieldId == IntPtr.Zero) {
+                    Е0415041504150415ЕЕ_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Е0415041504150415ЕЕ", "I");
                 }
-                return JNIEnv.GetStaticIntField (class_ref, intField1_jfieldId);
+                return JNIEnv.GetStaticIntField (class_ref, Е0415041504150415ЕЕ_jfieldId);
             }
 
             set {
-                if (intField1_jfieldId == IntPtr.Zero) {
-                    intField1_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Е0415041504150415ЕЕ", "I");
+                if (Е0415041504150415ЕЕ_jfieldId == IntPtr.Zero) {
+                    Е0415041504150415ЕЕ_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Е0415041504150415ЕЕ", "I");
                 }
                 // Writing changes the Java static directly, so the value is shared by all callers
                 // of the Java class.
-                JNIEnv.SetStaticField (class_ref, intField1_jfieldId, value);
+                JNIEnv.SetStaticField (class_ref, Е0415041504150415ЕЕ_jfieldId, value);
             }
         }
 
-        static IntPtr intField2_jfieldId;
+        static IntPtr Е0415ЕЕЕ0415Е_jfieldId;
 
         [Register("Е0415ЕЕЕ0415Е")]
         public static int Е0415еее0415е {
             get {
-                if (intField2_jfieldId == IntPtr.Zero) {
-                    intField2_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Е0415ЕЕЕ0415Е", "I");
+                if (Е0415ЕЕЕ0415Е_jfieldId == IntPtr.Zero) {
+                    Е0415ЕЕЕ0415Е_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Е0415ЕЕЕ0415Е", "I");
                 }
-                return JNIEnv.GetStaticIntField (class_ref, intField2_jfieldId);
+                return JNIEnv.GetStaticIntField (class_ref, Е0415ЕЕЕ0415Е_jfieldId);
             }
 
             set {
-                if (intField2_jfieldId == IntPtr.Zero) {
-                    intField2_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Е0415ЕЕЕ0415Е", "I");
+                if (Е0415ЕЕЕ0415Е_jfieldId == IntPtr.Zero) {
+                    Е0415ЕЕЕ0415Е_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "Е0415ЕЕЕ0415Е", "I");
                 }
-                JNIEnv.SetStaticField (class_ref, intField2_jfieldId, value);
+                JNIEnv.SetStaticField (class_ref, Е0415ЕЕЕ0415Е_jfieldId, value);
             }
         }
 
-        static IntPtr intField3_jfieldId;
+        static IntPtr ЕЕ041504150415ЕЕ_jfieldId;
 
         [Register("ЕЕ041504150415ЕЕ")]
         public static int Ее041504150415ее {
             get {
-                if (intField3_jfieldId == IntPtr.Zero) {
-                    intField3_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ЕЕ041504150415ЕЕ", "I");
+                if (ЕЕ041504150415ЕЕ_jfieldId == IntPtr.Zero) {
+                    ЕЕ041504150415ЕЕ_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ЕЕ041504150415ЕЕ", "I");
                 }
-                return JNIEnv.GetStaticIntField (class_ref, intField3_jfieldId);
+                return JNIEnv.GetStaticIntField (class_ref, ЕЕ041504150415ЕЕ_jfieldId);
             }
 
             set {
-                if (intField3_jfieldId == IntPtr.Zero) {
-                    intField3_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ЕЕ041504150415ЕЕ", "I");
+                if (ЕЕ041504150415ЕЕ_jfieldId == IntPtr.Zero) {
+                    ЕЕ041504150415ЕЕ_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ЕЕ041504150415ЕЕ", "I");
                 }
-                JNIEnv.SetStaticField (class_ref, intField3_jfieldId, value);
+                JNIEnv.SetStaticField (class_ref, ЕЕ041504150415ЕЕ_jfieldId, value);
             }
         }
 
-        static IntPtr intField4_jfieldId;
+        static IntPtr ЕЕЕЕЕ0415Е_jfieldId;
 
         [Register("ЕЕЕЕЕ0415Е")]
         public static int Еееее0415е {
             get {
-                if (intField4_jfieldId == IntPtr.Zero) {
-                    intField4_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ЕЕЕЕЕ0415Е", "I");
+                if (ЕЕЕЕЕ0415Е_jfieldId == IntPtr.Zero) {
+                    ЕЕЕЕЕ0415Е_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ЕЕЕЕЕ0415Е", "I");
                 }
-                return JNIEnv.GetStaticIntField (class_ref, intField4_jfieldId);
+                return JNIEnv.GetStaticIntField (class_ref, ЕЕЕЕЕ0415Е_jfieldId);
             }
 
             set {
-                if (intField4_jfieldId == IntPtr.Zero) {
-                    intField4_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ЕЕЕЕЕ0415Е", "I");
+                if (ЕЕЕЕЕ0415Е_jfieldId == IntPtr.Zero) {
+                    ЕЕЕЕЕ0415Е_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ЕЕЕЕЕ0415Е", "I");
                 }
-                JNIEnv.SetStaticField (class_ref, intField4_jfieldId, value);
+                JNIEnv.SetStaticField (class_ref, ЕЕЕЕЕ0415Е_jfieldId, value);
             }
         }
 
@@ -146,7 +146,7 @@ namespace ϕτχϋλϐγιγελυόωγ
             JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor, new JValue[0]);
         }
 
-        static IntPtr id_intMethod1;
+        static IntPtr id_Е04150415ЕЕ0415Е;
         /// <summary>
         /// Static call with no arguments; the name and "()I" must match the Java method or the
         /// lookup fails.
@@ -154,18 +154,18 @@ namespace ϕτχϋλϐγιγελυόωγ
         [Register ("Е04150415ЕЕ0415Е", "()I", "")]
         public static int Е04150415ЕЕ0415Е ()
         {
-            if (id_intMethod1 == IntPtr.Zero)
-                id_intMethod1 = JNIEnv.GetStaticMethodID (class_ref, "Е04150415ЕЕ0415Е", "()I");
-            return JNIEnv.CallStaticIntMethod  (class_ref, id_intMethod1);
+            if (id_Е04150415ЕЕ0415Е == IntPtr.Zero)
+                id_Е04150415ЕЕ0415Е = JNIEnv.GetStaticMethodID (class_ref, "Е04150415ЕЕ0415Е", "()I");
+            return JNIEnv.CallStaticIntMethod  (class_ref, id_Е04150415ЕЕ0415Е);
         }
 
-        static IntPtr id_intMethod2;
+        static IntPtr id_ЕЕ0415ЕЕ0415Е;
         [Register ("ЕЕ0415ЕЕ0415Е", "()I", "")]
         public static int ЕЕ0415ЕЕ0415Е ()
         {
-            if (id_intMethod2 == IntPtr.Zero)
-                id_intMethod2 = JNIEnv.GetStaticMethodID (class_ref, "ЕЕ0415ЕЕ0415Е", "()I");
-            return JNIEnv.CallStaticIntMethod  (class_ref, id_intMethod2);
+            if (id_ЕЕ0415ЕЕ0415Е == IntPtr.Zero)
+                id_ЕЕ0415ЕЕ0415Е = JNIEnv.GetStaticMethodID (class_ref, "ЕЕ0415ЕЕ0415Е", "()I");
+            return JNIEnv.CallStaticIntMethod  (class_ref, id_ЕЕ0415ЕЕ0415Е);
         }
 
         static IntPtr id_intLongMethod1_IJ;

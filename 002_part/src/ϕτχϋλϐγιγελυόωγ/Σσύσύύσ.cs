@@ -10,82 +10,82 @@ namespace ϕτχϋλϐγιγελυόωγ
         /// IDs are looked up once and cached, with IntPtr.Zero meaning not yet resolved. Racing
         /// threads store the same ID, so no lock is needed.
         /// </summary>
-        static IntPtr intField1_jfieldId;
+        static IntPtr В04120412В04120412В_jfieldId;
         [Register("В04120412В04120412В")]
         public static int В04120412в04120412в {
             get {
-                if (intField1_jfieldId == IntPtr.Zero) {
+                if (В04120412В04120412В_jfieldId == IntPtr.Zero) {
                     // The "I" descriptor binds a Java int field; a wrong name or type fails on
                     // first access, not when the class loads.
-                    intField1_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "В04120412В04120412В", "I");
+                    В04120412В04120412В_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "В04120412В04120412В", "I");
                 }
-                return JNIEnv.GetStaticIntField (class_ref, intField1_jfieldId);
+                return JNIEnv.GetStaticIntField (class_ref, В04120412В04120412В_jfieldId);
             }
 
             set {
-                if (intField1_jfieldId == IntPtr.Zero) {
-                    intField1_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "В04120412В04120412В", "I");
+                if (В04120412В04120412В_jfieldId == IntPtr.Zero) {
+                    В04120412В04120412В_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "В04120412В04120412В", "I");
                 }
                 // This writes the Java static itself, so every user of the Java class sees the new
                 // value.
-                JNIEnv.SetStaticField (class_ref, intField1_jfieldId, value);
+                JNIEnv.SetStaticField (class_ref, В04120412В04120412В_jfieldId, value);
             }
         }
 
-        static IntPtr intField2_jfieldId;
+        static IntPtr В0412В041204120412В_jfieldId;
 
         [Register("В0412В041204120412В")]
         public static int В0412в041204120412в {
             get {
-                if (intField2_jfieldId == IntPtr.Zero) {
-                    intField2_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "В0412В041204120412В", "I");
+                if (В0412В041204120412В_jfieldId == IntPtr.Zero) {
+                    В0412В041204120412В_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "В0412В041204120412В", "I");
                 }
-                return JNIEnv.GetStaticIntField (class_ref, intField2_jfieldId);
+                return JNIEnv.GetStaticIntField (class_ref, В0412В041204120412В_jfieldId);
             }
 
             set {
-                if (intField2_jfieldId == IntPtr.Zero) {
-                    intField2_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "В0412В041204120412В", "I");
+                if (В0412В041204120412В_jfieldId == IntPtr.Zero) {
+                    В0412В041204120412В_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "В0412В041204120412В", "I");
                 }
-                JNIEnv.SetStaticField (class_ref, intField2_jfieldId, value);
+                JNIEnv.SetStaticField (class_ref, В0412В041204120412В_jfieldId, value);
             }
         }
 
-        static IntPtr intField3_jfieldId;
+        static IntPtr ВВ0412041204120412В_jfieldId;
 
         [Register("ВВ0412041204120412В")]
         public static int Вв0412041204120412в {
             get {
-                if (intField3_jfieldId == IntPtr.Zero) {
-                    intField3_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ВВ0412041204120412В", "I");
+                if (ВВ0412041204120412В_jfieldId == IntPtr.Zero) {
+                    ВВ0412041204120412В_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ВВ0412041204120412В", "I");
                 }
-                return JNIEnv.GetStaticIntField (class_ref, intField3_jfieldId);
+                return JNIEnv.GetStaticIntField (class_ref, ВВ0412041204120412В_jfieldId);
             }
 
             set {
-                if (intField3_jfieldId == IntPtr.Zero) {
-                    intField3_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ВВ0412041204120412В", "I");
+                if (ВВ0412041204120412В_jfieldId == IntPtr.Zero) {
+                    ВВ0412041204120412В_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ВВ0412041204120412В", "I");
                 }
-                JNIEnv.SetStaticField (class_ref, intField3_jfieldId, value);
+                JNIEnv.SetStaticField (class_ref, ВВ0412041204120412В_jfieldId, value);
             }
         }
 
-        static IntPtr intField4_jfieldId;
+        static IntPtr ВВВ041204120412В_jfieldId;
 
         [Register("ВВВ041204120412В")]
         public static int Ввв041204120412в {
             get {
-                if (intField4_jfieldId == IntPtr.Zero) {
-                    intField4_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ВВВ041204120412В", "I");
+                if (ВВВ041204120412В_jfieldId == IntPtr.Zero) {
+                    ВВВ041204120412В_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ВВВ041204120412В", "I");
                 }
-                return JNIEnv.GetStaticIntField (class_ref, intField4_jfieldId);
+                return JNIEnv.GetStaticIntField (class_ref, ВВВ041204120412В_jfieldId);
             }
 
             set {
-                if (intField4_jfieldId == IntPtr.Zero) {
-                    intField4_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ВВВ041204120412В", "I");
+                if (ВВВ041204120412В_jfieldId == IntPtr.Zero) {
+                    ВВВ041204120412В_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ВВВ041204120412В", "I");
                 }
-                JNIEnv.SetStaticField (class_ref, intField4_jfieldId, value);
+                JNIEnv.SetStaticField (class_ref, ВВВ041204120412В_jfieldId, value);
             }
         }
 
@@ -185,7 +185,7 @@ namespace ϕτχϋλϐγιγελυόωγ
             GC.KeepAlive (p0);
         }
 
-        static IntPtr id_intMethod1;
+        static IntPtr id_В04120412041204120412В;
         /// <summary>
         /// The "()I" signature must match the Java method exactly, or the lookup fails on the first
         /// call.
@@ -193,36 +193,36 @@ namespace ϕτχϋλϐγιγελυόωγ
         [Register ("В04120412041204120412В", "()I", "")]
         public static int В04120412041204120412В ()
         {
-            if (id_intMethod1 == IntPtr.Zero)
-                id_intMethod1 = JNIEnv.GetStaticMethodID (class_ref, "В04120412041204120412В", "()I");
-            return JNIEnv.CallStaticIntMethod  (class_ref, id_intMethod1);
+            if (id_В04120412041204120412В == IntPtr.Zero)
+                id_В04120412041204120412В = JNIEnv.GetStaticMethodID (class_ref, "В04120412041204120412В", "()I");
+            return JNIEnv.CallStaticIntMethod  (class_ref, id_В04120412041204120412В);
         }
 
-        static IntPtr id_intMethod2;
+        static IntPtr id_В0412ВВВВ0412;
         [Register ("В0412ВВВВ0412", "()I", "")]
         public static int В0412ВВВВ0412 ()
         {
-            if (id_intMethod2 == IntPtr.Zero)
-                id_intMethod2 = JNIEnv.GetStaticMethodID (class_ref, "В0412ВВВВ0412", "()I");
-            return JNIEnv.CallStaticIntMethod  (class_ref, id_intMethod2);
+            if (id_В0412ВВВВ0412 == IntPtr.Zero)
+                id_В0412ВВВВ0412 = JNIEnv.GetStaticMethodID (class_ref, "В0412ВВВВ0412", "()I");
+            return JNIEnv.CallStaticIntMethod  (class_ref, id_В0412ВВВВ0412);
         }
 
-        static IntPtr id_intMethod3;
+        static IntPtr id_ВВ0412ВВВ0412;
         [Register ("ВВ0412ВВВ0412", "()I", "")]
         public static int ВВ0412ВВВ0412 ()
         {
-            if (id_intMethod3 == IntPtr.Zero)
-                id_intMethod3 = JNIEnv.GetStaticMethodID (class_ref, "ВВ0412ВВВ0412", "()I");
-            return JNIEnv.CallStaticIntMethod  (class_ref, id_intMethod3);
+            if (id_ВВ0412ВВВ0412 == IntPtr.Zero)
+                id_ВВ0412ВВВ0412 = JNIEnv.GetStaticMethodID (class_ref, "ВВ0412ВВВ0412", "()I");
+            return JNIEnv.CallStaticIntMethod  (class_ref, id_ВВ0412ВВВ0412);
         }
 
-        static IntPtr id_intMethod4;
+        static IntPtr id_ВВВВВВ0412;
         [Register ("ВВВВВВ0412", "()I", "")]
         public static int ВВВВВВ0412 ()
         {
-            if (id_intMethod4 == IntPtr.Zero)
-                id_intMethod4 = JNIEnv.GetStaticMethodID (class_ref, "ВВВВВВ0412", "()I");
-            return JNIEnv.CallStaticIntMethod  (class_ref, id_intMethod4);
+            if (id_ВВВВВВ0412 == IntPtr.Zero)
+                id_ВВВВВВ0412 = JNIEnv.GetStaticMethodID (class_ref, "ВВВВВВ0412", "()I");
+            return JNIEnv.CallStaticIntMethod  (class_ref, id_ВВВВВВ0412);
         }
 
         static Delegate cb_boolMethod;

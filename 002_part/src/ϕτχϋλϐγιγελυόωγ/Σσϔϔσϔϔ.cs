@@ -10,28 +10,28 @@ namespace ϕτχϋλϐγιγελυόωγ
 	[global::Android.Runtime.Register("\u03D5\u03C4\u03C7\u03CB\u03BB\u03D0\u03B3\u03B9\u03B3\u03B5\u03BB\u03C5\u03CC\u03C9\u03B3/\u03C3\u03C3\u03D4\u03D4\u03C3\u03D4\u03D4", DoNotGenerateAcw = true)]
 	public class Σσϔϔσϔϔ : global::Java.Lang.Object
 	{
-		static IntPtr sharedInstance_jfieldId;
+		static IntPtr ѐ04500450ѐѐѐ0450_jfieldId;
 
 		[Register("ѐ04500450ѐѐѐ0450")]
 		public static global::ϕτχϋλϐγιγελυόωγ.Σσϔϔσϔϔ Ѐ04500450ѐѐѐ0450 {
 			get {
 				// Field IDs are looked up once and cached; a zero handle means not yet resolved.
-				if (sharedInstance_jfieldId == IntPtr.Zero)
-					sharedInstance_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ѐ04500450ѐѐѐ0450", "Lϕτχϋλϐγιγελυόωγ/σσϔϔσϔϔ;");
+				if (ѐ04500450ѐѐѐ0450_jfieldId == IntPtr.Zero)
+					ѐ04500450ѐѐѐ0450_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ѐ04500450ѐѐѐ0450", "Lϕτχϋλϐγιγελυόωγ/σσϔϔσϔϔ;");
 				// Each read fetches the current static field, so a change on the Java side shows
 				// up; a null field yields null.
-				return global::Java.Lang.Object.GetObject<global::ϕτχϋλϐγιγελυόωγ.Σσϔϔσϔϔ> (JNIEnv.GetStaticObjectField (class_ref, sharedInstance_jfieldId), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::ϕτχϋλϐγιγελυόωγ.Σσϔϔσϔϔ> (JNIEnv.GetStaticObjectField (class_ref, ѐ04500450ѐѐѐ0450_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
-		static IntPtr seosTag_jfieldId;
+		static IntPtr ѐѐ0450ѐѐѐ0450_jfieldId;
 
 		[Register("ѐѐ0450ѐѐѐ0450")]
 		public static global::Com.Solrirex.Seos.Access.Domain.SeosTag Ѐѐ0450ѐѐѐ0450 {
 			get {
-				if (seosTag_jfieldId == IntPtr.Zero)
-					seosTag_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ѐѐ0450ѐѐѐ0450", "Lcom/solrirex/seos/access/domain/SeosTag;");
-				return global::Java.Lang.Object.GetObject<global::Com.Solrirex.Seos.Access.Domain.SeosTag> (JNIEnv.GetStaticObjectField (class_ref, seosTag_jfieldId), JniHandleOwnership.TransferLocalRef);
+				if (ѐѐ0450ѐѐѐ0450_jfieldId == IntPtr.Zero)
+					ѐѐ0450ѐѐѐ0450_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ѐѐ0450ѐѐѐ0450", "Lcom/solrirex/seos/access/domain/SeosTag;");
+				return global::Java.Lang.Object.GetObject<global::Com.Solrirex.Seos.Access.Domain.SeosTag> (JNIEnv.GetStaticObjectField (class_ref, ѐѐ0450ѐѐѐ0450_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

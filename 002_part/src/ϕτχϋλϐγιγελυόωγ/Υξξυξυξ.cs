@@ -70,9 +70,9 @@ namespace ϕτχϋλϐγιγελυόωγ {
 		/// </summary>
 		public static string Ѫ046Bѫѫѫѫѫ (string? p0, Java.Lang.IIterable p1)
 		{
-			Java.Lang.String? lsp0 = p0 == null ? null : new Java.Lang.String (p0);
-			var __ret = Ѫ046Bѫѫѫѫѫ ((Java.Lang.ICharSequence?) lsp0, p1);
-			lsp0?.Dispose ();
+			Java.Lang.String? jls_p0 = p0 == null ? null : new Java.Lang.String (p0);
+			var __ret = Ѫ046Bѫѫѫѫѫ ((Java.Lang.ICharSequence?) jls_p0, p1);
+			jls_p0?.Dispose ();
 			return __ret;
 		}
 

@@ -31,11 +31,11 @@ public sealed class Χςχχχχχ : global::Java.Lang.Object {
 				џ045Fџ045Fџ045Fџ_jfieldId = JNIEnv.GetFieldID (class_ref, "џ045Fџ045Fџ045Fџ", "Lϕτχϋλϐγιγελυόωγ/χχςςςχς;");
 			// The local reference made for the value is deleted in the finally block, so repeated
 			// sets cannot fill the local reference table even if SetField throws.
-			IntPtr value_jnienv = JNIEnv.ToLocalJniHandle (value);
+			IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 			try {
-				JNIEnv.SetField (Handle, џ045Fџ045Fџ045Fџ_jfieldId, value_jnienv);
+				JNIEnv.SetField (Handle, џ045Fџ045Fџ045Fџ_jfieldId, native_value);
 			} finally {
-				JNIEnv.DeleteLocalRef (value_jnienv);
+				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
 	}
@@ -72,11 +72,11 @@ public sealed class Χςχχχχχ : global::Java.Lang.Object {
 		set {
 			if (џџ045F045Fџ045Fџ_jfieldId == IntPtr.Zero)
 				џџ045F045Fџ045Fџ_jfieldId = JNIEnv.GetFieldID (class_ref, "џџ045F045Fџ045Fџ", "Ljava/security/SecureRandom;");
-			IntPtr value_jnienv = JNIEnv.ToLocalJniHandle (value);
+			IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 			try {
-				JNIEnv.SetField (Handle, џџ045F045Fџ045Fџ_jfieldId, value_jnienv);
+				JNIEnv.SetField (Handle, џџ045F045Fџ045Fџ_jfieldId, native_value);
 			} finally {
-				JNIEnv.DeleteLocalRef (value_jnienv);
+				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
 	}
@@ -112,11 +112,11 @@ public sealed class Χςχχχχχ : global::Java.Lang.Object {
 		set {
 			if (џџџ045Fџ045Fџ_jfieldId == IntPtr.Zero)
 				џџџ045Fџ045Fџ_jfieldId = JNIEnv.GetFieldID (class_ref, "џџџ045Fџ045Fџ", "Lϕτχϋλϐγιγελυόωγ/χςχςςχς;");
-			IntPtr value_jnienv = JNIEnv.ToLocalJniHandle (value);
+			IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 			try {
-				JNIEnv.SetField (Handle, џџџ045Fџ045Fџ_jfieldId, value_jnienv);
+				JNIEnv.SetField (Handle, џџџ045Fџ045Fџ_jfieldId, native_value);
 			} finally {
-				JNIEnv.DeleteLocalRef (value_jnienv);
+				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
 	}

@@ -35,25 +35,25 @@ namespace ϕτχϋλϐγιγελυόωγ
 				return;
 
 			const string __id = "(S)V";
-			JValue* __jargs = stackalloc JValue [1];
-			__jargs [0] = new JValue (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
 
 			// Subclasses create their own registered Java type; the cached constructor ID belongs
 			// only to this class.
 			if (GetType () != typeof (Χχχχχςχ)) {
 				SetHandle (
-						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), __id, __jargs),
+						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), __id, __args),
 						JniHandleOwnership.TransferLocalRef);
-				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, __id, __jargs);
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, __id, __args);
 				return;
 			}
 
 			if (id_ctor_S == IntPtr.Zero)
 				id_ctor_S = JNIEnv.GetMethodID (class_ref, "<init>", "(S)V");
 			SetHandle (
-					global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_S, __jargs),
+					global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_S, __args),
 					JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_S, __jargs);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_S, __args);
 		}
 
 		static Delegate cb_Ў040E040E040EЎЎ040E_S;
@@ -89,14 +89,14 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			if (id_Ў040E040E040EЎЎ040E_S == IntPtr.Zero)
 				id_Ў040E040E040EЎЎ040E_S = JNIEnv.GetMethodID (class_ref, "Ў040E040E040EЎЎ040E", "(S)V");
-			JValue* __jargs = stackalloc JValue [1];
-			__jargs [0] = new JValue (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
 			// For a subclass, the Java implementation is called nonvirtually, so a managed
 			// override that calls base does not dispatch back into itself.
 			if (GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod  (Handle, id_Ў040E040E040EЎЎ040E_S, __jargs);
+				JNIEnv.CallVoidMethod  (Handle, id_Ў040E040E040EЎЎ040E_S, __args);
 			else
-				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "Ў040E040E040EЎЎ040E", "(S)V"), __jargs);
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "Ў040E040E040EЎЎ040E", "(S)V"), __args);
 		}
 
 		static Delegate cb_ЎЎ040E040EЎЎ040E;
@@ -135,9 +135,9 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			if (id_ЎЎЎЎ040EЎ040E_S == IntPtr.Zero)
 				id_ЎЎЎЎ040EЎ040E_S = JNIEnv.GetStaticMethodID (class_ref, "ЎЎЎЎ040EЎ040E", "(S)V");
-			JValue* __jargs = stackalloc JValue [1];
-			__jargs [0] = new JValue (p0);
-			JNIEnv.CallStaticVoidMethod  (class_ref, id_ЎЎЎЎ040EЎ040E_S, __jargs);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallStaticVoidMethod  (class_ref, id_ЎЎЎЎ040EЎ040E_S, __args);
 		}
 
 	}

@@ -53,16 +53,16 @@ namespace ϕτχϋλϐγιγελυόωγ
 				return;
 
 			const string __id = "(S)V";
-			JValue* __jargs = stackalloc JValue [1];
-			__jargs [0] = new JValue (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
 
 			// A subclass must create an instance of its own registered Java type, so the cached
 			// base-class constructor ID cannot be used here.
 			if (GetType () != typeof (Χχχχχχς)) {
 				SetHandle (
-						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), __id, __jargs),
+						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), __id, __args),
 						JniHandleOwnership.TransferLocalRef);
-				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, __id, __jargs);
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, __id, __args);
 				return;
 			}
 
@@ -70,9 +70,9 @@ namespace ϕτχϋλϐγιγελυόωγ
 				id_ctor_S = JNIEnv.GetMethodID (class_ref, "<init>", "(S)V");
 			// The wrapper takes over the local reference returned by the Java constructor.
 			SetHandle (
-					global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_S, __jargs),
+					global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_S, __args),
 					JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_S, __jargs);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_S, __args);
 		}
 
 		static IntPtr id_З0417З041704170417З_S;
@@ -82,9 +82,9 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			if (id_З0417З041704170417З_S == IntPtr.Zero)
 				id_З0417З041704170417З_S = JNIEnv.GetStaticMethodID (class_ref, "З0417З041704170417З", "(S)V");
-			JValue* __jargs = stackalloc JValue [1];
-			__jargs [0] = new JValue (p0);
-			JNIEnv.CallStaticVoidMethod  (class_ref, id_З0417З041704170417З_S, __jargs);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallStaticVoidMethod  (class_ref, id_З0417З041704170417З_S, __args);
 		}
 
 	}

@@ -6,21 +6,21 @@ using Android.Runtime;
 namespace ϕτχϋλϐγιγελυόωγ {
 	[global::Android.Runtime.Register ("ϕτχϋλϐγιγελυόωγ/χχώχχώώ", DoNotGenerateAcw=true)]
 	public class Χχώχχώώ : global::ϕτχϋλϐγιγελυόωγ.Χςχςχςς {
-		static IntPtr shortFieldId;
+		static IntPtr п043F043F043Fпп043F_jfieldId;
 
 		[global::Android.Runtime.Register ("п043F043F043Fпп043F")]
 		public short П043F043F043Fпп043F {
 			get {
 				// The field ID is looked up once by name and the JNI type "S" (short), then cached
 				// for every instance.
-				if (shortFieldId == IntPtr.Zero)
-					shortFieldId = JNIEnv.GetFieldID (class_ref, "п043F043F043Fпп043F", "S");
-				return JNIEnv.GetShortField (Handle, shortFieldId);
+				if (п043F043F043Fпп043F_jfieldId == IntPtr.Zero)
+					п043F043F043Fпп043F_jfieldId = JNIEnv.GetFieldID (class_ref, "п043F043F043Fпп043F", "S");
+				return JNIEnv.GetShortField (Handle, п043F043F043Fпп043F_jfieldId);
 			}
 			set {
-				if (shortFieldId == IntPtr.Zero)
-					shortFieldId = JNIEnv.GetFieldID (class_ref, "п043F043F043Fпп043F", "S");
-				JNIEnv.SetField (Handle, shortFieldId, value);
+				if (п043F043F043Fпп043F_jfieldId == IntPtr.Zero)
+					п043F043F043Fпп043F_jfieldId = JNIEnv.GetFieldID (class_ref, "п043F043F043Fпп043F", "S");
+				JNIEnv.SetField (Handle, п043F043F043Fпп043F_jfieldId, value);
 			}
 		}
 

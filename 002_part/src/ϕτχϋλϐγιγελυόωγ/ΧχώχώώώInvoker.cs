@@ -10,7 +10,7 @@ namespace ϕτχϋλϐγιγελυόωγ {
 	/// </summary>
 	[global::Android.Runtime.Register ("ϕτχϋλϐγιγελυόωγ/χχώχώώώ", DoNotGenerateAcw=true)]
 	internal class ΧχώχώώώInvoker : ϕτχϋλϐγιγελυόωγ.Χχώχώώώ {
-		static IntPtr id_query;
+		static IntPtr id_Ѩ04680468Ѩ046804680468;
 		public ΧχώχώώώInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (handle, transfer) {}
 
 		protected override global::System.Type ThresholdType {
@@ -20,9 +20,9 @@ namespace ϕτχϋλϐγιγελυόωγ {
 		[global::Android.Runtime.Register ("Ѩ04680468Ѩ046804680468", "()Z", "GetѨ04680468Ѩ046804680468Handler")]
 		public override unsafe bool Ѩ04680468Ѩ046804680468 ()
 		{
-			if (id_query == IntPtr.Zero)
-				id_query = JNIEnv.GetMethodID (class_ref, "Ѩ04680468Ѩ046804680468", "()Z");
-			return JNIEnv.CallBooleanMethod (Handle, id_query);
+			if (id_Ѩ04680468Ѩ046804680468 == IntPtr.Zero)
+				id_Ѩ04680468Ѩ046804680468 = JNIEnv.GetMethodID (class_ref, "Ѩ04680468Ѩ046804680468", "()Z");
+			return JNIEnv.CallBooleanMethod (Handle, id_Ѩ04680468Ѩ046804680468);
 		}
 	}
 }

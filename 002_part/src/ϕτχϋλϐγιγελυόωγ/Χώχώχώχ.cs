@@ -207,8 +207,8 @@ namespace ϕτχϋλϐγιγελυόωγ
             // A null array becomes a null Java reference here. The matching copy-back and
             // DeleteLocalRef below run only for non-null arrays, so a null argument never reaches
             // CopyArray.
-            IntPtr native__P2 = JNIEnv.NewArray (p2);
-            IntPtr native__P4 = JNIEnv.NewArray (p4);
+            IntPtr native_p2 = JNIEnv.NewArray (p2);
+            IntPtr native_p4 = JNIEnv.NewArray (p4);
             try {
                 // The seven slots must follow the JNI signature order exactly: object, short, byte
                 // array, short, byte array, short, short. Reordering them, or changing a managed
@@ -216,9 +216,9 @@ namespace ϕτχϋλϐγιγελυόωγ
                 JValue* __args = stackalloc JValue [7];
                 __args [0] = new JValue (p0);
                 __args [1] = new JValue (p1);
-                __args [2] = new JValue (native__P2);
+                __args [2] = new JValue (native_p2);
                 __args [3] = new JValue (p3);
-                __args [4] = new JValue (native__P4);
+                __args [4] = new JValue (native_p4);
                 __args [5] = new JValue (p5);
                 __args [6] = new JValue (p6);
                 // The returned short is passed through as is, with no check. Interpreting the
@@ -227,15 +227,15 @@ namespace ϕτχϋλϐγιγελυόωγ
                 return __rm;
             } finally {
                 if (p2 != null) {
-                    JNIEnv.CopyArray (native__P2, p2);
+                    JNIEnv.CopyArray (native_p2, p2);
                     // The local reference is freed right after the copy-back. Local references are
                     // a limited per-thread resource, and repeated calls from one native frame
                     // would otherwise pile them up.
-                    JNIEnv.DeleteLocalRef (native__P2);
+                    JNIEnv.DeleteLocalRef (native_p2);
                 }
                 if (p4 != null) {
-                    JNIEnv.CopyArray (native__P4, p4);
-                    JNIEnv.DeleteLocalRef (native__P4);
+                    JNIEnv.CopyArray (native_p4, p4);
+                    JNIEnv.DeleteLocalRef (native_p4);
                 }
                 // KeepAlive holds the managed wrappers until the Java call has returned, so the
                 // garbage collector cannot finalize p0 or release the arrays while Java still uses
@@ -254,10 +254,10 @@ namespace ϕτχϋλϐγιγελυόωγ
                 id_Ѓ040304030403Ѓ0403Ѓ_arrayBSSS = JNIEnv.GetStaticMethodID (class_ref, "Ѓ040304030403Ѓ0403Ѓ", "([BSSS)S");
             // The buffer is copied into a new Java array before the call, so the Java routine
             // works on that copy. Only the copy-back in finally brings its changes into p0.
-            IntPtr native__P0 = JNIEnv.NewArray (p0);
+            IntPtr native_p0 = JNIEnv.NewArray (p0);
             try {
                 JValue* __args = stackalloc JValue [4];
-                __args [0] = new JValue (native__P0);
+                __args [0] = new JValue (native_p0);
                 __args [1] = new JValue (p1);
                 __args [2] = new JValue (p2);
                 __args [3] = new JValue (p3);
@@ -265,8 +265,8 @@ namespace ϕτχϋλϐγιγελυόωγ
                 return __rm;
             } finally {
                 if (p0 != null) {
-                    JNIEnv.CopyArray (native__P0, p0);
-                    JNIEnv.DeleteLocalRef (native__P0);
+                    JNIEnv.CopyArray (native_p0, p0);
+                    JNIEnv.DeleteLocalRef (native_p0);
                 }
                 GC.KeepAlive (p0);
             }
@@ -280,17 +280,17 @@ namespace ϕτχϋλϐγιγελυόωγ
             // cached id keyed by its own Java name, so they cannot be swapped for one another.
             if (id_Ѓ04030403ЃЃ0403Ѓ_arrayBS == IntPtr.Zero)
                 id_Ѓ04030403ЃЃ0403Ѓ_arrayBS = JNIEnv.GetStaticMethodID (class_ref, "Ѓ04030403ЃЃ0403Ѓ", "([BS)S");
-            IntPtr native__P0 = JNIEnv.NewArray (p0);
+            IntPtr native_p0 = JNIEnv.NewArray (p0);
             try {
                 JValue* __args = stackalloc JValue [2];
-                __args [0] = new JValue (native__P0);
+                __args [0] = new JValue (native_p0);
                 __args [1] = new JValue (p1);
                 var __rm = JNIEnv.CallStaticShortMethod  (class_ref, id_Ѓ04030403ЃЃ0403Ѓ_arrayBS, __args);
                 return __rm;
             } finally {
                 if (p0 != null) {
-                    JNIEnv.CopyArray (native__P0, p0);
-                    JNIEnv.DeleteLocalRef (native__P0);
+                    JNIEnv.CopyArray (native_p0, p0);
+                    JNIEnv.DeleteLocalRef (native_p0);
                 }
                 GC.KeepAlive (p0);
             }
@@ -316,16 +316,16 @@ namespace ϕτχϋλϐγιγελυόωγ
                 id_Ѓ0403ЃЃ04030403Ѓ_arrayBSarrayBSarrayBSS = JNIEnv.GetStaticMethodID (class_ref, "Ѓ0403ЃЃ04030403Ѓ", "([BS[BS[BSS)S");
             // All three buffers are converted before the try block. If one conversion throws, the
             // arrays already converted are not released by the finally below.
-            IntPtr native__P0 = JNIEnv.NewArray (p0);
-            IntPtr native__P2 = JNIEnv.NewArray (p2);
-            IntPtr native__P4 = JNIEnv.NewArray (p4);
+            IntPtr native_p0 = JNIEnv.NewArray (p0);
+            IntPtr native_p2 = JNIEnv.NewArray (p2);
+            IntPtr native_p4 = JNIEnv.NewArray (p4);
             try {
                 JValue* __args = stackalloc JValue [7];
-                __args [0] = new JValue (native__P0);
+                __args [0] = new JValue (native_p0);
                 __args [1] = new JValue (p1);
-                __args [2] = new JValue (native__P2);
+                __args [2] = new JValue (native_p2);
                 __args [3] = new JValue (p3);
-                __args [4] = new JValue (native__P4);
+                __args [4] = new JValue (native_p4);
                 __args [5] = new JValue (p5);
                 __args [6] = new JValue (p6);
                 var __rm = JNIEnv.CallStaticShortMethod  (class_ref, id_Ѓ0403ЃЃ04030403Ѓ_arrayBSarrayBSarrayBSS, __args);
@@ -335,16 +335,16 @@ namespace ϕτχϋλϐγιγελυόωγ
                 // array is passed in more than one position, the last copy-back decides its final
                 // contents.
                 if (p0 != null) {
-                    JNIEnv.CopyArray (native__P0, p0);
-                    JNIEnv.DeleteLocalRef (native__P0);
+                    JNIEnv.CopyArray (native_p0, p0);
+                    JNIEnv.DeleteLocalRef (native_p0);
                 }
                 if (p2 != null) {
-                    JNIEnv.CopyArray (native__P2, p2);
-                    JNIEnv.DeleteLocalRef (native__P2);
+                    JNIEnv.CopyArray (native_p2, p2);
+                    JNIEnv.DeleteLocalRef (native_p2);
                 }
                 if (p4 != null) {
-                    JNIEnv.CopyArray (native__P4, p4);
-                    JNIEnv.DeleteLocalRef (native__P4);
+                    JNIEnv.CopyArray (native_p4, p4);
+                    JNIEnv.DeleteLocalRef (native_p4);
                 }
                 GC.KeepAlive (p0);
                 GC.KeepAlive (p2);
@@ -358,17 +358,17 @@ namespace ϕτχϋλϐγιγελυόωγ
         {
             if (id_Ѓ0403ЃЃЃ0403Ѓ_arrayBS == IntPtr.Zero)
                 id_Ѓ0403ЃЃЃ0403Ѓ_arrayBS = JNIEnv.GetStaticMethodID (class_ref, "Ѓ0403ЃЃЃ0403Ѓ", "([BS)S");
-            IntPtr native__P0 = JNIEnv.NewArray (p0);
+            IntPtr native_p0 = JNIEnv.NewArray (p0);
             try {
                 JValue* __args = stackalloc JValue [2];
-                __args [0] = new JValue (native__P0);
+                __args [0] = new JValue (native_p0);
                 __args [1] = new JValue (p1);
                 var __rm = JNIEnv.CallStaticShortMethod  (class_ref, id_Ѓ0403ЃЃЃ0403Ѓ_arrayBS, __args);
                 return __rm;
             } finally {
                 if (p0 != null) {
-                    JNIEnv.CopyArray (native__P0, p0);
-                    JNIEnv.DeleteLocalRef (native__P0);
+                    JNIEnv.CopyArray (native_p0, p0);
+                    JNIEnv.DeleteLocalRef (native_p0);
                 }
                 GC.KeepAlive (p0);
             }
@@ -394,17 +394,17 @@ namespace ϕτχϋλϐγιγελυόωγ
         {
             if (id_ЃЃ0403ЃЃ0403Ѓ_arrayBS == IntPtr.Zero)
                 id_ЃЃ0403ЃЃ0403Ѓ_arrayBS = JNIEnv.GetStaticMethodID (class_ref, "ЃЃ0403ЃЃ0403Ѓ", "([BS)S");
-            IntPtr native__P0 = JNIEnv.NewArray (p0);
+            IntPtr native_p0 = JNIEnv.NewArray (p0);
             try {
                 JValue* __args = stackalloc JValue [2];
-                __args [0] = new JValue (native__P0);
+                __args [0] = new JValue (native_p0);
                 __args [1] = new JValue (p1);
                 var __rm = JNIEnv.CallStaticShortMethod  (class_ref, id_ЃЃ0403ЃЃ0403Ѓ_arrayBS, __args);
                 return __rm;
             } finally {
                 if (p0 != null) {
-                    JNIEnv.CopyArray (native__P0, p0);
-                    JNIEnv.DeleteLocalRef (native__P0);
+                    JNIEnv.CopyArray (native_p0, p0);
+                    JNIEnv.DeleteLocalRef (native_p0);
                 }
                 GC.KeepAlive (p0);
             }
@@ -416,17 +416,17 @@ namespace ϕτχϋλϐγιγελυόωγ
         {
             if (id_ЃЃЃ0403Ѓ0403Ѓ_arrayBS == IntPtr.Zero)
                 id_ЃЃЃ0403Ѓ0403Ѓ_arrayBS = JNIEnv.GetStaticMethodID (class_ref, "ЃЃЃ0403Ѓ0403Ѓ", "([BS)S");
-            IntPtr native__P0 = JNIEnv.NewArray (p0);
+            IntPtr native_p0 = JNIEnv.NewArray (p0);
             try {
                 JValue* __args = stackalloc JValue [2];
-                __args [0] = new JValue (native__P0);
+                __args [0] = new JValue (native_p0);
                 __args [1] = new JValue (p1);
                 var __rm = JNIEnv.CallStaticShortMethod  (class_ref, id_ЃЃЃ0403Ѓ0403Ѓ_arrayBS, __args);
                 return __rm;
             } finally {
                 if (p0 != null) {
-                    JNIEnv.CopyArray (native__P0, p0);
-                    JNIEnv.DeleteLocalRef (native__P0);
+                    JNIEnv.CopyArray (native_p0, p0);
+                    JNIEnv.DeleteLocalRef (native_p0);
                 }
                 GC.KeepAlive (p0);
             }
@@ -455,27 +455,27 @@ namespace ϕτχϋλϐγιγελυόωγ
                 id_ЃЃЃЃЃ0403Ѓ_Lϕτχϋλϐγιγελυόωγ_χςχςχςς_SarrayBSSarrayBS = JNIEnv.GetStaticMethodID (class_ref, "ЃЃЃЃЃ0403Ѓ", "(Lϕτχϋλϐγιγελυόωγ/χςχςχςς;S[BSS[BS)S");
             // Here the arrays sit in the third and sixth slots, unlike the similar routine above.
             // The signature "(Lχςχςχςς;S[BSS[BS)S" fixes that layout.
-            IntPtr native__P2 = JNIEnv.NewArray (p2);
-            IntPtr native__P5 = JNIEnv.NewArray (p5);
+            IntPtr native_p2 = JNIEnv.NewArray (p2);
+            IntPtr native_p5 = JNIEnv.NewArray (p5);
             try {
                 JValue* __args = stackalloc JValue [7];
                 __args [0] = new JValue (p0);
                 __args [1] = new JValue (p1);
-                __args [2] = new JValue (native__P2);
+                __args [2] = new JValue (native_p2);
                 __args [3] = new JValue (p3);
                 __args [4] = new JValue (p4);
-                __args [5] = new JValue (native__P5);
+                __args [5] = new JValue (native_p5);
                 __args [6] = new JValue (p6);
                 var __rm = JNIEnv.CallStaticShortMethod  (class_ref, id_ЃЃЃЃЃ0403Ѓ_Lϕτχϋλϐγιγελυόωγ_χςχςχςς_SarrayBSSarrayBS, __args);
                 return __rm;
             } finally {
                 if (p2 != null) {
-                    JNIEnv.CopyArray (native__P2, p2);
-                    JNIEnv.DeleteLocalRef (native__P2);
+                    JNIEnv.CopyArray (native_p2, p2);
+                    JNIEnv.DeleteLocalRef (native_p2);
                 }
                 if (p5 != null) {
-                    JNIEnv.CopyArray (native__P5, p5);
-                    JNIEnv.DeleteLocalRef (native__P5);
+                    JNIEnv.CopyArray (native_p5, p5);
+                    JNIEnv.DeleteLocalRef (native_p5);
                 }
                 // p0 is a Java-bound wrapper. Keeping it alive stops its peer reference from being
                 // released while the call runs.
