@@ -34,10 +34,10 @@ public sealed class Άχάάάάά : global::Java.Lang.Object, global::Com.Solri
 		if (Handle != IntPtr.Zero)
 			return;
 
-		var __p0 = new JValue (p0);
-		var __p1 = new JValue (p1);
-		var __p2 = new JValue (p2);
-		var __args = stackalloc JValue [3] { __p0, __p1, __p2 };
+		JValue* __args = stackalloc JValue [3];
+		__args [0] = new JValue (p0);
+		__args [1] = new JValue (p1);
+		__args [2] = new JValue (p2);
 		if (GetType () != typeof (Άχάάάάά)) {
 			SetHandle (
 					JNIEnv.StartCreateInstance (

@@ -87,14 +87,13 @@ namespace ϕτχϋλϐγιγελυόωγ {
 					JNIEnv.DeleteLocalRef (native_p3);
 				}
 			}
-			global::ϕτχϋλϐγιγελυόωγ.Υξξυξξξ __retval = __ret;
 			// Keeps the managed arguments reachable until the Java call has finished, so their
 			// Java peers stay valid during the call.
 			GC.KeepAlive (p0);
 			GC.KeepAlive (p1);
 			GC.KeepAlive (p2);
 			GC.KeepAlive (p3);
-			return __retval;
+			return __ret;
 		}
 
 		static IntPtr id_ѫ046B046B046Bѫ046B046B_Lcom_solrirex_seos_access_crypto_SymmetricKeyPair_arrayBSLjava_lang_String_;
@@ -149,10 +148,9 @@ namespace ϕτχϋλϐγιγελυόωγ {
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
 			}
-			byte[] __retval = (byte[]) __ret;
 			GC.KeepAlive (p0);
 			GC.KeepAlive (p1);
-			return __retval;
+			return __ret;
 		}
 
 		static IntPtr id_ѫ046Bѫ046Bѫ046B046B_arrayBLcom_solrirex_seos_access_crypto_SymmetricKeyPair_arrayBarrayB;
@@ -188,12 +186,11 @@ namespace ϕτχϋλϐγιγελυόωγ {
 					JNIEnv.DeleteLocalRef (native_p3);
 				}
 			}
-			byte[] __retval = (byte[]) __ret;
 			GC.KeepAlive (p0);
 			GC.KeepAlive (p1);
 			GC.KeepAlive (p2);
 			GC.KeepAlive (p3);
-			return __retval;
+			return __ret;
 		}
 
 		static IntPtr id_ѫ046Bѫѫѫ046B046B_Z;
@@ -236,11 +233,10 @@ namespace ϕτχϋλϐγιγελυόωγ {
 					JNIEnv.DeleteLocalRef (native_p3);
 				}
 			}
-			byte[] __retval = (byte[]) __ret;
 			GC.KeepAlive (p0);
 			GC.KeepAlive (p1);
 			GC.KeepAlive (p3);
-			return __retval;
+			return __ret;
 		}
 
 		static IntPtr id_ѫѫѫѫѫ046B046B_Z;

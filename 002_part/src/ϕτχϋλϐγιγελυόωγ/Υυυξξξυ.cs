@@ -59,9 +59,8 @@ namespace ϕτχϋλϐγιγελυόωγ {
 				// Runs even if the Java call throws, so the string's local reference cannot leak.
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
-			byte[] __retval = (byte[]) __ret;
 			GC.KeepAlive (p0);
-			return __retval;
+			return __ret;
 		}
 
 	}

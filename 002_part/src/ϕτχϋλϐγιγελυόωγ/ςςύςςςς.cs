@@ -37,8 +37,7 @@ public class ςςύςςςς : global::Java.Lang.Object {
 			// afterwards.
 			if (љ045904590459љљљ_jfieldId == IntPtr.Zero)
 				љ045904590459љљљ_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "љ045904590459љљљ", "Z");
-			var __v = JNIEnv.GetStaticBooleanField  (class_ref, љ045904590459љљљ_jfieldId);
-			return __v;
+			return JNIEnv.GetStaticBooleanField  (class_ref, љ045904590459љљљ_jfieldId);
 		}
 		set {
 			if (љ045904590459љљљ_jfieldId == IntPtr.Zero)
@@ -52,8 +51,7 @@ public class ςςύςςςς : global::Java.Lang.Object {
 		get {
 			if (љ0459љ0459љљљ_jfieldId == IntPtr.Zero)
 				љ0459љ0459љљљ_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "љ0459љ0459љљљ", "J");
-			var __v = JNIEnv.GetStaticLongField  (class_ref, љ0459љ0459љљљ_jfieldId);
-			return __v;
+			return JNIEnv.GetStaticLongField  (class_ref, љ0459љ0459љљљ_jfieldId);
 		}
 		set {
 			if (љ0459љ0459љљљ_jfieldId == IntPtr.Zero)
@@ -69,8 +67,7 @@ public class ςςύςςςς : global::Java.Lang.Object {
 				љ0459љљ0459љљ_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "љ0459љљ0459љљ", "Ljava/lang/Object;");
 			// The wrapper takes ownership of the local reference returned by the read. A null
 			// field yields null.
-			var __v = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.GetStaticObjectField (class_ref, љ0459љљ0459љљ_jfieldId), JniHandleOwnership.TransferLocalRef);
-			return __v;
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.GetStaticObjectField (class_ref, љ0459љљ0459љљ_jfieldId), JniHandleOwnership.TransferLocalRef);
 		}
 		set {
 			if (љ0459љљ0459љљ_jfieldId == IntPtr.Zero)
@@ -91,8 +88,7 @@ public class ςςύςςςς : global::Java.Lang.Object {
 		get {
 			if (љљ04590459љљљ_jfieldId == IntPtr.Zero)
 				љљ04590459љљљ_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "љљ04590459љљљ", "J");
-			var __v = JNIEnv.GetStaticLongField  (class_ref, љљ04590459љљљ_jfieldId);
-			return __v;
+			return JNIEnv.GetStaticLongField  (class_ref, љљ04590459љљљ_jfieldId);
 		}
 		set {
 			if (љљ04590459љљљ_jfieldId == IntPtr.Zero)
@@ -106,8 +102,7 @@ public class ςςύςςςς : global::Java.Lang.Object {
 		get {
 			if (љљљљ0459љљ_jfieldId == IntPtr.Zero)
 				љљљљ0459љљ_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "љљљљ0459љљ", "J");
-			var __v = JNIEnv.GetStaticLongField  (class_ref, љљљљ0459љљ_jfieldId);
-			return __v;
+			return JNIEnv.GetStaticLongField  (class_ref, љљљљ0459љљ_jfieldId);
 		}
 		set {
 			if (љљљљ0459љљ_jfieldId == IntPtr.Zero)
