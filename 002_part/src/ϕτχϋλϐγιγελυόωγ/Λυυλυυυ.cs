@@ -40,7 +40,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 		{
 			get
 			{
-				return Λυυλυυυ.class_ref;
+				return class_ref;
 			}
 		}
 
@@ -63,18 +63,17 @@ namespace ϕτχϋλϐγιγελυόωγ
 		[global::Android.Runtime.Register("ш0448044804480448шш", "(Landroid/bluetooth/BluetoothGattServer;)V", "")]
 		public unsafe void Ш0448044804480448шш(global::Android.Bluetooth.BluetoothGattServer p0)
 		{
-			bool flag = Λυυλυυυ.id_ш0448044804480448шш_Landroid_bluetooth_BluetoothGattServer_ == IntPtr.Zero;
-			if (flag)
+			if (id_ш0448044804480448шш_Landroid_bluetooth_BluetoothGattServer_ == IntPtr.Zero)
 			{
 				// The method id is looked up once and cached in a static field. Every instance
 				// shares it, since method ids belong to the class and not to the object.
-				Λυυλυυυ.id_ш0448044804480448шш_Landroid_bluetooth_BluetoothGattServer_ = JNIEnv.GetMethodID(Λυυλυυυ.class_ref, "ш0448044804480448шш", "(Landroid/bluetooth/BluetoothGattServer;)V");
+				id_ш0448044804480448шш_Landroid_bluetooth_BluetoothGattServer_ = JNIEnv.GetMethodID(class_ref, "ш0448044804480448шш", "(Landroid/bluetooth/BluetoothGattServer;)V");
 			}
 			// The stackalloc buffer lives only for the duration of this call. The JValue slot
 			// order must match the JNI signature.
-			JValue* ptr = stackalloc JValue[1];
-			*ptr = new JValue(p0);
-			JNIEnv.CallVoidMethod(base.Handle, Λυυλυυυ.id_ш0448044804480448шш_Landroid_bluetooth_BluetoothGattServer_, ptr);
+			JValue* __args = stackalloc JValue[1];
+			__args[0] = new JValue(p0);
+			JNIEnv.CallVoidMethod(Handle, id_ш0448044804480448шш_Landroid_bluetooth_BluetoothGattServer_, __args);
 			// This keeps p0 reachable until the Java call has returned, so its peer cannot be
 			// collected while Java is still using the reference passed in.
 			GC.KeepAlive(p0);
@@ -111,36 +110,34 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					bool flag = Λυυλυυυ.Λλλυυυυ.ѝ045D045Dѝѝѝ045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝ045D045Dѝѝѝ045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Λλλυυυυ.ѝ045D045Dѝѝѝ045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Λλλυυυυ.class_ref, "ѝ045D045Dѝѝѝ045D", "Landroid/bluetooth/BluetoothDevice;");
+						ѝ045D045Dѝѝѝ045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝ045D045Dѝѝѝ045D", "Landroid/bluetooth/BluetoothDevice;");
 					}
 					// TransferLocalRef hands the local reference from GetObjectField to the
 					// wrapper, which releases it. The caller must not delete it again. A null Java
 					// field yields null.
-					return global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothDevice>(JNIEnv.GetObjectField(base.Handle, Λυυλυυυ.Λλλυυυυ.ѝ045D045Dѝѝѝ045D_jfieldId), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothDevice>(JNIEnv.GetObjectField(Handle, ѝ045D045Dѝѝѝ045D_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 				set
 				{
-					bool flag = Λυυλυυυ.Λλλυυυυ.ѝ045D045Dѝѝѝ045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝ045D045Dѝѝѝ045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Λλλυυυυ.ѝ045D045Dѝѝѝ045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Λλλυυυυ.class_ref, "ѝ045D045Dѝѝѝ045D", "Landroid/bluetooth/BluetoothDevice;");
+						ѝ045D045Dѝѝѝ045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝ045D045Dѝѝѝ045D", "Landroid/bluetooth/BluetoothDevice;");
 					}
 					// A local reference is made only for the duration of the store. SetField puts
 					// it into the Java field, and Java then holds its own strong reference to the
 					// object.
-					IntPtr value2 = JNIEnv.ToLocalJniHandle(value);
+					IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
 					try
 					{
-						JNIEnv.SetField(base.Handle, Λυυλυυυ.Λλλυυυυ.ѝ045D045Dѝѝѝ045D_jfieldId, value2);
+						JNIEnv.SetField(Handle, ѝ045D045Dѝѝѝ045D_jfieldId, native_value);
 					}
 					finally
 					{
 						// The delete sits in finally so the local reference is freed even if
 						// SetField throws. Local reference slots are limited per native frame.
-						JNIEnv.DeleteLocalRef(value2);
+						JNIEnv.DeleteLocalRef(native_value);
 					}
 				}
 			}
@@ -150,28 +147,26 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					bool flag = Λυυλυυυ.Λλλυυυυ.ѝѝ045Dѝѝѝ045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝѝ045Dѝѝѝ045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Λλλυυυυ.ѝѝ045Dѝѝѝ045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Λλλυυυυ.class_ref, "ѝѝ045Dѝѝѝ045D", "Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;");
+						ѝѝ045Dѝѝѝ045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝѝ045Dѝѝѝ045D", "Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;");
 					}
-					return global::Java.Lang.Object.GetObject<Λυυλυυυ>(JNIEnv.GetObjectField(base.Handle, Λυυλυυυ.Λλλυυυυ.ѝѝ045Dѝѝѝ045D_jfieldId), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<Λυυλυυυ>(JNIEnv.GetObjectField(Handle, ѝѝ045Dѝѝѝ045D_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 				set
 				{
-					bool flag = Λυυλυυυ.Λλλυυυυ.ѝѝ045Dѝѝѝ045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝѝ045Dѝѝѝ045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Λλλυυυυ.ѝѝ045Dѝѝѝ045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Λλλυυυυ.class_ref, "ѝѝ045Dѝѝѝ045D", "Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;");
+						ѝѝ045Dѝѝѝ045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝѝ045Dѝѝѝ045D", "Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;");
 					}
-					IntPtr value2 = JNIEnv.ToLocalJniHandle(value);
+					IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
 					try
 					{
-						JNIEnv.SetField(base.Handle, Λυυλυυυ.Λλλυυυυ.ѝѝ045Dѝѝѝ045D_jfieldId, value2);
+						JNIEnv.SetField(Handle, ѝѝ045Dѝѝѝ045D_jfieldId, native_value);
 					}
 					finally
 					{
-						JNIEnv.DeleteLocalRef(value2);
+						JNIEnv.DeleteLocalRef(native_value);
 					}
 				}
 			}
@@ -185,34 +180,32 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					bool flag = Λυυλυυυ.Λλλυυυυ.ѝѝѝ045Dѝѝ045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝѝѝ045Dѝѝ045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Λλλυυυυ.ѝѝѝ045Dѝѝ045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Λλλυυυυ.class_ref, "ѝѝѝ045Dѝѝ045D", "[B");
+						ѝѝѝ045Dѝѝ045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝѝѝ045Dѝѝ045D", "[B");
 					}
 					// The field is read fresh from Java on each get. The result wraps whichever
 					// array the Java object holds at that moment, and null when the field is
 					// unset.
-					return JavaArray<byte>.FromJniHandle(JNIEnv.GetObjectField(base.Handle, Λυυλυυυ.Λλλυυυυ.ѝѝѝ045Dѝѝ045D_jfieldId), JniHandleOwnership.TransferLocalRef);
+					return JavaArray<byte>.FromJniHandle(JNIEnv.GetObjectField(Handle, ѝѝѝ045Dѝѝ045D_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 				set
 				{
-					bool flag = Λυυλυυυ.Λλλυυυυ.ѝѝѝ045Dѝѝ045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝѝѝ045Dѝѝ045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Λλλυυυυ.ѝѝѝ045Dѝѝ045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Λλλυυυυ.class_ref, "ѝѝѝ045Dѝѝ045D", "[B");
+						ѝѝѝ045Dѝѝ045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝѝѝ045Dѝѝ045D", "[B");
 					}
 					// The list is converted to a Java array for the store, and that array's local
 					// reference is then deleted. Changing the managed list after the set does not
 					// alter the stored field.
-					IntPtr value2 = JavaArray<byte>.ToLocalJniHandle(value);
+					IntPtr native_value = JavaArray<byte>.ToLocalJniHandle(value);
 					try
 					{
-						JNIEnv.SetField(base.Handle, Λυυλυυυ.Λλλυυυυ.ѝѝѝ045Dѝѝ045D_jfieldId, value2);
+						JNIEnv.SetField(Handle, ѝѝѝ045Dѝѝ045D_jfieldId, native_value);
 					}
 					finally
 					{
-						JNIEnv.DeleteLocalRef(value2);
+						JNIEnv.DeleteLocalRef(native_value);
 					}
 				}
 			}
@@ -225,7 +218,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					return JNIEnv.FindClass("ϕτχϋλϐγιγελυόωγ/λυυλυυυ$λλλυυυυ", ref Λυυλυυυ.Λλλυυυυ.java_class_handle);
+					return JNIEnv.FindClass("ϕτχϋλϐγιγελυόωγ/λυυλυυυ$λλλυυυυ", ref java_class_handle);
 				}
 			}
 
@@ -233,7 +226,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					return Λυυλυυυ.Λλλυυυυ.class_ref;
+					return class_ref;
 				}
 			}
 
@@ -241,7 +234,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					return typeof(Λυυλυυυ.Λλλυυυυ);
+					return typeof(Λλλυυυυ);
 				}
 			}
 
@@ -258,59 +251,55 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				// The base constructor is given IntPtr.Zero, so a handle is present here only if
 				// the base already attached one. In that case no second Java instance is created.
-				bool flag = base.Handle != IntPtr.Zero;
-				if (!flag)
+				if (Handle == IntPtr.Zero)
 				{
 					// The bytes are copied into a new Java array because the constructor signature
 					// takes a Java byte[], not the managed array. This local reference is released
 					// in the finally block below.
-					IntPtr value = JNIEnv.NewArray(p2);
+					IntPtr native_p2 = JNIEnv.NewArray(p2);
 					try
 					{
 						// The slots must follow the signature order: the outer object, then the
 						// device, then the array.
-						JValue* ptr = stackalloc JValue[3];
-						*ptr = new JValue(p0);
-						ptr[1] = new JValue(p1);
-						ptr[2] = new JValue(value);
-						bool flag2 = base.GetType() != typeof(Λυυλυυυ.Λλλυυυυ);
-						if (flag2)
+						JValue* __args = stackalloc JValue[3];
+						__args[0] = new JValue(p0);
+						__args[1] = new JValue(p1);
+						__args[2] = new JValue(native_p2);
+						if (GetType() != typeof(Λλλυυυυ))
 						{
 							// This branch runs only when the runtime type differs from this class,
 							// so the constructor is looked up by signature on that type instead of
 							// through the cached id. The class is sealed, so the choice rests on
 							// the runtime type alone.
-							base.SetHandle(JNIEnv.StartCreateInstance(base.GetType(), "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;Landroid/bluetooth/BluetoothDevice;[B)V", ptr), JniHandleOwnership.TransferLocalRef);
+							SetHandle(JNIEnv.StartCreateInstance(GetType(), "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;Landroid/bluetooth/BluetoothDevice;[B)V", __args), JniHandleOwnership.TransferLocalRef);
 							// This call has to come after SetHandle, because it runs the
-							// constructor on base.Handle.
-							JNIEnv.FinishCreateInstance(base.Handle, "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;Landroid/bluetooth/BluetoothDevice;[B)V", ptr);
+							// constructor on Handle.
+							JNIEnv.FinishCreateInstance(Handle, "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;Landroid/bluetooth/BluetoothDevice;[B)V", __args);
 						}
 						else
 						{
-							bool flag3 = Λυυλυυυ.Λλλυυυυ.id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_Landroid_bluetooth_BluetoothDevice_arrayB == IntPtr.Zero;
-							if (flag3)
+							if (id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_Landroid_bluetooth_BluetoothDevice_arrayB == IntPtr.Zero)
 							{
-								Λυυλυυυ.Λλλυυυυ.id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_Landroid_bluetooth_BluetoothDevice_arrayB = JNIEnv.GetMethodID(Λυυλυυυ.Λλλυυυυ.class_ref, "<init>", "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;Landroid/bluetooth/BluetoothDevice;[B)V");
+								id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_Landroid_bluetooth_BluetoothDevice_arrayB = JNIEnv.GetMethodID(class_ref, "<init>", "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;Landroid/bluetooth/BluetoothDevice;[B)V");
 							}
 							// StartCreateInstance allocates the Java object and
 							// FinishCreateInstance runs its constructor. Between the two,
 							// SetHandle binds this managed peer, so the handle already exists
 							// while the constructor body runs.
-							base.SetHandle(JNIEnv.StartCreateInstance(Λυυλυυυ.Λλλυυυυ.class_ref, Λυυλυυυ.Λλλυυυυ.id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_Landroid_bluetooth_BluetoothDevice_arrayB, ptr), JniHandleOwnership.TransferLocalRef);
-							JNIEnv.FinishCreateInstance(base.Handle, Λυυλυυυ.Λλλυυυυ.class_ref, Λυυλυυυ.Λλλυυυυ.id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_Landroid_bluetooth_BluetoothDevice_arrayB, ptr);
+							SetHandle(JNIEnv.StartCreateInstance(class_ref, id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_Landroid_bluetooth_BluetoothDevice_arrayB, __args), JniHandleOwnership.TransferLocalRef);
+							JNIEnv.FinishCreateInstance(Handle, class_ref, id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_Landroid_bluetooth_BluetoothDevice_arrayB, __args);
 						}
 					}
 					finally
 					{
-						bool flag4 = p2 != null;
-						if (flag4)
+						if (p2 != null)
 						{
 							// The Java constructor may have written into the array, so its
 							// contents are copied back into p2 before the local reference is
 							// freed. This copy-back, the delete and the KeepAlive calls below all
 							// run only when p2 is non-null.
-							JNIEnv.CopyArray(value, p2);
-							JNIEnv.DeleteLocalRef(value);
+							JNIEnv.CopyArray(native_p2, p2);
+							JNIEnv.DeleteLocalRef(native_p2);
 							GC.KeepAlive(p0);
 							GC.KeepAlive(p1);
 							GC.KeepAlive(p2);
@@ -326,14 +315,13 @@ namespace ϕτχϋλϐγιγελυόωγ
 			[global::Android.Runtime.Register("run", "()V", "")]
 			public void Run()
 			{
-				bool flag = Λυυλυυυ.Λλλυυυυ.id_run == IntPtr.Zero;
-				if (flag)
+				if (id_run == IntPtr.Zero)
 				{
-					Λυυλυυυ.Λλλυυυυ.id_run = JNIEnv.GetMethodID(Λυυλυυυ.Λλλυυυυ.class_ref, "run", "()V");
+					id_run = JNIEnv.GetMethodID(class_ref, "run", "()V");
 				}
 				// The instance must already have a live handle. Calling this after Dispose uses a
 				// cleared handle.
-				JNIEnv.CallVoidMethod(base.Handle, Λυυλυυυ.Λλλυυυυ.id_run);
+				JNIEnv.CallVoidMethod(Handle, id_run);
 			}
 		}
 
@@ -361,28 +349,26 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					bool flag = Λυυλυυυ.Λλυυυυυ.ѝ045Dѝѝ045Dѝ045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝ045Dѝѝ045Dѝ045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Λλυυυυυ.ѝ045Dѝѝ045Dѝ045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Λλυυυυυ.class_ref, "ѝ045Dѝѝ045Dѝ045D", "Landroid/bluetooth/BluetoothDevice;");
+						ѝ045Dѝѝ045Dѝ045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝ045Dѝѝ045Dѝ045D", "Landroid/bluetooth/BluetoothDevice;");
 					}
-					return global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothDevice>(JNIEnv.GetObjectField(base.Handle, Λυυλυυυ.Λλυυυυυ.ѝ045Dѝѝ045Dѝ045D_jfieldId), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothDevice>(JNIEnv.GetObjectField(Handle, ѝ045Dѝѝ045Dѝ045D_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 				set
 				{
-					bool flag = Λυυλυυυ.Λλυυυυυ.ѝ045Dѝѝ045Dѝ045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝ045Dѝѝ045Dѝ045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Λλυυυυυ.ѝ045Dѝѝ045Dѝ045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Λλυυυυυ.class_ref, "ѝ045Dѝѝ045Dѝ045D", "Landroid/bluetooth/BluetoothDevice;");
+						ѝ045Dѝѝ045Dѝ045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝ045Dѝѝ045Dѝ045D", "Landroid/bluetooth/BluetoothDevice;");
 					}
-					IntPtr value2 = JNIEnv.ToLocalJniHandle(value);
+					IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
 					try
 					{
-						JNIEnv.SetField(base.Handle, Λυυλυυυ.Λλυυυυυ.ѝ045Dѝѝ045Dѝ045D_jfieldId, value2);
+						JNIEnv.SetField(Handle, ѝ045Dѝѝ045Dѝ045D_jfieldId, native_value);
 					}
 					finally
 					{
-						JNIEnv.DeleteLocalRef(value2);
+						JNIEnv.DeleteLocalRef(native_value);
 					}
 				}
 			}
@@ -392,28 +378,26 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					bool flag = Λυυλυυυ.Λλυυυυυ.ѝѝ045Dѝ045Dѝ045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝѝ045Dѝ045Dѝ045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Λλυυυυυ.ѝѝ045Dѝ045Dѝ045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Λλυυυυυ.class_ref, "ѝѝ045Dѝ045Dѝ045D", "Landroid/bluetooth/BluetoothGattDescriptor;");
+						ѝѝ045Dѝ045Dѝ045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝѝ045Dѝ045Dѝ045D", "Landroid/bluetooth/BluetoothGattDescriptor;");
 					}
-					return global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothGattDescriptor>(JNIEnv.GetObjectField(base.Handle, Λυυλυυυ.Λλυυυυυ.ѝѝ045Dѝ045Dѝ045D_jfieldId), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothGattDescriptor>(JNIEnv.GetObjectField(Handle, ѝѝ045Dѝ045Dѝ045D_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 				set
 				{
-					bool flag = Λυυλυυυ.Λλυυυυυ.ѝѝ045Dѝ045Dѝ045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝѝ045Dѝ045Dѝ045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Λλυυυυυ.ѝѝ045Dѝ045Dѝ045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Λλυυυυυ.class_ref, "ѝѝ045Dѝ045Dѝ045D", "Landroid/bluetooth/BluetoothGattDescriptor;");
+						ѝѝ045Dѝ045Dѝ045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝѝ045Dѝ045Dѝ045D", "Landroid/bluetooth/BluetoothGattDescriptor;");
 					}
-					IntPtr value2 = JNIEnv.ToLocalJniHandle(value);
+					IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
 					try
 					{
-						JNIEnv.SetField(base.Handle, Λυυλυυυ.Λλυυυυυ.ѝѝ045Dѝ045Dѝ045D_jfieldId, value2);
+						JNIEnv.SetField(Handle, ѝѝ045Dѝ045Dѝ045D_jfieldId, native_value);
 					}
 					finally
 					{
-						JNIEnv.DeleteLocalRef(value2);
+						JNIEnv.DeleteLocalRef(native_value);
 					}
 				}
 			}
@@ -423,28 +407,26 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					bool flag = Λυυλυυυ.Λλυυυυυ.ѝѝѝѝ045Dѝ045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝѝѝѝ045Dѝ045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Λλυυυυυ.ѝѝѝѝ045Dѝ045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Λλυυυυυ.class_ref, "ѝѝѝѝ045Dѝ045D", "Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;");
+						ѝѝѝѝ045Dѝ045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝѝѝѝ045Dѝ045D", "Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;");
 					}
-					return global::Java.Lang.Object.GetObject<Λυυλυυυ>(JNIEnv.GetObjectField(base.Handle, Λυυλυυυ.Λλυυυυυ.ѝѝѝѝ045Dѝ045D_jfieldId), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<Λυυλυυυ>(JNIEnv.GetObjectField(Handle, ѝѝѝѝ045Dѝ045D_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 				set
 				{
-					bool flag = Λυυλυυυ.Λλυυυυυ.ѝѝѝѝ045Dѝ045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝѝѝѝ045Dѝ045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Λλυυυυυ.ѝѝѝѝ045Dѝ045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Λλυυυυυ.class_ref, "ѝѝѝѝ045Dѝ045D", "Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;");
+						ѝѝѝѝ045Dѝ045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝѝѝѝ045Dѝ045D", "Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;");
 					}
-					IntPtr value2 = JNIEnv.ToLocalJniHandle(value);
+					IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
 					try
 					{
-						JNIEnv.SetField(base.Handle, Λυυλυυυ.Λλυυυυυ.ѝѝѝѝ045Dѝ045D_jfieldId, value2);
+						JNIEnv.SetField(Handle, ѝѝѝѝ045Dѝ045D_jfieldId, native_value);
 					}
 					finally
 					{
-						JNIEnv.DeleteLocalRef(value2);
+						JNIEnv.DeleteLocalRef(native_value);
 					}
 				}
 			}
@@ -453,7 +435,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					return JNIEnv.FindClass("ϕτχϋλϐγιγελυόωγ/λυυλυυυ$λλυυυυυ", ref Λυυλυυυ.Λλυυυυυ.java_class_handle);
+					return JNIEnv.FindClass("ϕτχϋλϐγιγελυόωγ/λυυλυυυ$λλυυυυυ", ref java_class_handle);
 				}
 			}
 
@@ -461,7 +443,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					return Λυυλυυυ.Λλυυυυυ.class_ref;
+					return class_ref;
 				}
 			}
 
@@ -469,7 +451,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					return typeof(Λυυλυυυ.Λλυυυυυ);
+					return typeof(Λλυυυυυ);
 				}
 			}
 
@@ -480,28 +462,25 @@ namespace ϕτχϋλϐγιγελυόωγ
 			[global::Android.Runtime.Register(".ctor", "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;Landroid/bluetooth/BluetoothDevice;Landroid/bluetooth/BluetoothGattDescriptor;)V", "")]
 			public unsafe Λλυυυυυ(Λυυλυυυ p0, global::Android.Bluetooth.BluetoothDevice p1, global::Android.Bluetooth.BluetoothGattDescriptor p2) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
-				bool flag = base.Handle != IntPtr.Zero;
-				if (!flag)
+				if (Handle == IntPtr.Zero)
 				{
-					JValue* ptr = stackalloc JValue[3];
-					*ptr = new JValue(p0);
-					ptr[1] = new JValue(p1);
-					ptr[2] = new JValue(p2);
-					bool flag2 = base.GetType() != typeof(Λυυλυυυ.Λλυυυυυ);
-					if (flag2)
+					JValue* __args = stackalloc JValue[3];
+					__args[0] = new JValue(p0);
+					__args[1] = new JValue(p1);
+					__args[2] = new JValue(p2);
+					if (GetType() != typeof(Λλυυυυυ))
 					{
-						base.SetHandle(JNIEnv.StartCreateInstance(base.GetType(), "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;Landroid/bluetooth/BluetoothDevice;Landroid/bluetooth/BluetoothGattDescriptor;)V", ptr), JniHandleOwnership.TransferLocalRef);
-						JNIEnv.FinishCreateInstance(base.Handle, "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;Landroid/bluetooth/BluetoothDevice;Landroid/bluetooth/BluetoothGattDescriptor;)V", ptr);
+						SetHandle(JNIEnv.StartCreateInstance(GetType(), "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;Landroid/bluetooth/BluetoothDevice;Landroid/bluetooth/BluetoothGattDescriptor;)V", __args), JniHandleOwnership.TransferLocalRef);
+						JNIEnv.FinishCreateInstance(Handle, "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;Landroid/bluetooth/BluetoothDevice;Landroid/bluetooth/BluetoothGattDescriptor;)V", __args);
 					}
 					else
 					{
-						bool flag3 = Λυυλυυυ.Λλυυυυυ.id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_Landroid_bluetooth_BluetoothDevice_Landroid_bluetooth_BluetoothGattDescriptor_ == IntPtr.Zero;
-						if (flag3)
+						if (id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_Landroid_bluetooth_BluetoothDevice_Landroid_bluetooth_BluetoothGattDescriptor_ == IntPtr.Zero)
 						{
-							Λυυλυυυ.Λλυυυυυ.id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_Landroid_bluetooth_BluetoothDevice_Landroid_bluetooth_BluetoothGattDescriptor_ = JNIEnv.GetMethodID(Λυυλυυυ.Λλυυυυυ.class_ref, "<init>", "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;Landroid/bluetooth/BluetoothDevice;Landroid/bluetooth/BluetoothGattDescriptor;)V");
+							id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_Landroid_bluetooth_BluetoothDevice_Landroid_bluetooth_BluetoothGattDescriptor_ = JNIEnv.GetMethodID(class_ref, "<init>", "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;Landroid/bluetooth/BluetoothDevice;Landroid/bluetooth/BluetoothGattDescriptor;)V");
 						}
-						base.SetHandle(JNIEnv.StartCreateInstance(Λυυλυυυ.Λλυυυυυ.class_ref, Λυυλυυυ.Λλυυυυυ.id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_Landroid_bluetooth_BluetoothDevice_Landroid_bluetooth_BluetoothGattDescriptor_, ptr), JniHandleOwnership.TransferLocalRef);
-						JNIEnv.FinishCreateInstance(base.Handle, Λυυλυυυ.Λλυυυυυ.class_ref, Λυυλυυυ.Λλυυυυυ.id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_Landroid_bluetooth_BluetoothDevice_Landroid_bluetooth_BluetoothGattDescriptor_, ptr);
+						SetHandle(JNIEnv.StartCreateInstance(class_ref, id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_Landroid_bluetooth_BluetoothDevice_Landroid_bluetooth_BluetoothGattDescriptor_, __args), JniHandleOwnership.TransferLocalRef);
+						JNIEnv.FinishCreateInstance(Handle, class_ref, id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_Landroid_bluetooth_BluetoothDevice_Landroid_bluetooth_BluetoothGattDescriptor_, __args);
 					}
 					// All three arguments are references, so all three are kept alive until
 					// construction has finished.
@@ -514,12 +493,11 @@ namespace ϕτχϋλϐγιγελυόωγ
 			[global::Android.Runtime.Register("run", "()V", "")]
 			public void Run()
 			{
-				bool flag = Λυυλυυυ.Λλυυυυυ.id_run == IntPtr.Zero;
-				if (flag)
+				if (id_run == IntPtr.Zero)
 				{
-					Λυυλυυυ.Λλυυυυυ.id_run = JNIEnv.GetMethodID(Λυυλυυυ.Λλυυυυυ.class_ref, "run", "()V");
+					id_run = JNIEnv.GetMethodID(class_ref, "run", "()V");
 				}
-				JNIEnv.CallVoidMethod(base.Handle, Λυυλυυυ.Λλυυυυυ.id_run);
+				JNIEnv.CallVoidMethod(Handle, id_run);
 			}
 		}
 
@@ -546,28 +524,26 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					bool flag = Λυυλυυυ.Λυλυυυυ.ѝ045D045D045Dѝѝ045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝ045D045D045Dѝѝ045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Λυλυυυυ.ѝ045D045D045Dѝѝ045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Λυλυυυυ.class_ref, "ѝ045D045D045Dѝѝ045D", "Landroid/bluetooth/BluetoothDevice;");
+						ѝ045D045D045Dѝѝ045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝ045D045D045Dѝѝ045D", "Landroid/bluetooth/BluetoothDevice;");
 					}
-					return global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothDevice>(JNIEnv.GetObjectField(base.Handle, Λυυλυυυ.Λυλυυυυ.ѝ045D045D045Dѝѝ045D_jfieldId), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothDevice>(JNIEnv.GetObjectField(Handle, ѝ045D045D045Dѝѝ045D_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 				set
 				{
-					bool flag = Λυυλυυυ.Λυλυυυυ.ѝ045D045D045Dѝѝ045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝ045D045D045Dѝѝ045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Λυλυυυυ.ѝ045D045D045Dѝѝ045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Λυλυυυυ.class_ref, "ѝ045D045D045Dѝѝ045D", "Landroid/bluetooth/BluetoothDevice;");
+						ѝ045D045D045Dѝѝ045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝ045D045D045Dѝѝ045D", "Landroid/bluetooth/BluetoothDevice;");
 					}
-					IntPtr value2 = JNIEnv.ToLocalJniHandle(value);
+					IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
 					try
 					{
-						JNIEnv.SetField(base.Handle, Λυυλυυυ.Λυλυυυυ.ѝ045D045D045Dѝѝ045D_jfieldId, value2);
+						JNIEnv.SetField(Handle, ѝ045D045D045Dѝѝ045D_jfieldId, native_value);
 					}
 					finally
 					{
-						JNIEnv.DeleteLocalRef(value2);
+						JNIEnv.DeleteLocalRef(native_value);
 					}
 				}
 			}
@@ -577,28 +553,26 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					bool flag = Λυυλυυυ.Λυλυυυυ.ѝ045Dѝ045Dѝѝ045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝ045Dѝ045Dѝѝ045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Λυλυυυυ.ѝ045Dѝ045Dѝѝ045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Λυλυυυυ.class_ref, "ѝ045Dѝ045Dѝѝ045D", "Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;");
+						ѝ045Dѝ045Dѝѝ045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝ045Dѝ045Dѝѝ045D", "Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;");
 					}
-					return global::Java.Lang.Object.GetObject<Λυυλυυυ>(JNIEnv.GetObjectField(base.Handle, Λυυλυυυ.Λυλυυυυ.ѝ045Dѝ045Dѝѝ045D_jfieldId), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<Λυυλυυυ>(JNIEnv.GetObjectField(Handle, ѝ045Dѝ045Dѝѝ045D_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 				set
 				{
-					bool flag = Λυυλυυυ.Λυλυυυυ.ѝ045Dѝ045Dѝѝ045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝ045Dѝ045Dѝѝ045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Λυλυυυυ.ѝ045Dѝ045Dѝѝ045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Λυλυυυυ.class_ref, "ѝ045Dѝ045Dѝѝ045D", "Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;");
+						ѝ045Dѝ045Dѝѝ045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝ045Dѝ045Dѝѝ045D", "Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;");
 					}
-					IntPtr value2 = JNIEnv.ToLocalJniHandle(value);
+					IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
 					try
 					{
-						JNIEnv.SetField(base.Handle, Λυυλυυυ.Λυλυυυυ.ѝ045Dѝ045Dѝѝ045D_jfieldId, value2);
+						JNIEnv.SetField(Handle, ѝ045Dѝ045Dѝѝ045D_jfieldId, native_value);
 					}
 					finally
 					{
-						JNIEnv.DeleteLocalRef(value2);
+						JNIEnv.DeleteLocalRef(native_value);
 					}
 				}
 			}
@@ -611,23 +585,21 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					bool flag = Λυυλυυυ.Λυλυυυυ.ѝѝ045D045Dѝѝ045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝѝ045D045Dѝѝ045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Λυλυυυυ.ѝѝ045D045Dѝѝ045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Λυλυυυυ.class_ref, "ѝѝ045D045Dѝѝ045D", "I");
+						ѝѝ045D045Dѝѝ045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝѝ045D045Dѝѝ045D", "I");
 					}
 					// Primitive int fields need no reference handling. The value is returned and
 					// stored by value.
-					return JNIEnv.GetIntField(base.Handle, Λυυλυυυ.Λυλυυυυ.ѝѝ045D045Dѝѝ045D_jfieldId);
+					return JNIEnv.GetIntField(Handle, ѝѝ045D045Dѝѝ045D_jfieldId);
 				}
 				set
 				{
-					bool flag = Λυυλυυυ.Λυλυυυυ.ѝѝ045D045Dѝѝ045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝѝ045D045Dѝѝ045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Λυλυυυυ.ѝѝ045D045Dѝѝ045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Λυλυυυυ.class_ref, "ѝѝ045D045Dѝѝ045D", "I");
+						ѝѝ045D045Dѝѝ045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝѝ045D045Dѝѝ045D", "I");
 					}
-					JNIEnv.SetField(base.Handle, Λυυλυυυ.Λυλυυυυ.ѝѝ045D045Dѝѝ045D_jfieldId, value);
+					JNIEnv.SetField(Handle, ѝѝ045D045Dѝѝ045D_jfieldId, value);
 				}
 			}
 
@@ -635,7 +607,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					return JNIEnv.FindClass("ϕτχϋλϐγιγελυόωγ/λυυλυυυ$λυλυυυυ", ref Λυυλυυυ.Λυλυυυυ.java_class_handle);
+					return JNIEnv.FindClass("ϕτχϋλϐγιγελυόωγ/λυυλυυυ$λυλυυυυ", ref java_class_handle);
 				}
 			}
 
@@ -643,7 +615,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					return Λυυλυυυ.Λυλυυυυ.class_ref;
+					return class_ref;
 				}
 			}
 
@@ -651,7 +623,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					return typeof(Λυυλυυυ.Λυλυυυυ);
+					return typeof(Λυλυυυυ);
 				}
 			}
 
@@ -662,28 +634,25 @@ namespace ϕτχϋλϐγιγελυόωγ
 			[global::Android.Runtime.Register(".ctor", "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;ILandroid/bluetooth/BluetoothDevice;)V", "")]
 			public unsafe Λυλυυυυ(Λυυλυυυ p0, int p1, global::Android.Bluetooth.BluetoothDevice p2) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
-				bool flag = base.Handle != IntPtr.Zero;
-				if (!flag)
+				if (Handle == IntPtr.Zero)
 				{
-					JValue* ptr = stackalloc JValue[3];
-					*ptr = new JValue(p0);
-					ptr[1] = new JValue(p1);
-					ptr[2] = new JValue(p2);
-					bool flag2 = base.GetType() != typeof(Λυυλυυυ.Λυλυυυυ);
-					if (flag2)
+					JValue* __args = stackalloc JValue[3];
+					__args[0] = new JValue(p0);
+					__args[1] = new JValue(p1);
+					__args[2] = new JValue(p2);
+					if (GetType() != typeof(Λυλυυυυ))
 					{
-						base.SetHandle(JNIEnv.StartCreateInstance(base.GetType(), "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;ILandroid/bluetooth/BluetoothDevice;)V", ptr), JniHandleOwnership.TransferLocalRef);
-						JNIEnv.FinishCreateInstance(base.Handle, "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;ILandroid/bluetooth/BluetoothDevice;)V", ptr);
+						SetHandle(JNIEnv.StartCreateInstance(GetType(), "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;ILandroid/bluetooth/BluetoothDevice;)V", __args), JniHandleOwnership.TransferLocalRef);
+						JNIEnv.FinishCreateInstance(Handle, "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;ILandroid/bluetooth/BluetoothDevice;)V", __args);
 					}
 					else
 					{
-						bool flag3 = Λυυλυυυ.Λυλυυυυ.id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_ILandroid_bluetooth_BluetoothDevice_ == IntPtr.Zero;
-						if (flag3)
+						if (id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_ILandroid_bluetooth_BluetoothDevice_ == IntPtr.Zero)
 						{
-							Λυυλυυυ.Λυλυυυυ.id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_ILandroid_bluetooth_BluetoothDevice_ = JNIEnv.GetMethodID(Λυυλυυυ.Λυλυυυυ.class_ref, "<init>", "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;ILandroid/bluetooth/BluetoothDevice;)V");
+							id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_ILandroid_bluetooth_BluetoothDevice_ = JNIEnv.GetMethodID(class_ref, "<init>", "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;ILandroid/bluetooth/BluetoothDevice;)V");
 						}
-						base.SetHandle(JNIEnv.StartCreateInstance(Λυυλυυυ.Λυλυυυυ.class_ref, Λυυλυυυ.Λυλυυυυ.id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_ILandroid_bluetooth_BluetoothDevice_, ptr), JniHandleOwnership.TransferLocalRef);
-						JNIEnv.FinishCreateInstance(base.Handle, Λυυλυυυ.Λυλυυυυ.class_ref, Λυυλυυυ.Λυλυυυυ.id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_ILandroid_bluetooth_BluetoothDevice_, ptr);
+						SetHandle(JNIEnv.StartCreateInstance(class_ref, id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_ILandroid_bluetooth_BluetoothDevice_, __args), JniHandleOwnership.TransferLocalRef);
+						JNIEnv.FinishCreateInstance(Handle, class_ref, id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_ILandroid_bluetooth_BluetoothDevice_, __args);
 					}
 					// Only the reference arguments are kept alive. The int p1 was copied into the
 					// JValue by value and has no peer to lose.
@@ -695,12 +664,11 @@ namespace ϕτχϋλϐγιγελυόωγ
 			[global::Android.Runtime.Register("run", "()V", "")]
 			public void Run()
 			{
-				bool flag = Λυυλυυυ.Λυλυυυυ.id_run == IntPtr.Zero;
-				if (flag)
+				if (id_run == IntPtr.Zero)
 				{
-					Λυυλυυυ.Λυλυυυυ.id_run = JNIEnv.GetMethodID(Λυυλυυυ.Λυλυυυυ.class_ref, "run", "()V");
+					id_run = JNIEnv.GetMethodID(class_ref, "run", "()V");
 				}
-				JNIEnv.CallVoidMethod(base.Handle, Λυυλυυυ.Λυλυυυυ.id_run);
+				JNIEnv.CallVoidMethod(Handle, id_run);
 			}
 		}
 
@@ -728,28 +696,26 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					bool flag = Λυυλυυυ.Σσϔσσσσ.ѝ045D045D045D045Dѝ045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝ045D045D045D045Dѝ045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Σσϔσσσσ.ѝ045D045D045D045Dѝ045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Σσϔσσσσ.class_ref, "ѝ045D045D045D045Dѝ045D", "Landroid/bluetooth/BluetoothDevice;");
+						ѝ045D045D045D045Dѝ045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝ045D045D045D045Dѝ045D", "Landroid/bluetooth/BluetoothDevice;");
 					}
-					return global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothDevice>(JNIEnv.GetObjectField(base.Handle, Λυυλυυυ.Σσϔσσσσ.ѝ045D045D045D045Dѝ045D_jfieldId), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothDevice>(JNIEnv.GetObjectField(Handle, ѝ045D045D045D045Dѝ045D_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 				set
 				{
-					bool flag = Λυυλυυυ.Σσϔσσσσ.ѝ045D045D045D045Dѝ045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝ045D045D045D045Dѝ045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Σσϔσσσσ.ѝ045D045D045D045Dѝ045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Σσϔσσσσ.class_ref, "ѝ045D045D045D045Dѝ045D", "Landroid/bluetooth/BluetoothDevice;");
+						ѝ045D045D045D045Dѝ045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝ045D045D045D045Dѝ045D", "Landroid/bluetooth/BluetoothDevice;");
 					}
-					IntPtr value2 = JNIEnv.ToLocalJniHandle(value);
+					IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
 					try
 					{
-						JNIEnv.SetField(base.Handle, Λυυλυυυ.Σσϔσσσσ.ѝ045D045D045D045Dѝ045D_jfieldId, value2);
+						JNIEnv.SetField(Handle, ѝ045D045D045D045Dѝ045D_jfieldId, native_value);
 					}
 					finally
 					{
-						JNIEnv.DeleteLocalRef(value2);
+						JNIEnv.DeleteLocalRef(native_value);
 					}
 				}
 			}
@@ -759,28 +725,26 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					bool flag = Λυυλυυυ.Σσϔσσσσ.ѝ045Dѝ045D045Dѝ045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝ045Dѝ045D045Dѝ045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Σσϔσσσσ.ѝ045Dѝ045D045Dѝ045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Σσϔσσσσ.class_ref, "ѝ045Dѝ045D045Dѝ045D", "Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;");
+						ѝ045Dѝ045D045Dѝ045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝ045Dѝ045D045Dѝ045D", "Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;");
 					}
-					return global::Java.Lang.Object.GetObject<Λυυλυυυ>(JNIEnv.GetObjectField(base.Handle, Λυυλυυυ.Σσϔσσσσ.ѝ045Dѝ045D045Dѝ045D_jfieldId), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<Λυυλυυυ>(JNIEnv.GetObjectField(Handle, ѝ045Dѝ045D045Dѝ045D_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 				set
 				{
-					bool flag = Λυυλυυυ.Σσϔσσσσ.ѝ045Dѝ045D045Dѝ045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝ045Dѝ045D045Dѝ045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Σσϔσσσσ.ѝ045Dѝ045D045Dѝ045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Σσϔσσσσ.class_ref, "ѝ045Dѝ045D045Dѝ045D", "Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;");
+						ѝ045Dѝ045D045Dѝ045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝ045Dѝ045D045Dѝ045D", "Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;");
 					}
-					IntPtr value2 = JNIEnv.ToLocalJniHandle(value);
+					IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
 					try
 					{
-						JNIEnv.SetField(base.Handle, Λυυλυυυ.Σσϔσσσσ.ѝ045Dѝ045D045Dѝ045D_jfieldId, value2);
+						JNIEnv.SetField(Handle, ѝ045Dѝ045D045Dѝ045D_jfieldId, native_value);
 					}
 					finally
 					{
-						JNIEnv.DeleteLocalRef(value2);
+						JNIEnv.DeleteLocalRef(native_value);
 					}
 				}
 			}
@@ -790,21 +754,19 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					bool flag = Λυυλυυυ.Σσϔσσσσ.ѝѝ045D045D045Dѝ045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝѝ045D045D045Dѝ045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Σσϔσσσσ.ѝѝ045D045D045Dѝ045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Σσϔσσσσ.class_ref, "ѝѝ045D045D045Dѝ045D", "I");
+						ѝѝ045D045D045Dѝ045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝѝ045D045D045Dѝ045D", "I");
 					}
-					return JNIEnv.GetIntField(base.Handle, Λυυλυυυ.Σσϔσσσσ.ѝѝ045D045D045Dѝ045D_jfieldId);
+					return JNIEnv.GetIntField(Handle, ѝѝ045D045D045Dѝ045D_jfieldId);
 				}
 				set
 				{
-					bool flag = Λυυλυυυ.Σσϔσσσσ.ѝѝ045D045D045Dѝ045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝѝ045D045D045Dѝ045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Σσϔσσσσ.ѝѝ045D045D045Dѝ045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Σσϔσσσσ.class_ref, "ѝѝ045D045D045Dѝ045D", "I");
+						ѝѝ045D045D045Dѝ045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝѝ045D045D045Dѝ045D", "I");
 					}
-					JNIEnv.SetField(base.Handle, Λυυλυυυ.Σσϔσσσσ.ѝѝ045D045D045Dѝ045D_jfieldId, value);
+					JNIEnv.SetField(Handle, ѝѝ045D045D045Dѝ045D_jfieldId, value);
 				}
 			}
 
@@ -812,7 +774,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					return JNIEnv.FindClass("ϕτχϋλϐγιγελυόωγ/λυυλυυυ$σσϔσσσσ", ref Λυυλυυυ.Σσϔσσσσ.java_class_handle);
+					return JNIEnv.FindClass("ϕτχϋλϐγιγελυόωγ/λυυλυυυ$σσϔσσσσ", ref java_class_handle);
 				}
 			}
 
@@ -820,7 +782,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					return Λυυλυυυ.Σσϔσσσσ.class_ref;
+					return class_ref;
 				}
 			}
 
@@ -828,7 +790,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					return typeof(Λυυλυυυ.Σσϔσσσσ);
+					return typeof(Σσϔσσσσ);
 				}
 			}
 
@@ -839,28 +801,25 @@ namespace ϕτχϋλϐγιγελυόωγ
 			[global::Android.Runtime.Register(".ctor", "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;ILandroid/bluetooth/BluetoothDevice;)V", "")]
 			public unsafe Σσϔσσσσ(Λυυλυυυ p0, int p1, global::Android.Bluetooth.BluetoothDevice p2) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
-				bool flag = base.Handle != IntPtr.Zero;
-				if (!flag)
+				if (Handle == IntPtr.Zero)
 				{
-					JValue* ptr = stackalloc JValue[3];
-					*ptr = new JValue(p0);
-					ptr[1] = new JValue(p1);
-					ptr[2] = new JValue(p2);
-					bool flag2 = base.GetType() != typeof(Λυυλυυυ.Σσϔσσσσ);
-					if (flag2)
+					JValue* __args = stackalloc JValue[3];
+					__args[0] = new JValue(p0);
+					__args[1] = new JValue(p1);
+					__args[2] = new JValue(p2);
+					if (GetType() != typeof(Σσϔσσσσ))
 					{
-						base.SetHandle(JNIEnv.StartCreateInstance(base.GetType(), "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;ILandroid/bluetooth/BluetoothDevice;)V", ptr), JniHandleOwnership.TransferLocalRef);
-						JNIEnv.FinishCreateInstance(base.Handle, "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;ILandroid/bluetooth/BluetoothDevice;)V", ptr);
+						SetHandle(JNIEnv.StartCreateInstance(GetType(), "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;ILandroid/bluetooth/BluetoothDevice;)V", __args), JniHandleOwnership.TransferLocalRef);
+						JNIEnv.FinishCreateInstance(Handle, "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;ILandroid/bluetooth/BluetoothDevice;)V", __args);
 					}
 					else
 					{
-						bool flag3 = Λυυλυυυ.Σσϔσσσσ.id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_ILandroid_bluetooth_BluetoothDevice_ == IntPtr.Zero;
-						if (flag3)
+						if (id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_ILandroid_bluetooth_BluetoothDevice_ == IntPtr.Zero)
 						{
-							Λυυλυυυ.Σσϔσσσσ.id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_ILandroid_bluetooth_BluetoothDevice_ = JNIEnv.GetMethodID(Λυυλυυυ.Σσϔσσσσ.class_ref, "<init>", "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;ILandroid/bluetooth/BluetoothDevice;)V");
+							id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_ILandroid_bluetooth_BluetoothDevice_ = JNIEnv.GetMethodID(class_ref, "<init>", "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;ILandroid/bluetooth/BluetoothDevice;)V");
 						}
-						base.SetHandle(JNIEnv.StartCreateInstance(Λυυλυυυ.Σσϔσσσσ.class_ref, Λυυλυυυ.Σσϔσσσσ.id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_ILandroid_bluetooth_BluetoothDevice_, ptr), JniHandleOwnership.TransferLocalRef);
-						JNIEnv.FinishCreateInstance(base.Handle, Λυυλυυυ.Σσϔσσσσ.class_ref, Λυυλυυυ.Σσϔσσσσ.id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_ILandroid_bluetooth_BluetoothDevice_, ptr);
+						SetHandle(JNIEnv.StartCreateInstance(class_ref, id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_ILandroid_bluetooth_BluetoothDevice_, __args), JniHandleOwnership.TransferLocalRef);
+						JNIEnv.FinishCreateInstance(Handle, class_ref, id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_ILandroid_bluetooth_BluetoothDevice_, __args);
 					}
 					GC.KeepAlive(p0);
 					GC.KeepAlive(p2);
@@ -870,12 +829,11 @@ namespace ϕτχϋλϐγιγελυόωγ
 			[global::Android.Runtime.Register("run", "()V", "")]
 			public void Run()
 			{
-				bool flag = Λυυλυυυ.Σσϔσσσσ.id_run == IntPtr.Zero;
-				if (flag)
+				if (id_run == IntPtr.Zero)
 				{
-					Λυυλυυυ.Σσϔσσσσ.id_run = JNIEnv.GetMethodID(Λυυλυυυ.Σσϔσσσσ.class_ref, "run", "()V");
+					id_run = JNIEnv.GetMethodID(class_ref, "run", "()V");
 				}
-				JNIEnv.CallVoidMethod(base.Handle, Λυυλυυυ.Σσϔσσσσ.id_run);
+				JNIEnv.CallVoidMethod(Handle, id_run);
 			}
 		}
 
@@ -901,28 +859,26 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					bool flag = Λυυλυυυ.Σϔσσσσσ.ѝ045D045Dѝ045Dѝ045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝ045D045Dѝ045Dѝ045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Σϔσσσσσ.ѝ045D045Dѝ045Dѝ045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Σϔσσσσσ.class_ref, "ѝ045D045Dѝ045Dѝ045D", "Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;");
+						ѝ045D045Dѝ045Dѝ045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝ045D045Dѝ045Dѝ045D", "Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;");
 					}
-					return global::Java.Lang.Object.GetObject<Λυυλυυυ>(JNIEnv.GetObjectField(base.Handle, Λυυλυυυ.Σϔσσσσσ.ѝ045D045Dѝ045Dѝ045D_jfieldId), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<Λυυλυυυ>(JNIEnv.GetObjectField(Handle, ѝ045D045Dѝ045Dѝ045D_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 				set
 				{
-					bool flag = Λυυλυυυ.Σϔσσσσσ.ѝ045D045Dѝ045Dѝ045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝ045D045Dѝ045Dѝ045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Σϔσσσσσ.ѝ045D045Dѝ045Dѝ045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Σϔσσσσσ.class_ref, "ѝ045D045Dѝ045Dѝ045D", "Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;");
+						ѝ045D045Dѝ045Dѝ045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝ045D045Dѝ045Dѝ045D", "Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;");
 					}
-					IntPtr value2 = JNIEnv.ToLocalJniHandle(value);
+					IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
 					try
 					{
-						JNIEnv.SetField(base.Handle, Λυυλυυυ.Σϔσσσσσ.ѝ045D045Dѝ045Dѝ045D_jfieldId, value2);
+						JNIEnv.SetField(Handle, ѝ045D045Dѝ045Dѝ045D_jfieldId, native_value);
 					}
 					finally
 					{
-						JNIEnv.DeleteLocalRef(value2);
+						JNIEnv.DeleteLocalRef(native_value);
 					}
 				}
 			}
@@ -932,28 +888,26 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					bool flag = Λυυλυυυ.Σϔσσσσσ.ѝѝѝ045D045Dѝ045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝѝѝ045D045Dѝ045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Σϔσσσσσ.ѝѝѝ045D045Dѝ045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Σϔσσσσσ.class_ref, "ѝѝѝ045D045Dѝ045D", "Landroid/bluetooth/BluetoothDevice;");
+						ѝѝѝ045D045Dѝ045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝѝѝ045D045Dѝ045D", "Landroid/bluetooth/BluetoothDevice;");
 					}
-					return global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothDevice>(JNIEnv.GetObjectField(base.Handle, Λυυλυυυ.Σϔσσσσσ.ѝѝѝ045D045Dѝ045D_jfieldId), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothDevice>(JNIEnv.GetObjectField(Handle, ѝѝѝ045D045Dѝ045D_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 				set
 				{
-					bool flag = Λυυλυυυ.Σϔσσσσσ.ѝѝѝ045D045Dѝ045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝѝѝ045D045Dѝ045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Σϔσσσσσ.ѝѝѝ045D045Dѝ045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Σϔσσσσσ.class_ref, "ѝѝѝ045D045Dѝ045D", "Landroid/bluetooth/BluetoothDevice;");
+						ѝѝѝ045D045Dѝ045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝѝѝ045D045Dѝ045D", "Landroid/bluetooth/BluetoothDevice;");
 					}
-					IntPtr value2 = JNIEnv.ToLocalJniHandle(value);
+					IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
 					try
 					{
-						JNIEnv.SetField(base.Handle, Λυυλυυυ.Σϔσσσσσ.ѝѝѝ045D045Dѝ045D_jfieldId, value2);
+						JNIEnv.SetField(Handle, ѝѝѝ045D045Dѝ045D_jfieldId, native_value);
 					}
 					finally
 					{
-						JNIEnv.DeleteLocalRef(value2);
+						JNIEnv.DeleteLocalRef(native_value);
 					}
 				}
 			}
@@ -962,7 +916,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					return JNIEnv.FindClass("ϕτχϋλϐγιγελυόωγ/λυυλυυυ$σϔσσσσσ", ref Λυυλυυυ.Σϔσσσσσ.java_class_handle);
+					return JNIEnv.FindClass("ϕτχϋλϐγιγελυόωγ/λυυλυυυ$σϔσσσσσ", ref java_class_handle);
 				}
 			}
 
@@ -970,7 +924,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					return Λυυλυυυ.Σϔσσσσσ.class_ref;
+					return class_ref;
 				}
 			}
 
@@ -978,7 +932,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					return typeof(Λυυλυυυ.Σϔσσσσσ);
+					return typeof(Σϔσσσσσ);
 				}
 			}
 
@@ -989,29 +943,26 @@ namespace ϕτχϋλϐγιγελυόωγ
 			[global::Android.Runtime.Register(".ctor", "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;Landroid/bluetooth/BluetoothDevice;)V", "")]
 			public unsafe Σϔσσσσσ(Λυυλυυυ p0, global::Android.Bluetooth.BluetoothDevice p1) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
-				bool flag = base.Handle != IntPtr.Zero;
-				if (!flag)
+				if (Handle == IntPtr.Zero)
 				{
 					// Two argument slots match the two-argument constructor signature. The slot
 					// order must follow the signature.
-					JValue* ptr = stackalloc JValue[2];
-					*ptr = new JValue(p0);
-					ptr[1] = new JValue(p1);
-					bool flag2 = base.GetType() != typeof(Λυυλυυυ.Σϔσσσσσ);
-					if (flag2)
+					JValue* __args = stackalloc JValue[2];
+					__args[0] = new JValue(p0);
+					__args[1] = new JValue(p1);
+					if (GetType() != typeof(Σϔσσσσσ))
 					{
-						base.SetHandle(JNIEnv.StartCreateInstance(base.GetType(), "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;Landroid/bluetooth/BluetoothDevice;)V", ptr), JniHandleOwnership.TransferLocalRef);
-						JNIEnv.FinishCreateInstance(base.Handle, "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;Landroid/bluetooth/BluetoothDevice;)V", ptr);
+						SetHandle(JNIEnv.StartCreateInstance(GetType(), "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;Landroid/bluetooth/BluetoothDevice;)V", __args), JniHandleOwnership.TransferLocalRef);
+						JNIEnv.FinishCreateInstance(Handle, "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;Landroid/bluetooth/BluetoothDevice;)V", __args);
 					}
 					else
 					{
-						bool flag3 = Λυυλυυυ.Σϔσσσσσ.id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_Landroid_bluetooth_BluetoothDevice_ == IntPtr.Zero;
-						if (flag3)
+						if (id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_Landroid_bluetooth_BluetoothDevice_ == IntPtr.Zero)
 						{
-							Λυυλυυυ.Σϔσσσσσ.id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_Landroid_bluetooth_BluetoothDevice_ = JNIEnv.GetMethodID(Λυυλυυυ.Σϔσσσσσ.class_ref, "<init>", "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;Landroid/bluetooth/BluetoothDevice;)V");
+							id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_Landroid_bluetooth_BluetoothDevice_ = JNIEnv.GetMethodID(class_ref, "<init>", "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;Landroid/bluetooth/BluetoothDevice;)V");
 						}
-						base.SetHandle(JNIEnv.StartCreateInstance(Λυυλυυυ.Σϔσσσσσ.class_ref, Λυυλυυυ.Σϔσσσσσ.id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_Landroid_bluetooth_BluetoothDevice_, ptr), JniHandleOwnership.TransferLocalRef);
-						JNIEnv.FinishCreateInstance(base.Handle, Λυυλυυυ.Σϔσσσσσ.class_ref, Λυυλυυυ.Σϔσσσσσ.id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_Landroid_bluetooth_BluetoothDevice_, ptr);
+						SetHandle(JNIEnv.StartCreateInstance(class_ref, id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_Landroid_bluetooth_BluetoothDevice_, __args), JniHandleOwnership.TransferLocalRef);
+						JNIEnv.FinishCreateInstance(Handle, class_ref, id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_Landroid_bluetooth_BluetoothDevice_, __args);
 					}
 					GC.KeepAlive(p0);
 					GC.KeepAlive(p1);
@@ -1021,12 +972,11 @@ namespace ϕτχϋλϐγιγελυόωγ
 			[global::Android.Runtime.Register("run", "()V", "")]
 			public void Run()
 			{
-				bool flag = Λυυλυυυ.Σϔσσσσσ.id_run == IntPtr.Zero;
-				if (flag)
+				if (id_run == IntPtr.Zero)
 				{
-					Λυυλυυυ.Σϔσσσσσ.id_run = JNIEnv.GetMethodID(Λυυλυυυ.Σϔσσσσσ.class_ref, "run", "()V");
+					id_run = JNIEnv.GetMethodID(class_ref, "run", "()V");
 				}
-				JNIEnv.CallVoidMethod(base.Handle, Λυυλυυυ.Σϔσσσσσ.id_run);
+				JNIEnv.CallVoidMethod(Handle, id_run);
 			}
 		}
 
@@ -1055,21 +1005,19 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					bool flag = Λυυλυυυ.Σϔϔσσσσ.ѝ045Dѝѝѝ045D045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝ045Dѝѝѝ045D045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Σϔϔσσσσ.ѝ045Dѝѝѝ045D045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Σϔϔσσσσ.class_ref, "ѝ045Dѝѝѝ045D045D", "I");
+						ѝ045Dѝѝѝ045D045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝ045Dѝѝѝ045D045D", "I");
 					}
-					return JNIEnv.GetIntField(base.Handle, Λυυλυυυ.Σϔϔσσσσ.ѝ045Dѝѝѝ045D045D_jfieldId);
+					return JNIEnv.GetIntField(Handle, ѝ045Dѝѝѝ045D045D_jfieldId);
 				}
 				set
 				{
-					bool flag = Λυυλυυυ.Σϔϔσσσσ.ѝ045Dѝѝѝ045D045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝ045Dѝѝѝ045D045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Σϔϔσσσσ.ѝ045Dѝѝѝ045D045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Σϔϔσσσσ.class_ref, "ѝ045Dѝѝѝ045D045D", "I");
+						ѝ045Dѝѝѝ045D045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝ045Dѝѝѝ045D045D", "I");
 					}
-					JNIEnv.SetField(base.Handle, Λυυλυυυ.Σϔϔσσσσ.ѝ045Dѝѝѝ045D045D_jfieldId, value);
+					JNIEnv.SetField(Handle, ѝ045Dѝѝѝ045D045D_jfieldId, value);
 				}
 			}
 
@@ -1078,28 +1026,26 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					bool flag = Λυυλυυυ.Σϔϔσσσσ.ѝѝ045Dѝѝ045D045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝѝ045Dѝѝ045D045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Σϔϔσσσσ.ѝѝ045Dѝѝ045D045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Σϔϔσσσσ.class_ref, "ѝѝ045Dѝѝ045D045D", "Landroid/bluetooth/BluetoothDevice;");
+						ѝѝ045Dѝѝ045D045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝѝ045Dѝѝ045D045D", "Landroid/bluetooth/BluetoothDevice;");
 					}
-					return global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothDevice>(JNIEnv.GetObjectField(base.Handle, Λυυλυυυ.Σϔϔσσσσ.ѝѝ045Dѝѝ045D045D_jfieldId), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothDevice>(JNIEnv.GetObjectField(Handle, ѝѝ045Dѝѝ045D045D_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 				set
 				{
-					bool flag = Λυυλυυυ.Σϔϔσσσσ.ѝѝ045Dѝѝ045D045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝѝ045Dѝѝ045D045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Σϔϔσσσσ.ѝѝ045Dѝѝ045D045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Σϔϔσσσσ.class_ref, "ѝѝ045Dѝѝ045D045D", "Landroid/bluetooth/BluetoothDevice;");
+						ѝѝ045Dѝѝ045D045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝѝ045Dѝѝ045D045D", "Landroid/bluetooth/BluetoothDevice;");
 					}
-					IntPtr value2 = JNIEnv.ToLocalJniHandle(value);
+					IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
 					try
 					{
-						JNIEnv.SetField(base.Handle, Λυυλυυυ.Σϔϔσσσσ.ѝѝ045Dѝѝ045D045D_jfieldId, value2);
+						JNIEnv.SetField(Handle, ѝѝ045Dѝѝ045D045D_jfieldId, native_value);
 					}
 					finally
 					{
-						JNIEnv.DeleteLocalRef(value2);
+						JNIEnv.DeleteLocalRef(native_value);
 					}
 				}
 			}
@@ -1109,28 +1055,26 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					bool flag = Λυυλυυυ.Σϔϔσσσσ.ѝѝѝѝѝ045D045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝѝѝѝѝ045D045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Σϔϔσσσσ.ѝѝѝѝѝ045D045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Σϔϔσσσσ.class_ref, "ѝѝѝѝѝ045D045D", "Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;");
+						ѝѝѝѝѝ045D045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝѝѝѝѝ045D045D", "Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;");
 					}
-					return global::Java.Lang.Object.GetObject<Λυυλυυυ>(JNIEnv.GetObjectField(base.Handle, Λυυλυυυ.Σϔϔσσσσ.ѝѝѝѝѝ045D045D_jfieldId), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<Λυυλυυυ>(JNIEnv.GetObjectField(Handle, ѝѝѝѝѝ045D045D_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 				set
 				{
-					bool flag = Λυυλυυυ.Σϔϔσσσσ.ѝѝѝѝѝ045D045D_jfieldId == IntPtr.Zero;
-					if (flag)
+					if (ѝѝѝѝѝ045D045D_jfieldId == IntPtr.Zero)
 					{
-						Λυυλυυυ.Σϔϔσσσσ.ѝѝѝѝѝ045D045D_jfieldId = JNIEnv.GetFieldID(Λυυλυυυ.Σϔϔσσσσ.class_ref, "ѝѝѝѝѝ045D045D", "Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;");
+						ѝѝѝѝѝ045D045D_jfieldId = JNIEnv.GetFieldID(class_ref, "ѝѝѝѝѝ045D045D", "Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;");
 					}
-					IntPtr value2 = JNIEnv.ToLocalJniHandle(value);
+					IntPtr native_value = JNIEnv.ToLocalJniHandle(value);
 					try
 					{
-						JNIEnv.SetField(base.Handle, Λυυλυυυ.Σϔϔσσσσ.ѝѝѝѝѝ045D045D_jfieldId, value2);
+						JNIEnv.SetField(Handle, ѝѝѝѝѝ045D045D_jfieldId, native_value);
 					}
 					finally
 					{
-						JNIEnv.DeleteLocalRef(value2);
+						JNIEnv.DeleteLocalRef(native_value);
 					}
 				}
 			}
@@ -1139,7 +1083,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					return JNIEnv.FindClass("ϕτχϋλϐγιγελυόωγ/λυυλυυυ$σϔϔσσσσ", ref Λυυλυυυ.Σϔϔσσσσ.java_class_handle);
+					return JNIEnv.FindClass("ϕτχϋλϐγιγελυόωγ/λυυλυυυ$σϔϔσσσσ", ref java_class_handle);
 				}
 			}
 
@@ -1147,7 +1091,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					return Λυυλυυυ.Σϔϔσσσσ.class_ref;
+					return class_ref;
 				}
 			}
 
@@ -1155,7 +1099,7 @@ namespace ϕτχϋλϐγιγελυόωγ
 			{
 				get
 				{
-					return typeof(Λυυλυυυ.Σϔϔσσσσ);
+					return typeof(Σϔϔσσσσ);
 				}
 			}
 
@@ -1166,28 +1110,25 @@ namespace ϕτχϋλϐγιγελυόωγ
 			[global::Android.Runtime.Register(".ctor", "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;ILandroid/bluetooth/BluetoothDevice;)V", "")]
 			public unsafe Σϔϔσσσσ(Λυυλυυυ p0, int p1, global::Android.Bluetooth.BluetoothDevice p2) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
-				bool flag = base.Handle != IntPtr.Zero;
-				if (!flag)
+				if (Handle == IntPtr.Zero)
 				{
-					JValue* ptr = stackalloc JValue[3];
-					*ptr = new JValue(p0);
-					ptr[1] = new JValue(p1);
-					ptr[2] = new JValue(p2);
-					bool flag2 = base.GetType() != typeof(Λυυλυυυ.Σϔϔσσσσ);
-					if (flag2)
+					JValue* __args = stackalloc JValue[3];
+					__args[0] = new JValue(p0);
+					__args[1] = new JValue(p1);
+					__args[2] = new JValue(p2);
+					if (GetType() != typeof(Σϔϔσσσσ))
 					{
-						base.SetHandle(JNIEnv.StartCreateInstance(base.GetType(), "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;ILandroid/bluetooth/BluetoothDevice;)V", ptr), JniHandleOwnership.TransferLocalRef);
-						JNIEnv.FinishCreateInstance(base.Handle, "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;ILandroid/bluetooth/BluetoothDevice;)V", ptr);
+						SetHandle(JNIEnv.StartCreateInstance(GetType(), "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;ILandroid/bluetooth/BluetoothDevice;)V", __args), JniHandleOwnership.TransferLocalRef);
+						JNIEnv.FinishCreateInstance(Handle, "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;ILandroid/bluetooth/BluetoothDevice;)V", __args);
 					}
 					else
 					{
-						bool flag3 = Λυυλυυυ.Σϔϔσσσσ.id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_ILandroid_bluetooth_BluetoothDevice_ == IntPtr.Zero;
-						if (flag3)
+						if (id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_ILandroid_bluetooth_BluetoothDevice_ == IntPtr.Zero)
 						{
-							Λυυλυυυ.Σϔϔσσσσ.id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_ILandroid_bluetooth_BluetoothDevice_ = JNIEnv.GetMethodID(Λυυλυυυ.Σϔϔσσσσ.class_ref, "<init>", "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;ILandroid/bluetooth/BluetoothDevice;)V");
+							id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_ILandroid_bluetooth_BluetoothDevice_ = JNIEnv.GetMethodID(class_ref, "<init>", "(Lϕτχϋλϐγιγελυόωγ/λυυλυυυ;ILandroid/bluetooth/BluetoothDevice;)V");
 						}
-						base.SetHandle(JNIEnv.StartCreateInstance(Λυυλυυυ.Σϔϔσσσσ.class_ref, Λυυλυυυ.Σϔϔσσσσ.id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_ILandroid_bluetooth_BluetoothDevice_, ptr), JniHandleOwnership.TransferLocalRef);
-						JNIEnv.FinishCreateInstance(base.Handle, Λυυλυυυ.Σϔϔσσσσ.class_ref, Λυυλυυυ.Σϔϔσσσσ.id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_ILandroid_bluetooth_BluetoothDevice_, ptr);
+						SetHandle(JNIEnv.StartCreateInstance(class_ref, id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_ILandroid_bluetooth_BluetoothDevice_, __args), JniHandleOwnership.TransferLocalRef);
+						JNIEnv.FinishCreateInstance(Handle, class_ref, id_ctor_Lϕτχϋλϐγιγελυόωγ_λυυλυυυ_ILandroid_bluetooth_BluetoothDevice_, __args);
 					}
 					GC.KeepAlive(p0);
 					GC.KeepAlive(p2);
@@ -1197,12 +1138,11 @@ namespace ϕτχϋλϐγιγελυόωγ
 			[global::Android.Runtime.Register("run", "()V", "")]
 			public void Run()
 			{
-				bool flag = Λυυλυυυ.Σϔϔσσσσ.id_run == IntPtr.Zero;
-				if (flag)
+				if (id_run == IntPtr.Zero)
 				{
-					Λυυλυυυ.Σϔϔσσσσ.id_run = JNIEnv.GetMethodID(Λυυλυυυ.Σϔϔσσσσ.class_ref, "run", "()V");
+					id_run = JNIEnv.GetMethodID(class_ref, "run", "()V");
 				}
-				JNIEnv.CallVoidMethod(base.Handle, Λυυλυυυ.Σϔϔσσσσ.id_run);
+				JNIEnv.CallVoidMethod(Handle, id_run);
 			}
 		}
 	}
